@@ -1,0 +1,239 @@
+namespace RALTERIX.DataSet {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("ForSaveDataSet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class ForSaveDataSet : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class DataTableSmokeDataTable : global::System.Data.TypedTableBase<DataTableSmokeRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public DataTableSmokeRow AddDataTableSmokeRow(int ID, string strName, int intSmokePositionSelectedIndex, string strSmokePositionName, string intAboutSmokePositionSelectedIndex, string strAboutSmokePositionName, int intCurrSmokeCategory, double dblSomkeArea_One, double dblBuildingHeight_One, double dblDesignNoSmokeHeight_One, double dblSmokeFlowEachArea_One, string intBuildingCategroySelctedIndex_Two, string strBuildingCategroyName, string strBuildingCategroyName_Two, string intCurrHasSpray_Two, double dblSmokeArea_Two, double dblBuildingHeight_Two, double dblMinNoSmokeHeight_Two, double dblDesignNoSmokeHeight_Two, double dblSingle_DoubleBuildingHeight, double dblSingleBuildingFuelFaceToBottomHeight, double dblSingleBuildingDesignNoSmokeHeight, bool isSingleBuilding, double dblDesignSmokeHeight_Two, int intFireCategorySelectedIndex_Two, string strFireCategoryName_Two, double dblFireRiseTime_Two, double dblHeatFreedRateValue_Two, int intCurrSpillPlume, double dblFuelFaceToBalconyHeight_Two, double dblBalconyTopToSmokeDownHeight_Two, double dblFireOpenWidth_Two, double dblFromOpenToBalconyAsideWidth_Two, double dblWinDowArea_Two, double dblWindowHeight_Two, double dblWindowTopToSmokeBottomHeight_Two, int intCurrNatrualWindowPosition_Two, double dblOutletDownSmokeHeight_Two, double dblBuildingHeight_Three, double dblDesignNoSmokeHeight_Three, double dblMinNoSmokeHeight_Three, double dblSmokeArea_Four, double dblBuildingHeight_Four, double dblMinNoSmokeHeight_Four, double dblDesignNoSmokeHeight_Four, double dblSmokeFlowEachArea_Four, double dblAroundMaxSmokeFlow_Five, double dblBuildingHeight_Five, double dblDesignNoSmokeHeight_Five, double dblNatrualMaxSmokeSpeed_Five, double dblBuildingHeight_Six, double dblDesignNoSmokeHeight_Six, double dblNatrualMaxSmokeSpeed_Six, double dblDeltaHeight, double dblTopLayerBuildingHeight, double dblTopLayerMinNoSmokeHeight, double dblTopLayerDesignNoSmokeHeight, double dblTopLayerMinSmokeHeight, double dblTopLayerDesignSmokeHeight, double dblFuelFaceToBottomHeight, bool isCalculateHeatFreedRate_One, int intBuildingCategroySelctedIndex_One, int intCurrHasSpray_One, double dblHeatFreedRateValue_One, int intFireCategorySelectedIndex_One, string strFireCategoryName_One, double dblFireRiseCoefficient_One, double dblFireRiseTime_One, double dblHeatFreedRateCalculateValue_One, double dblOutletDownSmokeHeight_One, bool isCalculateHeatFreedRate_Two, double dblFireRiseCoefficient_Two, double dblHeatFreedRateCalculateValue_Two, bool isCalculateHeatFreedRate_Three, int intBuildingCategroySelctedIndex_Three, int intCurrHasSpray_Three, double dblHeatFreedRateValue_Three, int intFireCategorySelectedIndex_Three, string strFireCategoryName_Three, double dblFireRiseCoefficient_Three, double dblFireRiseTime_Three, double dblHeatFreedRateCalculateValue_Three, double dblOutletDownSmokeHeight_Three, bool isCalculateHeatFreedRate_Four, int intBuildingCategroySelctedIndex_Four, int intCurrHasSpray_Four, double dblHeatFreedRateValue_Four, int intFireCategorySelectedIndex_Four, string strFireCategoryName_Four, double dblFireRiseCoefficient_Four, double dblFireRiseTime_Four, double dblHeatFreedRateCalculateValue_Four, double dblOutletDownSmokeHeight_Four, bool isCalculateHeatFreedRate_Five, int intBuildingCategroySelctedIndex_Five, int intCurrHasSpray_Five, double dblHeatFreedRateValue_Five, int intFireCategorySelectedIndex_Five, string strFireCategoryName_Five, double dblFireRiseCoefficient_Five, double dblFireRiseTime_Five, double dblHeatFreedRateCalculateValue_Five, double dblOutletDownSmokeHeight_Five, bool isCalculateHeatFreedRate_Six, int intBuildingCategroySelctedIndex_Six, int intCurrHasSpray_Six, double dblHeatFreedRateValue_Six, int intFireCategorySelectedIndex_Six, string strFireCategoryName_Six, double dblFireRiseCoefficient_Six, double dblFireRiseTime_Six, double dblHeatFreedRateCalculateValue_Six, double dblOutletDownSmokeHeight_Six, bool isCalculateHeatFreedRate_Seven, double dblSmokeArea_Seven, double dblBuildingHeight_Seven, double dblDesignNoSmokeHeight_Seven, int intCurrHasSpray_Seven, string dblHeatFreedRateValue_Seven, string intFireCategorySelectedIndex_Seven, string strFireCategoryName_Seven, double dblFireRiseCoefficient_Seven, string dblFireRiseTime_Seven, double dblHeatFreedRateCalculateValue_Seven, string dblOutletDownSmokeHeight_Seven, double dblAirInletTotalArea_One, double dblSmokeOutletWindowCoefficient_One, double dblNatrualDownSmokyHeight_One, double dblSmokeOutletTotalArea_One, int intIsNatrualWindowCalculate_One, double dblAirInletTotalArea_Two, double dblSmokeOutletWindowCoefficient_Two, double dblNatrualDownSmokyHeight_Two, double dblSmokeOutletTotalArea_Two, int intIsNatrualWindowCalculate_Two, double dblAirInletTotalArea_Three, double dblSmokeOutletWindowCoefficient_Three, double dblNatrualDownSmokyHeight_Three, double dblSmokeOutletTotalArea_Three, int intIsNatrualWindowCalculate_Three, double dblAirInletTotalArea_Four, double dblSmokeOutletWindowCoefficient_Four, double dblNatrualDownSmokyHeight_Four, double dblSmokeOutletTotalArea_Four, int intIsNatrualWindowCalculate_Four, double dblAirInletTotalArea_Five, double dblSmokeOutletWindowCoefficient_Five, double dblNatrualDownSmokyHeight_Five, double dblSmokeOutletTotalArea_Five, int intIsNatrualWindowCalculate_Five, double dblAirInletTotalArea_Six, double dblSmokeOutletWindowCoefficient_Six, double dblNatrualDownSmokyHeight_Six, double dblSmokeOutletTotalArea_Six, int intIsNatrualWindowCalculate_Six, double dblAirInletTotalArea_Seven, double dblSmokeOutletWindowCoefficient_Seven, double dblNatrualDownSmokyHeight_Seven, double dblSmokeOutletTotalArea_Seven, int intIsNatrualWindowCalculate_Seven, double dblSingle_DoubleBuildingHeight_One, double dblDeltaHeight_One, double dblTopLayerBuildingHeight_One, double dblTopLayerDesignNoSmokeHeight_One, double dblFuelFaceToBottomHeight_One, double dblSingleBuildingFuelFaceToBottomHeight_One, double dblSingleBuildingDesignNoSmokeHeight_One, bool isSingleBuilding_One, double dblSingle_DoubleBuildingHeight_Five, double dblDeltaHeight_Five, double dblTopLayerBuildingHeight_Five, double dblTopLayerDesignNoSmokeHeight_Five, double dblFuelFaceToBottomHeight_Five, double dblSingleBuildingFuelFaceToBottomHeight_Five, double dblSingleBuildingDesignNoSmokeHeight_Five, bool isSingleBuilding_Five, double dblSingle_DoubleBuildingHeight_Six, double dblDeltaHeight_Six, double dblTopLayerBuildingHeight_Six, double dblTopLayerDesignNoSmokeHeight_Six, double dblFuelFaceToBottomHeight_Six, double dblSingleBuildingFuelFaceToBottomHeight_Six, double dblSingleBuildingDesignNoSmokeHeight_Six, bool isSingleBuilding_Six, double dblMinNoSmokeHeight_One, double dblMinSmokeHeight_One, double dblDesignSmokeHeight_One, double dblMinNoSmokeHeight_Five, double dblMinSmokeHeight_Five, double dblDesignSmokeHeight_Five, double dblMinNoSmokeHeight_Six, double dblMinSmokeHeight_Six, double dblDesignSmokeHeight_Six) {
+                DataTableSmokeRow rowDataTableSmokeRow = ((DataTableSmokeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID,
+                        strName,
+                        intSmokePositionSelectedIndex,
+                        strSmokePositionName,
+                        intAboutSmokePositionSelectedIndex,
+                        strAboutSmokePositionName,
+                        intCurrSmokeCategory,
+                        dblSomkeArea_One,
+                        dblBuildingHeight_One,
+                        dblDesignNoSmokeHeight_One,
+                        dblSmokeFlowEachArea_One,
+                        intBuildingCategroySelctedIndex_Two,
+                        strBuildingCategroyName,
+                        strBuildingCategroyName_Two,
+                        intCurrHasSpray_Two,
+                        dblSmokeArea_Two,
+                        dblBuildingHeight_Two,
+                        dblMinNoSmokeHeight_Two,
+                        dblDesignNoSmokeHeight_Two,
+                        dblSingle_DoubleBuildingHeight,
+                        dblSingleBuildingFuelFaceToBottomHeight,
+                        dblSingleBuildingDesignNoSmokeHeight,
+                        isSingleBuilding,
+                        dblDesignSmokeHeight_Two,
+                        intFireCategorySelectedIndex_Two,
+                        strFireCategoryName_Two,
+                        dblFireRiseTime_Two,
+                        dblHeatFreedRateValue_Two,
+                        intCurrSpillPlume,
+                        dblFuelFaceToBalconyHeight_Two,
+                        dblBalconyTopToSmokeDownHeight_Two,
+                        dblFireOpenWidth_Two,
+                        dblFromOpenToBalconyAsideWidth_Two,
+                        dblWinDowArea_Two,
+                        dblWindowHeight_Two,
+                        dblWindowTopToSmokeBottomHeight_Two,
+                        intCurrNatrualWindowPosition_Two,
+                        dblOutletDownSmokeHeight_Two,
+                        dblBuildingHeight_Three,
+                        dblDesignNoSmokeHeight_Three,
+                        dblMinNoSmokeHeight_Three,
+                        dblSmokeArea_Four,
+                        dblBuildingHeight_Four,
+                        dblMinNoSmokeHeight_Four,
+                        dblDesignNoSmokeHeight_Four,
+                        dblSmokeFlowEachArea_Four,
+                        dblAroundMaxSmokeFlow_Five,
+                        dblBuildingHeight_Five,
+                        dblDesignNoSmokeHeight_Five,
+                        dblNatrualMaxSmokeSpeed_Five,
+                        dblBuildingHeight_Six,
+                        dblDesignNoSmokeHeight_Six,
+                        dblNatrualMaxSmokeSpeed_Six,
+                        dblDeltaHeight,
+                        dblTopLayerBuildingHeight,
+                        dblTopLayerMinNoSmokeHeight,
+                        dblTopLayerDesignNoSmokeHeight,
+                        dblTopLayerMinSmokeHeight,
+                        dblTopLayerDesignSmokeHeight,
+                        dblFuelFaceToBottomHeight,
+                        isCalculateHeatFreedRate_One,
+                        intBuildingCategroySelctedIndex_One,
+                        intCurrHasSpray_One,
+                        dblHeatFreedRateValue_One,
+                        intFireCategorySelectedIndex_One,
+                        strFireCategoryName_One,
+                        dblFireRiseCoefficient_One,
+                        dblFireRiseTime_One,
+                        dblHeatFreedRateCalculateValue_One,
+                        dblOutletDownSmokeHeight_One,
+                        isCalculateHeatFreedRate_Two,
+                        dblFireRiseCoefficient_Two,
+                        dblHeatFreedRateCalculateValue_Two,
+                        isCalculateHeatFreedRate_Three,
+                        intBuildingCategroySelctedIndex_Three,
+                        intCurrHasSpray_Three,
+                        dblHeatFreedRateValue_Three,
+                        intFireCategorySelectedIndex_Three,
+                        strFireCategoryName_Three,
+                        dblFireRiseCoefficient_Three,
+                        dblFireRiseTime_Three,
+                        dblHeatFreedRateCalculateValue_Three,
+                        dblOutletDownSmokeHeight_Three,
+                        isCalculateHeatFreedRate_Four,
+                        intBuildingCategroySelctedIndex_Four,
+                        intCurrHasSpray_Four,
+                        dblHeatFreedRateValue_Four,
+                        intFireCategorySelectedIndex_Four,
+                        strFireCategoryName_Four,
+                        dblFireRiseCoefficient_Four,
+                        dblFireRiseTime_Four,
+                        dblHeatFreedRateCalculateValue_Four,
+                        dblOutletDownSmokeHeight_Four,
+                        isCalculateHeatFreedRate_Five,
+                        intBuildingCategroySelctedIndex_Five,
+                        intCurrHasSpray_Five,
+                        dblHeatFreedRateValue_Five,
+                        intFireCategorySelectedIndex_Five,
+                        strFireCategoryName_Five,
+                        dblFireRiseCoefficient_Five,
+                        dblFireRiseTime_Five,
+                        dblHeatFreedRateCalculateValue_Five,
+                        dblOutletDownSmokeHeight_Five,
+                        isCalculateHeatFreedRate_Six,
+                        intBuildingCategroySelctedIndex_Six,
+                        intCurrHasSpray_Six,
+                        dblHeatFreedRateValue_Six,
+                        intFireCategorySelectedIndex_Six,
+                        strFireCategoryName_Six,
+                        dblFireRiseCoefficient_Six,
+                        dblFireRiseTime_Six,
+                        dblHeatFreedRateCalculateValue_Six,
+                        dblOutletDownSmokeHeight_Six,
+                        isCalculateHeatFreedRate_Seven,
+                        dblSmokeArea_Seven,
+                        dblBuildingHeight_Seven,
+                        dblDesignNoSmokeHeight_Seven,
+                        intCurrHasSpray_Seven,
+                        dblHeatFreedRateValue_Seven,
+                        intFireCategorySelectedIndex_Seven,
+                        strFireCategoryName_Seven,
+                        dblFireRiseCoefficient_Seven,
+                        dblFireRiseTime_Seven,
+                        dblHeatFreedRateCalculateValue_Seven,
+                        dblOutletDownSmokeHeight_Seven,
+                        dblAirInletTotalArea_One,
+                        dblSmokeOutletWindowCoefficient_One,
+                        dblNatrualDownSmokyHeight_One,
+                        dblSmokeOutletTotalArea_One,
+                        intIsNatrualWindowCalculate_One,
+                        dblAirInletTotalArea_Two,
+                        dblSmokeOutletWindowCoefficient_Two,
+                        dblNatrualDownSmokyHeight_Two,
+                        dblSmokeOutletTotalArea_Two,
+                        intIsNatrualWindowCalculate_Two,
+                        dblAirInletTotalArea_Three,
+                        dblSmokeOutletWindowCoefficient_Three,
+                        dblNatrualDownSmokyHeight_Three,
+                        dblSmokeOutletTotalArea_Three,
+                        intIsNatrualWindowCalculate_Three,
+                        dblAirInletTotalArea_Four,
+                        dblSmokeOutletWindowCoefficient_Four,
+                        dblNatrualDownSmokyHeight_Four,
+                        dblSmokeOutletTotalArea_Four,
+                        intIsNatrualWindowCalculate_Four,
+                        dblAirInletTotalArea_Five,
+                        dblSmokeOutletWindowCoefficient_Five,
+                        dblNatrualDownSmokyHeight_Five,
+                        dblSmokeOutletTotalArea_Five,
+                        intIsNatrualWindowCalculate_Five,
+                        dblAirInletTotalArea_Six,
+                        dblSmokeOutletWindowCoefficient_Six,
+                        dblNatrualDownSmokyHeight_Six,
+                        dblSmokeOutletTotalArea_Six,
+                        intIsNatrualWindowCalculate_Six,
+                        dblAirInletTotalArea_Seven,
+                        dblSmokeOutletWindowCoefficient_Seven,
+                        dblNatrualDownSmokyHeight_Seven,
+                        dblSmokeOutletTotalArea_Seven,
+                        intIsNatrualWindowCalculate_Seven,
+                        dblSingle_DoubleBuildingHeight_One,
+                        dblDeltaHeight_One,
+                        dblTopLayerBuildingHeight_One,
+                        dblTopLayerDesignNoSmokeHeight_One,
+                        dblFuelFaceToBottomHeight_One,
+                        dblSingleBuildingFuelFaceToBottomHeight_One,
+                        dblSingleBuildingDesignNoSmokeHeight_One,
+                        isSingleBuilding_One,
+                        dblSingle_DoubleBuildingHeight_Five,
+                        dblDeltaHeight_Five,
+                        dblTopLayerBuildingHeight_Five,
+                        dblTopLayerDesignNoSmokeHeight_Five,
+                        dblFuelFaceToBottomHeight_Five,
+                        dblSingleBuildingFuelFaceToBottomHeight_Five,
+                        dblSingleBuildingDesignNoSmokeHeight_Five,
+                        isSingleBuilding_Five,
+                        dblSingle_DoubleBuildingHeight_Six,
+                        dblDeltaHeight_Six,
+                        dblTopLayerBuildingHeight_Six,
+                        dblTopLayerDesignNoSmokeHeight_Six,
+                        dblFuelFaceToBottomHeight_Six,
+                        dblSingleBuildingFuelFaceToBottomHeight_Six,
+                        dblSingleBuildingDesignNoSmokeHeight_Six,
+                        isSingleBuilding_Six,
+                        dblMinNoSmokeHeight_One,
+                        dblMinSmokeHeight_One,
+                        dblDesignSmokeHeight_One,
+                        dblMinNoSmokeHeight_Five,
+                        dblMinSmokeHeight_Five,
+                        dblDesignSmokeHeight_Five,
+                        dblMinNoSmokeHeight_Six,
+                        dblMinSmokeHeight_Six,
+                        dblDesignSmokeHeight_Six};
+                rowDataTableSmokeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDataTableSmokeRow);
+                return rowDataTableSmokeRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            public override global::System.Data.DataTable Clone() {
+                DataTableSmokeDataTable cln = ((DataTableSmokeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DataTableSmokeDataTable();
+            }
+        }
+    }
+}

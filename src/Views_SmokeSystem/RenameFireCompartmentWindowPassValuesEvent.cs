@@ -1,0 +1,8 @@
+namespace RALTERIX.Views_SmokeSystem
+{
+	/// <summary>
+	/// This carries only the new compartment name. Working out which item is renamed is left to the
+	/// handler.
+	/// </summary>
+	public delegate void RenameFireCompartmentWindowPassValuesEventHandle(string strNewFireCompartmentName);
+}
