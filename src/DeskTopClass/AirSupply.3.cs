@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using MySql.Data.MySqlClient;
-using RecentFileListLib;
 
 namespace RALTERIX.DeskTopClass
 {

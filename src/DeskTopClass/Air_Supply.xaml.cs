@@ -3,7 +3,6 @@ using System.Windows.Controls;
 
 using System.Management;
 
-using RecentFileListLib;
 using Microsoft.Win32;
 
 namespace RALTERIX.DeskTopClass

@@ -8,8 +8,6 @@ using System.Windows.Documents;
 using MySql.Data.MySqlClient;
 
 using RALTERIX.DeskTopClass;
-using RALTERIX.Models;
-using RALTERIX.Tools;
 using RALTERIX.Views;
 using RALTERIX.BaseClass;
 
@@ -17,7 +15,6 @@ using System.Windows.Resources;
 using System.Drawing;
 using System.Windows.Interop;
 
-using Client_Host_UI;
 
 namespace RALTERIX.DeskTopClass
 {

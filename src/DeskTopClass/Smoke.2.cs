@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using RALTERIX.MySqlClass;
-using RecentFileListLib;
 
 namespace RALTERIX.DeskTopClass
 {

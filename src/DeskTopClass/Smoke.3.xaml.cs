@@ -1,18 +1,8 @@
 using System;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.FireUnitStandardNameSpace;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.TableEntityClassNameSpace;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.ToolClassNameSpace;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.UserCommonClassNameSpace;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.WCFFunctionalityClassNameSpace;
 using System.Windows;
 using System.Windows.Shapes;
 using Line = System.Windows.Shapes.Line;
 using Point = System.Windows.Size;
-using RALTERIX.KnowledgeBase;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.FireClassNameSpace;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.FireClassNameSpace.FireCalculateNameSpace;
-using RALTERIX.DeskTopClass.FentaVikClassNameSpace.UserCommonClassNameSpace.PassDataViaFormClassNameSpace;
 
 namespace RALTERIX.DeskTopClass
 {

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using RALTERIX.DeskTopClass;
-using RALTERIX.Calss;
 
 
 namespace RALTERIX.DeskTopClass

@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Resources;
 using System.Runtime.CompilerServices;
-using RALTERIX.Tools;
-using RALTERIX.ModelClass;
 using RALTERIX.Views;
 
 namespace RALTERIX.DeskTopClass

@@ -15,7 +15,6 @@ using MySql.Data.MySqlClient;
 
 using RALTERIX.Views;
 
-using RecentFileListLib;
 
 namespace RALTERIX.DeskTopClass
 {

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Runtime.CompilerServices;
 using MySql.Data.MySqlClient;
-using RecentFileListLib;
 using Microsoft.Win32;
 using System.Media;
 

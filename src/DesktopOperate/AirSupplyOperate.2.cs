@@ -11,7 +11,7 @@ namespace RALTERIX.DesktopOperate
     /// (running index, label text with value, the integer passed as base64ImgStr). The column order
     /// of DataTable2 must match these three values.
     /// </summary>
-    public class AirSupplyOperate
+    public partial class AirSupplyOperate
     {
         /// <summary>
         /// 创建加压送风计算DataTable

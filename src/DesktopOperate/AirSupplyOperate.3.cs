@@ -10,7 +10,7 @@ namespace RALTERIX.DesktopOperate
     /// Turns a finished AirSupply calculation into report rows. It reads the instance and does not
     /// change it.
     /// </summary>
-    public class AirSupplyOperate
+    public partial class AirSupplyOperate
     {
         /// <summary>
         /// Builds one report table for the air supply design held in Instance. Every row carries a

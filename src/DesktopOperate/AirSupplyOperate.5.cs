@@ -10,7 +10,7 @@ namespace RALTERIX.DesktopOperate
     /// Turns one in-memory AirSupply calculation into a saveable row. It has no state; every call
     /// works on its own new dataset.
     /// </summary>
-    public class AirSupplyOperate
+    public partial class AirSupplyOperate
     {
         /// <summary>
         /// 生成一条防烟设施送风运算数据

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RALTERIX.DeskTopClass;//ExtensionMethod
-using RALTERIX.DataSet.ForSaveDataSetTableAdapters;
 using RALTERIX.DataSet;
 using System.Windows.Controls;
 using System.Windows;
@@ -16,7 +15,7 @@ namespace RALTERIX.DesktopOperate
     /// This class reopens saved pressurised-air-supply systems and turns them back into calculation
     /// panels.
     /// </summary>
-    public class AirSupplyOperate
+    public partial class AirSupplyOperate
     {
         #region 根据数据集，组建走廊送风
         /// <summary>

@@ -1,9 +1,5 @@
 using System;
 using OEprh6IHhcXj8gEPCL;
-using JYklqVlSyLCZh7cdr6.RALTERIX.DeskTopClass;
-using JYklqVlSyLCZh7cdr6.RALTERIX.DataSet;
-using JYklqVlSyLCZh7cdr6.RALTERIX.BLL;
-using JYklqVlSyLCZh7cdr6.FCSMKSLJS;
 using System.Data;
 namespace JYklqVlSyLCZh7cdr6
 {
@@ -11,7 +7,7 @@ namespace JYklqVlSyLCZh7cdr6
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         #region 抽取输出计算书的方法
-        private static System.Data.DataTable BuildSmokeReportTable(JYklqVlSyLCZh7cdr6.RALTERIX.DeskTopClass.Smoke b, int d)
+        private static System.Data.DataTable BuildSmokeReportTable(global::RALTERIX.DeskTopClass.Smoke b, int d)
         {
             RALTERIX.DataSet.DataSet1 dt = new RALTERIX.DataSet.DataSet1();
             // A new DataSet1 is created on every call, so the returned table never holds rows from

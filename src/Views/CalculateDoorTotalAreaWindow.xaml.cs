@@ -5,14 +5,6 @@ using System.Windows.Controls;
 namespace RALTERIX.Views
 {
     /// <summary>
-    /// Carries every input of the three doors and the two totals back to the caller. Each door is
-    /// passed as width, height, single-leaf flag, gap width and count, in that order.
-    /// </summary>
-    public delegate void CalculateDoorTotalAeraWindowPassValuesEventHandle(double dblDoorOneWidth, double dblDoorOneHeight, bool IsSingleDoorOne, double dblDoorOneCrackWidth, int intDoorOneNumber,
-                                                                           double dblDoorTwoWidth, double dblDoorTwoHeight, bool IsSingleDoorTwo, double dblDoorTwoCrackWidth, int intDoorTwoNumber, 
-                                                                           double dblDoorThreeWidth, double dblDoorThreeHeight, bool IsSingleDoorThree, double dblDoorThreeCrackWidth, int intDoorThreeNumber, 
-                                                                           double dblTotalDoorArea, double dblTotalDoorCrackArea);
-    /// <summary>
     /// CalculateDoorTotalAreaWindow.xaml 的交互逻辑
     /// </summary>
     public partial class CalculateDoorTotalAreaWindow : Window

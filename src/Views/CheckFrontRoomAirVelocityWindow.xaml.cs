@@ -5,11 +5,6 @@ using System.Windows.Media;
 
 namespace RALTERIX.Views
 {
-    /// <summary>
-    /// Passes the accepted flow coefficient first, then the area, back to the window that opened
-    /// this dialog.
-    /// </summary>
-    public delegate void CheckFrontRoomAirVelocityWindowPassValuseEventHandle(double AirValveFactor_TextBox, double EachValveArea_TextBox);  //定义委托, 向父页面传值
     public partial class CheckFrontRoomAirVelocityWindow : Window
     {
         public event CheckFrontRoomAirVelocityWindowPassValuseEventHandle CheckFrontRoomAirVelocityWindowPassValuse;//声明事件，可被调用

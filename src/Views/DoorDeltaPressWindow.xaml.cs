@@ -2,9 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using RALTERIX.BLL;
 using RALTERIX.BaseClass;
-using RALTERIX.BLL_Smoke;
 
 
 namespace RALTERIX.Views

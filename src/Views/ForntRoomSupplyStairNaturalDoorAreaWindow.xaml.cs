@@ -1,10 +1,6 @@
-using RALTERIX.Models;
-using RALTERIX.ViewModels;
 using System;
-using RALTERIX.Common;
 using RALTERIX.BaseClass;
 using System.Windows;
-using Microsoft.Shell;
 using System.Windows.Controls;
 
 namespace RALTERIX.Views

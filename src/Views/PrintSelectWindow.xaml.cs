@@ -3,10 +3,6 @@ using System.Windows.Controls;
 
 namespace RALTERIX.Views
 {
-    /// <summary>
-    /// Carries the five print choices to the subscriber, in the same order as the check boxes.
-    /// </summary>
-    public delegate void PrintSelectWindowPassValuesEventHandle(bool IsAirSupply,bool IsNaturalSmoke,bool IsMachineSmoke,bool IsSmokeSystem,bool IsDoorCheck);
         
     /// <summary>
     /// PrintSelectWindow.xaml 的交互逻辑

@@ -5,10 +5,6 @@ using RALTERIX.SqlServerDBA;
 
 namespace RALTERIX.Views
 {
-    /// <summary>
-    /// Carries the new project name, untrimmed, to the subscriber.
-    /// </summary>
-    public delegate void ProjectRenameWindowPassValuesEventHandle(string value);  
 
     public partial class ProjectRenameWindow : Window
     {

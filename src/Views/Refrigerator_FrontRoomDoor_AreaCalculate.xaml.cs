@@ -5,13 +5,6 @@ using RALTERIX.BaseClass;
 
 namespace RALTERIX.Views
 {
-    /// <summary>
-    /// Carries every input back to the opener in one call: the layer count, then the width, height
-    /// and count of doors one to three for layers 1, 2 and 3, then the three layer totals and the
-    /// average. Subscribers depend on this exact order, so parameters must never be reordered, only
-    /// appended.
-    /// </summary>
-    public delegate void FrontRoomDoorAreaCalculateWindowPassValuesEventHandler(int _intLayerNumbers_FrontRoom, double _dblDoorOneWidth_Layer1_FrontRoom, double _dblDoorOneHeight_Layer1_FrontRoom, int _intDoorOneNumber_Layer1_FrontRoom, double _dblDoorTwoWidth_Layer1_FrontRoom, double _dblDoorTwoHeight_Layer1_FrontRoom, int _intDoorTwoNumber_Layer1_FrontRoom, double _dblDoorThreeWidth_Layer1_FrontRoom, double _dblDoorThreeHeight_Layer1_FrontRoom, int _intDoorThreeNumber_Layer1_FrontRoom, double _dblDoorOneWidth_Layer2_FrontRoom, double _dblDoorOneHeight_Layer2_FrontRoom, int _intDoorOneNumber_Layer2_FrontRoom, double _dblDoorTwoWidth_Layer2_FrontRoom, double _dblDoorTwoHeight_Layer2_FrontRoom, int _intDoorTwoNumber_Layer2_FrontRoom, double _dblDoorThreeWidth_Layer2_FrontRoom, double _dblDoorThreeHeight_Layer2_FrontRoom, int _intDoorThreeNumber_Layer2_FrontRoom, double _dblDoorOneWidth_Layer3_FrontRoom, double _dblDoorOneHeight_Layer3_FrontRoom, int _intDoorOneNumber_Layer3_FrontRoom, double _dblDoorTwoWidth_Layer3_FrontRoom, double _dblDoorTwoHeight_Layer3_FrontRoom, int _intDoorTwoNumber_Layer3_FrontRoom, double _dblDoorThreeWidth_Layer3_FrontRoom, double _dblDoorThreeHeight_Layer3_FrontRoom, int _intDoorThreeNumber_Layer3_FrontRoom, double _dblDoorTatolArea_Layer1_FrontRoom, double _dblDoorTatolArea_Layer2_FrontRoom, double _dblDoorTatolArea_Layer3_FrontRoom, double _dblDoorAverageArea_FrontRoom);
 
     /// <summary>
     /// Interaction logic for Refrigerator_FrontRoomDoor_AreaCalculate.xaml

@@ -5,7 +5,6 @@ using RALTERIX.DeskTopClass;
 
 namespace RALTERIX.Views
 {
-    public delegate void RenameWindowPassValuesEventHandler(string value);
     public partial class RenameWindow : Window
     {
         public event RenameWindowPassValuesEventHandler RenameWindowPassValues; 

@@ -4,13 +4,6 @@ using System.Windows.Controls;
 
 namespace RALTERIX.Views
 {
-    /// <summary>
-    /// Parameter order is the layer count, then for each layer 1 to 3 and each door 1 to 3 the
-    /// group width, height, single-leaf flag, gap width and count, then the average area and the
-    /// average gap area. Subscribers rely on this positional order, so it must match the invocation
-    /// in OK_Btn_Click exactly.
-    /// </summary>
-    public delegate void StairDoorAreaCalculateWindowPassValuesEventHandler(int intLayerNumbers_Stair, double dblDoorOneWidth_Layer1_Stair, double dblDoorOneHeight_Layer1_Stair, bool IsSingleDoorOne_Layer1_Stair, double dblDoorOneCrackWidth_Layer1_Stair, int intDoorOneNumber_Layer1_Stair, double dblDoorTwoWidth_Layer1_Stair, double dblDoorTwoHeight_Layer1_Stair, bool IsSingleDoorTwo_Layer1_Stair, double dblDoorTwoCrackWidth_Layer1_Stair, int intDoorTwoNumber_Layer1_Stair, double dblDoorThreeWidth_Layer1_Stair, double dblDoorThreeHeight_Layer1_Stair, bool IsSingleDoorThree_Layer1_Stair, double dblDoorThreeCrackWidth_Layer1_Stair, int intDoorThreeNumber_Layer1_Stair, double dblDoorOneWidth_Layer2_Stair, double dblDoorOneHeight_Layer2_Stair, bool IsSingleDoorOne_Layer2_Stair, double dblDoorOneCrackWidth_Layer2_Stair, int intDoorOneNumber_Layer2_Stair, double dblDoorTwoWidth_Layer2_Stair, double dblDoorTwoHeight_Layer2_Stair, bool IsSingleDoorTwo_Layer2_Stair, double dblDoorTwoCrackWidth_Layer2_Stair, int intDoorTwoNumber_Layer2_Stair, double dblDoorThreeWidth_Layer2_Stair, double dblDoorThreeHeight_Layer2_Stair, bool IsSingleDoorThree_Layer2_Stair, double dblDoorThreeCrackWidth_Layer2_Stair, int intDoorThreeNumber_Layer2_Stair, double dblDoorOneWidth_Layer3_Stair, double dblDoorOneHeight_Layer3_Stair, bool IsSingleDoorOne_Layer3_Stair, double dblDoorOneCrackWidth_Layer3_Stair, int intDoorOneNumber_Layer3_Stair, double dblDoorTwoWidth_Layer3_Stair, double dblDoorTwoHeight_Layer3_Stair, bool IsSingleDoorTwo_Layer3_Stair, double dblDoorTwoCrackWidth_Layer3_Stair, int intDoorTwoNumber_Layer3_Stair, double dblDoorThreeWidth_Layer3_Stair, double dblDoorThreeHeight_Layer3_Stair, bool IsSingleDoorThree_Layer3_Stair, double dblDoorThreeCrackWidth_Layer3_Stair, int intDoorThreeNumber_Layer3_Stair, double dblDoorAverageArea_Stair, double dblDoorAverageCrackArea_Stair);
     public partial class StairDoorAreaCalculateWindow : Window
     {
         #region 定义一个事件

@@ -5,7 +5,6 @@ namespace RALTERIX.Views_SmokeSystem
     using System.Windows.Controls;
 
 
-    using WPF.Common;
 
     /// <summary>
     /// NewFireCompartmentWindow.xaml 的交互逻辑

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Controls;
 using RALTERIX.DataSet;
 using RALTERIX.DeskTopClass;
-using RALTERIX.DeskTopClass.Smoke;
+using static RALTERIX.DeskTopClass.Smoke;
 
 namespace RALTERIX.TalrobexRollingStock.SmokeInspection
 {

@@ -1,0 +1,98 @@
+// Stand-in for the program's hidden string table. The first commit calls its strings by number
+// through a decoder that is not in the source; their text stays hidden. FQhwSjHNGB returns a key
+// made from the id alone: the same id always gives the same key, distinct ids distinct keys. It
+// holds no table and decodes nothing. The other names under which the files call the same table
+// forward to it. TypeTable gives the column types that the typed DataSet code names by handle.
+using System;
+
+namespace OEprh6IHhcXj8gEPCL
+{
+    internal static class Oe9HLMoZUQWKqIWw92
+    {
+        internal static string FQhwSjHNGB(int id)
+        {
+            return "S" + id;
+        }
+    }
+}
+
+namespace ResourceStrings
+{
+    internal static class LocalizedText
+    {
+        internal static string FQhwSjHNGB(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+}
+
+namespace Protection
+{
+    internal static class StringTable
+    {
+        internal static string Get(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+
+    internal static class StringDecoder
+    {
+        internal static string Decode(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+
+    internal static class TypeTable
+    {
+        // The handles of the column types in DataTableAirSupply (AddDataTableAirSupplyRow's parameters).
+        internal static RuntimeTypeHandle GetHandle(int token)
+        {
+            switch (token)
+            {
+                case 16777219: return typeof(bool).TypeHandle;
+                case 16777221: return typeof(string).TypeHandle;
+                case 16777230: return typeof(int).TypeHandle;
+                case 16777307: return typeof(double).TypeHandle;
+                default: throw new ArgumentOutOfRangeException(nameof(token));
+            }
+        }
+    }
+}
+
+namespace EncodedStrings
+{
+    internal static class StringTable
+    {
+        internal static string Get(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+}
+
+namespace RALTERIX
+{
+    internal static class StringTable
+    {
+        internal static string Get(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+
+    internal static class StringDecoder
+    {
+        internal static string Get(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+
+        internal static string GetString(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+
+    internal static class ResourceText
+    {
+        internal static string Get(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+
+    internal static class EncryptedStrings
+    {
+        internal static string Get(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+    }
+}
+
+namespace RALTERIX.Obfuscation
+{
+    internal static class Base64Strings
+    {
+        internal static class MainWindowStrings
+        {
+            internal static string GetStrings(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
+        }
+    }
+}
