@@ -85,8 +85,8 @@ namespace RALTERIX.Views
             }
 
             this._isSingleDoorOne = IsSingleDoorOne_Stair_FrontRoom;
-            // Setting IsChecked here raises no Click, so RenewValues does not run. The area fields
-            // stay zero until a radio button is clicked or OK is pressed.
+            // Setting IsChecked here raises no Click. RenewValues runs from the TextChanged of the
+            // boxes filled after it, and again on a radio button click or OK.
             if (this._isSingleDoorOne)
             {
                 this.DoorOne_Single_RadioBtn.IsChecked = true;

@@ -26,9 +26,8 @@ namespace RALTERIX.Views
         /// <param name="e"></param>
         private void SmokeDesignFlow_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            // The XAML wires no TextChanged handler here, so this runs only if it is attached
-            // elsewhere; the null check guards calls made before InitializeComponent has created
-            // the controls.
+            // The null check guards calls made before InitializeComponent has created the
+            // controls.
             if (SmokeDesignFlow_TextBox != null)
             {
                 if (SmokeDesignFlow_TextBox.Text == "" || SmokeDesignFlow_TextBox.Text == "0.0")

@@ -45,8 +45,8 @@ namespace RALTERIX.Views
         #region 构告
         /// <summary>
         /// The window receives the three front room door types and the three stair door types as
-        /// width, height and count. It stores each value and fills the matching box. Areas, the
-        /// factor and the velocity are not computed here; they stay zero until UpdateData runs.
+        /// width, height and count. It stores each value and fills the matching box. Filling a box
+        /// raises its TextChanged, so UpdateData computes the areas, the factor and the velocity.
         /// </summary>
         public CalculateDoorVelocityWindow(double dblFrontRoomDoorOneWidth, double dblFrontRoomDoorOneHeight,
             int intFrontRoomDoorOneNumber, double dblFrontRoomDoorTwoWidth, double dblFrontRoomDoorTwoHeight,
