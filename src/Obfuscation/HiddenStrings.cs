@@ -84,6 +84,14 @@ namespace RALTERIX
     {
         internal static string Get(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
     }
+
+    // The same table called by a string key ("AU" and a number) in Views/Form_CalculateDoorVelocityWindow.
+    // The number is odd where every id given to FQhwSjHNGB is even, so the key is not read as an
+    // id: like FQhwSjHNGB, this holds no table and gives back a key made from the key alone.
+    internal static class LocalizationHelper
+    {
+        internal static string GetString(string key) => key;
+    }
 }
 
 namespace RALTERIX.Obfuscation
