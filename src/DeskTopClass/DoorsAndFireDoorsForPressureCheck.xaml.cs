@@ -307,5 +307,28 @@ namespace RALTERIX.DeskTopClass
                 GetResult();
             }
         }
+
+        private void DoorTotalForce_TextBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            if (DoorTotalForce_TextBox != null)
+            {
+                if (DoorTotalForce_TextBox.Text == "" || DoorTotalForce_TextBox.Text == "0.")
+                {
+                    dblDoorTotalForce = 0;
+                }
+                else
+                {
+                    try
+                    {
+                        dblDoorTotalForce = Convert.ToDouble(DoorTotalForce_TextBox.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
+                }
+                GetResult();
+            }
+        }
     }
 }
