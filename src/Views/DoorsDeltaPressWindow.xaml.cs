@@ -1,6 +1,7 @@
 namespace RALTERIX.Views
 {
     using RALTERIX.DeskTopClass;
+    using RALTERIX.DesktopOperate;
     using RALTERIX.Views_DoorsDeltaPress;
     using MySql.Data.MySqlClient;
     using System;
@@ -43,17 +44,17 @@ namespace RALTERIX.Views
             mytimer.Tick += new EventHandler(MytimerTick);
 
             // The project root node has to exist before the door nodes below are added under it.
-            myWindowsShow.BuildTreeViewFromProject(window_Tree,strProjectName);
+            GeneralMethod.Structure_TreeView.BuildTreeViewFromProject(window_Tree,strProjectName);
             //有数据，此处建树
             if (this.doorForCheckList.Count > 0)
             {
                 foreach (DoorForCheck doorForCheck in this.doorForCheckList)
                 {
-                    // Each door gets a tree node named after strName and a tab showing the same
-                    // object, so both stay in the same order as the list.
-                    myWindowsShow.BuildTreeViewNodeForDoorCheck(window_Tree, strProjectName, doorForCheck.strName);
+                    // Each door gets a tree node named after strName and a tab showing a copy of
+                    // it, so both stay in the same order as the list.
+                    GeneralMethod.Structure_TreeView.BuildTreeViewNodeForDoorCheck(window_Tree, strProjectName, doorForCheck.strName);
 
-                    myDoorCheckShow.BuildTabItemForDoorCheck(tabControl_window, doorForCheck);
+                    TabControlOperate.OpenDoorForCheckTabItem(tabControl_window, doorForCheck);
                 }
             }
         }
@@ -114,10 +115,10 @@ namespace RALTERIX.Views
         private void treeUpdate()
         {
             // A tab is built for the new name only when adding the tree node returns false.
-            bool isOk = myWindowsShow.BuildTreeViewNodeForDoorCheck(this.window_Tree, this.strProjectName, this.strNewProductName);
+            bool isOk = GeneralMethod.Structure_TreeView.BuildTreeViewNodeForDoorCheck(this.window_Tree, this.strProjectName, this.strNewProductName);
             if (!isOk)
             {
-                myDoorCheckShow.BuildTabItemForDoorCheckByName(this.tabControl_window, this.strNewProductName);
+                TabControlOperate.AddDoorForCheckTabItem(this.tabControl_window, this.strNewProductName);
             }
         }
 
@@ -140,7 +141,7 @@ namespace RALTERIX.Views
             }
             try
             {
-                TabItem item = myDoorCheckShow.GetTabItemSelected(this.tabControl_window);
+                TabItem item = TabControlOperate.GetSelectedTabItem(this.tabControl_window);
                 // A tab with no header counts as nothing selected.
                 if (item.Header == null)
                 {
@@ -178,7 +179,7 @@ namespace RALTERIX.Views
         {
             try
             {
-                TabItem item = myDoorCheckShow.GetTabItemSelected(this.tabControl_window);
+                TabItem item = TabControlOperate.GetSelectedTabItem(this.tabControl_window);
                 if (item.Header == null)
                 {
                     MessageBox.Show("未选中要重命名的对象，选中后再试");
@@ -215,12 +216,12 @@ namespace RALTERIX.Views
             MessageBoxResult yesNo = MessageBox.Show("确定删除选中项?", "门体推力仿真验证拆分系统", MessageBoxButton.YesNoCancel, MessageBoxImage.Asterisk);
             if (yesNo == MessageBoxResult.Yes)
             {
-                TabItem selectedTabItem = myDoorCheckShow.GetTabItemSelected(this.tabControl_window);
+                TabItem selectedTabItem = TabControlOperate.GetSelectedTabItem(this.tabControl_window);
                 // The header is read before the tab is removed, because the tree node is found by
                 // that name afterwards.
                 string itemheader = selectedTabItem.Header.ToString();
                 this.tabControl_window.Items.Remove(selectedTabItem);
-                myWindowsShow.RemoveTreeViewItem(this.window_Tree, itemheader);
+                GeneralMethod.Structure_TreeView.RemoveTreeViewItem(this.window_Tree, itemheader);
             }
         }
 

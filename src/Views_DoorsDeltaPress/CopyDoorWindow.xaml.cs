@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using RALTERIX.DesktopOperate;
 
 
 namespace RALTERIX.Views_DoorsDeltaPress
@@ -63,7 +64,7 @@ namespace RALTERIX.Views_DoorsDeltaPress
 
             // The door being copied is taken from the selected tab, so that tab must show the door
             // named in the read-only box.
-            TabItem tab = GeneralMethod.BindTreeViewToTabControl.FindSelectTabItem(tabControl_normalFunction);
+            TabItem tab = TabControlOperate.GetSelectedTabItem(tabControl_normalFunction);
             object obj = tab.Content;
             // Only a tab hosting a ScrollViewer is copied; otherwise the window closes and nothing
             // is added.
@@ -73,9 +74,9 @@ namespace RALTERIX.Views_DoorsDeltaPress
                 RALTERIX.DeskTopClass.DoorForCheck dfc = sv.Content as RALTERIX.DeskTopClass.DoorForCheck;
                 
                 // The tree node is added before the tab so both use the same new name.
-                GeneralMethod.Structure_TreeView.addNewDoorNameToSystemTree(treeView_nomalSystem,projectName,_newDoorName);
+                GeneralMethod.Structure_TreeView.BuildTreeViewNodeForDoorCheck(treeView_nomalSystem,projectName,_newDoorName);
 
-                GeneralMethod.BindTreeViewToTabControl.addNewTreeViewNodeToTabControl(tabControl_normalFunction, dfc, _newDoorName);
+                TabControlOperate.CopyDoorForCheckTabItem(tabControl_normalFunction, dfc, _newDoorName);
 
                 
             }

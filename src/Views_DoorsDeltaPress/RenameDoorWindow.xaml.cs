@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using RALTERIX.DesktopOperate;
 
 
 namespace RALTERIX.Views_DoorsDeltaPress
@@ -62,7 +63,7 @@ namespace RALTERIX.Views_DoorsDeltaPress
 
             // The door being renamed is the one in the selected tab, so that tab must match the
             // old name shown.
-            TabItem tab = GeneralMethod.BindTreeViewToTabControl.FindSelectTabItem(tabControl_normalFunction);
+            TabItem tab = TabControlOperate.GetSelectedTabItem(tabControl_normalFunction);
             object obj = tab.Content;
             if (obj.GetType() == typeof(ScrollViewer))
             {
