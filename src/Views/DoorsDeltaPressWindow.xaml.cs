@@ -333,6 +333,7 @@ namespace RALTERIX.Views
         private void Window_Closing(object sender, CancelEventArgs e)
         {
             Returnbool(isCanUse);
+            mytimer.Stop();
         }
 
 
