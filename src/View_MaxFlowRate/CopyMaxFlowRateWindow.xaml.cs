@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using RALTERIX.DeskTopClass;
 using OnlineStore.Belvetro;
+using RALTERIX.DesktopOperate;
 using MessageBox = System.Windows.MessageBox;
 
 
@@ -156,7 +157,7 @@ namespace RALTERIX.View_MaxFlowRate
 
 
                     //添加新的tabItem 
-                    TabControlHelper.NewTabItemMaxFlowRate(tabControl, tag, 
+                    TabControlOperate.CopySmokeFlowRateTabItem(tabControl, tag, 
                         OfficeNoSpraySmokeFlowList,
                         OfficeSpraySmokeFlowList,
                         ShopNoSpraySmokeFlowList,

@@ -9,7 +9,7 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using RALTERIX.DeskTopClass;
 using RALTERIX.DeskTopClasss;
-using RALTERIX.Subgrids.HotVent.AutoCalculation;
+using RALTERIX.DesktopOperate;
 
 #endregion
 
@@ -108,7 +108,7 @@ namespace RALTERIX.Views
                 {
                     TreeFunctions.AddLeafValue(window_Tree, _strProjectName, t.strName, _checkTreeViewItemForProject);
                     // One tab per saved calculation, built in the same order as the tree leaves.
-                    TabNewAndCopyAndRename.PassValue(tabControl_window,
+                    TabControlOperate.OpenSmokeFlowRateTabItem(tabControl_window,
                         t,
                         _gdblOfficeNoSpraySmokeFlowList,
                         _gdblOfficeSpraySmokeFlowList,
@@ -184,13 +184,13 @@ namespace RALTERIX.Views
 
         private void nmfrv_BuildTreeViewNode()
         {
-            // The new tab is built only when the name returned by the dialog is not already a leaf
-            // under the project node. The tab is added here; the tree leaf is assumed to be added
-            // elsewhere.
+            // The new tab is built only when the name returned by the dialog is not already in the
+            // tree. IsTreeItemExist adds the leaf under the project node in that case; the tab is
+            // added here.
             bool IsItemExist = TreeFunctions.IsTreeItemExist(window_Tree, _strProjectName, _strSelectedMaxFlowRateName);
             if (!IsItemExist)
             {
-                TabNewAndCopyAndRename.PassValue(tabControl_window,
+                TabControlOperate.AddSmokeFlowRateTabItem(tabControl_window,
                     _strSelectedMaxFlowRateName,
                      _gdblOfficeNoSpraySmokeFlowList,
                      _gdblOfficeSpraySmokeFlowList,
@@ -214,7 +214,7 @@ namespace RALTERIX.Views
         {
             // The current tab is read before the count checks. With no tabs open this line would
             // throw, so the later count > 0 test does not guard it.
-            TabItem tbItemSelected = TabNewAndCopyAndRename.GetCurrentTab(tabControl_window);
+            TabItem tbItemSelected = TabControlOperate.GetSelectedTabItem(tabControl_window);
             string strCurrentHeader = tbItemSelected.Header.ToString();
             // Copying adds a tab, so it shares the 100-tab cap with creating new ones.
             if (tabControl_window.Items.Count == 100)
@@ -249,7 +249,7 @@ namespace RALTERIX.Views
         private void RenameSystemClick(object sender, RoutedEventArgs e)
         {
             // As with copying, the current tab is read before the count check.
-            TabItem tbItemSelected = TabNewAndCopyAndRename.GetCurrentTab(tabControl_window);
+            TabItem tbItemSelected = TabControlOperate.GetSelectedTabItem(tabControl_window);
             string strCurrentHeader = tbItemSelected.Header.ToString();
             if (tabControl_window.Items.Count > 0)
             {
@@ -271,7 +271,7 @@ namespace RALTERIX.Views
                 // Only Yes deletes; No and Cancel both leave everything unchanged.
                 if (btSlected == MessageBoxResult.Yes)
                 {
-                    TabItem tbItemSelected = TabNewAndCopyAndRename.GetCurrentTab(tabControl_window);
+                    TabItem tbItemSelected = TabControlOperate.GetSelectedTabItem(tabControl_window);
                     // The header is read before the tab is removed, because the tree leaf is
                     // deleted by that same name.
                     string strCurrentHeader = tbItemSelected.Header.ToString();
