@@ -292,7 +292,7 @@ namespace RALTERIX.Views
                 string strCheckMacCmd = "SELECT mac_address FROM cmncfsystem.user_profiles where username=@username";
                 // The stored address is read with a parameter for the user name rather than by
                 // building the SQL text.
-                result2 = MyMysqlHelper.MyExecuteScalar(strCheckMacCmd, CommandType.Text, new MySqlParameter("@username", strUserName)).ToString();
+                result2 = MYSQLHelper.ExecuteScalar(strCheckMacCmd, CommandType.Text, new MySqlParameter("@username", strUserName)).ToString();
             }
             catch (Exception)
             {
@@ -356,7 +356,7 @@ namespace RALTERIX.Views
             try
             {
                 string strCheckMacCmd = "SELECT mac_address FROM cmncfsystem.user_profiles where username=@username";
-                result2 = MyMysqlHelper.MyExecuteScalar(strCheckMacCmd, CommandType.Text, new MySqlParameter("@username", this.strUserName)).ToString();
+                result2 = MYSQLHelper.ExecuteScalar(strCheckMacCmd, CommandType.Text, new MySqlParameter("@username", this.strUserName)).ToString();
             }
             catch (Exception)
             {

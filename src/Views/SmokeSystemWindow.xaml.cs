@@ -1082,7 +1082,7 @@ namespace RALTERIX.Views
                 string whereCondition = "Select UserMac From t_user where UserName= @UserName";
                 // ExecuteScalar returns null when no user row matches. ToString then throws, so an
                 // unknown user takes the same locked path as a database error.
-                mac_ = MySqlHelper.ExecuteScalar(whereCondition, System.Data.CommandType.Text,
+                mac_ = MYSQLHelper.ExecuteScalar(whereCondition, System.Data.CommandType.Text,
                                                  new MySqlParameter("@UserName", strUserName)).ToString();
 
             }
@@ -1158,7 +1158,7 @@ namespace RALTERIX.Views
             try
             {
                 string whereCondition = "Select UserMac From t_user where UserName= @UserName";
-                mac_ = MySqlHelper.ExecuteScalar(whereCondition, System.Data.CommandType.Text,
+                mac_ = MYSQLHelper.ExecuteScalar(whereCondition, System.Data.CommandType.Text,
                                                  new MySqlParameter("@UserName", strUserName)).ToString();
 
             }
