@@ -53,13 +53,13 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         }
 
         /// <summary>
-        /// Expects the tree's first item to be the top node holding both the "Smoke category" and
-        /// "Owner" roots; both must exist or TvRemoveAllNodes throws.
+        /// Expects the tree's first item to be the top node holding both the air supply and the
+        /// smoke exhaust roots; both must exist or TvRemoveAllNodes throws.
         /// </summary>
         public static void ResetTv(TreeView tv, string tt)
         {
-            TvRemoveAllNodes(tv, @"Smoke category");
-            TvRemoveAllNodes(tv, @"Owner");
+            TvRemoveAllNodes(tv, StringDecoder.GetString(110868));
+            TvRemoveAllNodes(tv, StringDecoder.GetString(98368));
             TreeViewItemWithIcon tvi_0 = tv.Items[0] as TreeViewItemWithIcon;
             tvi_0.HeaderText = tt;
         }
@@ -129,9 +129,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
                 // and the add throws.
                 tRoot = GetTvRoot(treeview, root);
                 tItem.HeaderText = txt;
-                // Anything under the "Smoke category" root gets the category icon whatever
-                // icontype is.
-                if (root == @"Smoke category")
+                // Anything under the air supply root gets the category icon whatever icontype is.
+                if (root == StringDecoder.GetString(110868))
                 {
                     tItem.Icon = new System.Windows.Media.Imaging.BitmapImage(new Uri(@"Resources/smkCategory.png", UriKind.Relative));
                 }
@@ -162,7 +161,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             // An unknown root makes treeY null, and then found is null too, so nothing changes.
             if (found == null) return;
 
-            if (smk_category == SmokeCategory.RollingStockSmoke)
+            if (smk_category == SmokeCategory.NaturalSmoke)
             {
                 found.Icon = new System.Windows.Media.Imaging.BitmapImage(new Uri(@"Resources/newOwner2.png", UriKind.Relative));
             }
@@ -465,38 +464,29 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
 
         public static void SaveSmkTypeTv(TreeView treeview, ForSaveDataSet OrgDS)
         {
-            int iPt = 1;
-
             // Rows are only appended; rows already in the table are kept, so saving twice without
             // clearing it doubles every entry on the next reload.
-            System.Data.DataTable dataTable = OrgDS.Tables["SmkTypePt"];
+            System.Data.DataTable dataTable = OrgDS.Tables["systemDevice"];
             TreeViewItemWithIcon tvItem = new TreeViewItemWithIcon();
-            tvItem = GetTvRoot(treeview, "Smoke category");
+            tvItem = GetTvRoot(treeview, StringDecoder.GetString(110868));
             foreach (TreeViewItemWithIcon ctItem in tvItem.Items)
             {
                 System.Data.DataRow dr = dataTable.NewRow();
-                // Row numbers run on across both roots: with 3 categories and 2 owners, categories
-                // get 1 to 3 and owners 4 and 5.
-                dr["ipt"] = iPt;
-                dr["smkTypeTxt"] = ctItem.HeaderText;
-                dr["Parent"] = "Smoke category";
-                // Code 0 marks a category row; on reload it brings back the smkCategory icon.
-                dr["isSmkType"] = 0;
+                dr["device_name"] = ctItem.HeaderText;
+                // Code 0 marks an air supply row; on reload it brings back the smkCategory icon.
+                dr["device_type"] = 0;
 
                 dataTable.Rows.Add(dr);
-                iPt++;
             }
 
-            tvItem = GetTvRoot(treeview, "Owner");
+            tvItem = GetTvRoot(treeview, StringDecoder.GetString(98368));
             foreach (TreeViewItemWithIcon treeY in tvItem.Items)
             {
                 System.Data.DataRow dr = dataTable.NewRow();
-                dr["ipt"] = iPt;
-                dr["smkTypeTxt"] = treeY.HeaderText;
-                dr["Parent"] = "Owner";
+                dr["device_name"] = treeY.HeaderText;
 
                 // The saved code is chosen from the icon's file name: only "owner.png" gives 1,
-                // any other Owner icon gives 2, so an icon added from "ownerINS.png" reloads as
+                // any other smoke icon gives 2, so an icon added from "ownerINS.png" reloads as
                 // "newOwner2.png".
                 string iconPath = treeY.Icon.ToString();
                 string[] segments = iconPath.Split('/');
@@ -504,31 +494,30 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
 
                 if (segments[numSegments - 1] == "owner.png")
                 {
-                    dr["isSmkType"] = 1;
+                    dr["device_type"] = 1;
                 }
                 else
                 {
-                    dr["isSmkType"] = 2;
+                    dr["device_type"] = 2;
                 }
 
                 dataTable.Rows.Add(dr);
-                iPt++;
             }
         }
 
         public static void ShowBackSmkTypeTv(TreeView treeview, ForSaveDataSet OrgDS)
         {
-            System.Data.DataTable dataTable = OrgDS.Tables["SmkTypePt"];
+            System.Data.DataTable dataTable = OrgDS.Tables["systemDevice"];
 
-            // Rows are replayed in table order, so each row's parent root must exist in the tree
-            // before it is reached, or the add throws on a null root.
+            // Rows are replayed in table order, so both roots must exist in the tree before the
+            // first row is reached, or the add throws on a null root.
             foreach (System.Data.DataRow dr in dataTable.Rows)
             {
-                string txtParent = dr["Parent"].ToString();
-                string textSmoke = dr["smkTypeTxt"].ToString();
-                // The code picks the icon: 0 for category, 1 for owner, anything else for
-                // newOwner2.
-                int iType = Convert.ToInt32(dr["isSmkType"]);
+                string textSmoke = dr["device_name"].ToString();
+                // The code picks the root and the icon: 0 for air supply, 1 for owner, anything
+                // else for newOwner2.
+                int iType = Convert.ToInt32(dr["device_type"]);
+                string txtParent = iType == 0 ? StringDecoder.GetString(110868) : StringDecoder.GetString(98368);
                 ShowBackTvOneLine(treeview, txtParent, textSmoke, iType);
             }
         }
