@@ -22,6 +22,7 @@ using RALTERIX.Views;
 using RALTERIX.QueryOperate;
 using RALTERIX.DataSet;
 using RALTERIX.Obfuscation;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 
 namespace RALTERIX
 {
@@ -802,7 +803,7 @@ namespace RALTERIX
             }
             // NewProject clears the tabs again, so the tab list is already empty before the dialog
             // appears even if this call were removed.
-            CommonClass.DelTabItem(tabControl);
+            TabControlOperate.RemoveAllTabItems(tabControl);
             NewProject(newDocumentList);
             this.Title = Base64Strings.MainWindowStrings.GetStrings(124800);
         }
@@ -812,9 +813,9 @@ namespace RALTERIX
         /// <param name="systemList"></param>
         private void NewProject(List<string> systemList)
         {
-            CommonClass.DelTabItem(tabControl);
+            TabControlOperate.RemoveAllTabItems(tabControl);
             strProjectName = Base64Strings.MainWindowStrings.GetStrings(122202);
-            TreeViewClass.InitializationTreeView(system_Tree, strProjectName);
+            TalrobexRSmokeTreeViewHelper.ResetTv(system_Tree, strProjectName);
             NewDocumentWindow ncw = new NewDocumentWindow(systemList);
             ncw.NewDocumentWindowPassValues += Ncw_NewDocumentWindowPassValues;
             ncw.BuildTreeViewBaseNode += Ncw_BuildTreeViewBaseNode;
@@ -825,9 +826,9 @@ namespace RALTERIX
         /// </summary>
         private void RebuildBaseNodes()
         {
-            TreeViewClass.RebuildTreeViewBaseNode(system_Tree, strProjectName);
-            TreeViewClass.CreateBlankNode(system_Tree, strProjectName, Base64Strings.MainWindowStrings.GetStrings(110868), true);
-            TreeViewClass.CreateBlankNode(system_Tree, strProjectName, Base64Strings.MainWindowStrings.GetStrings(98368), false);
+            TalrobexRSmokeTreeViewHelper.AddTvRootCategory(system_Tree, strProjectName);
+            TalrobexRSmokeTreeViewHelper.AddTvItem(system_Tree, strProjectName, Base64Strings.MainWindowStrings.GetStrings(110868), true);
+            TalrobexRSmokeTreeViewHelper.AddTvItem(system_Tree, strProjectName, Base64Strings.MainWindowStrings.GetStrings(98368), false);
         }
 
         /// <summary>
@@ -835,7 +836,7 @@ namespace RALTERIX
         /// </summary>
         private void Ncw_BuildTreeViewBaseNode()
         {
-            TreeViewClass.CreateBlankNode(system_Tree, strProjectName);
+            TalrobexRSmokeTreeViewHelper.SetTvRootText(system_Tree, strProjectName);
         }
 
         /// <summary>
@@ -865,9 +866,9 @@ namespace RALTERIX
             try
             {
                 List<string> strNameList = new List<string>();
-                strNameList = TreeViewClass.GetTreeViewNameList(system_Tree);
-                // The name list is empty until a project exists, so no system can be created
-                // before New Project or Open.
+                strNameList = TalrobexRSmokeTreeViewHelper.GetAllTvItemText(system_Tree);
+                // The name list holds every node, the project and both system roots included, so
+                // it is empty only when the tree is.
                 if (strNameList.Count > 0)
                 {
                     NewSystemWindow nsw = new NewSystemWindow(strSystemList, strNameList);
@@ -901,12 +902,12 @@ namespace RALTERIX
         /// </summary>
         private void Nsw_BuildTreeViewNode()
         {
-            // When RebuildBlankNode returns true no tab is created.
-            bool result = TreeViewClass.RebuildBlankNode(system_Tree, strSystemStyleName, strSystemName, 1);
+            // When AddTvItemCheckExist returns true (the name already exists) no tab is created.
+            bool result = TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(system_Tree, strSystemStyleName, strSystemName, 1);
             if (!result)
             {
                 // 按照系统类型创建新的空白选项卡
-                CommonClass.CreateNewTabItem(tabControl, strSystemStyleName, strSystemName, freshAirList1, freshAirList2, freshAirList3,
+                TabControlOperate.AddSmokeAreaTabItem(tabControl, strSystemStyleName, strSystemName, freshAirList1, freshAirList2, freshAirList3,
                        freshAirList4, freshAirList5, naturalVentList1, naturalVentList2, naturalVentList3, naturalVentList4, naturalVentList5, supplyFormulaNames, supplyFormulaValues1,
                        supplyFormulaValues2, supplyFormulaValues3, supplyFormulaTypes, smokeBaseList1, smokeBaseList2, smokeBaseList3, smokeBaseList4, smokeBaseList5, smokeBaseList6,
                        smokeBaseList7, smokeBaseList8, machineSmokeList1, machineSmokeList2, machineSmokeList3, machineSmokeList4, machineSmokeList5, naturalSmokeList, smokeFormulaNames,
@@ -932,7 +933,7 @@ namespace RALTERIX
             {
                 if (tabControl.Items.Count > 0)
                 {
-                    TabItem theSelectedTabItem = CommonClass.GetTabControlSelectedItem(tabControl);
+                    TabItem theSelectedTabItem = TabControlOperate.GetSelectedTabItem(tabControl);
                     string currTabItemName = theSelectedTabItem.Header.ToString();
                     MessageBoxResult result = MessageBox.Show(Base64Strings.MainWindowStrings.GetStrings(124858) + currTabItemName + Base64Strings.MainWindowStrings.GetStrings(124892),
                         Base64Strings.MainWindowStrings.GetStrings(99100), MessageBoxButton.YesNoCancel, MessageBoxImage.Information);
@@ -962,7 +963,7 @@ namespace RALTERIX
                         // The tab is removed before the tree node, both by the same header text,
                         // so tab headers and tree node names must stay identical.
                         tabControl.Items.Remove(theSelectedTabItem);
-                        TreeViewClass.DeleteTreeViewSelectedNode(system_Tree, currTabItemName);
+                        TalrobexRSmokeTreeViewHelper.RemoveTvItem(system_Tree, currTabItemName);
                     }
                 }
                 else
@@ -982,7 +983,7 @@ namespace RALTERIX
         {
             try
             {
-                TabItem theSelectedTabItem = CommonClass.GetTabControlSelectedItem(tabControl);
+                TabItem theSelectedTabItem = TabControlOperate.GetSelectedTabItem(tabControl);
                 if (theSelectedTabItem.Header == null)
                 {
                     MessageBox.Show(Base64Strings.MainWindowStrings.GetStrings(124928));
@@ -1084,15 +1085,15 @@ namespace RALTERIX
                 return;
             }
             // 获取送风系统的节点名称集合
-            List<string> results_0 = CommonClass.GetSelectedTabItemNameList_0(tabControl);
+            List<string> results_0 = TabControlOperate.GetAllAirSupplyNames(tabControl);
             // 获取烟控系统的节点名称集合
-            List<string> results_1 = CommonClass.GetSelectedTabItemNameList_1(tabControl);
+            List<string> results_1 = TabControlOperate.GetNaturalSmokeNames(tabControl);
             // 获取防火门连通开口节点名称集合
-            List<string> results_2 = CommonClass.GetSelectedTabItemNameList_2(tabControl);
+            List<string> results_2 = TabControlOperate.GetMachineSmokeNames(tabControl);
             supplyFlowDictionary = new Dictionary<string, double>();
-            supplyFlowDictionary = CommonClass.GetSelectedTabItemDictionaryDic(tabControl);
+            supplyFlowDictionary = TabControlOperate.GetMachineSmokeFlowDictionary(tabControl);
             smokeFlowDictionary = new Dictionary<string, double>();
-            smokeFlowDictionary = CommonClass.GetSelectedTabItemDictionaryDic_1(tabControl);
+            smokeFlowDictionary = TabControlOperate.GetMachineSmokeHeightDictionary(tabControl);
             // The smoke-area tables are recalculated from the current tabs before the dialog so
             // the counts and report reflect unsaved edits.
             RALTERIX.DesktopOperate.SmokeSystemOperate.SmokeSystemChanged(ref smokeAreaTable, ref smokeRelationTable, supplyFlowDictionary, smokeFlowDictionary);
@@ -1281,9 +1282,9 @@ namespace RALTERIX
             // The catalog and report tables number systems with the same running index in the same
             // section order, so both builders must add entries for exactly the same items.
             int orderIndex = 0;
-            List<string> SystemResults_0 = CommonClass.GetSelectedTabItemNameList_0(tabControl);
-            List<string> SystemResults_1 = CommonClass.GetSelectedTabItemNameList_1(tabControl);
-            List<string> SystemResults_2 = CommonClass.GetSelectedTabItemNameList_2(tabControl);
+            List<string> SystemResults_0 = TabControlOperate.GetAllAirSupplyNames(tabControl);
+            List<string> SystemResults_1 = TabControlOperate.GetNaturalSmokeNames(tabControl);
+            List<string> SystemResults_2 = TabControlOperate.GetMachineSmokeNames(tabControl);
             if (SystemResults_0.Count > 0)
             {
                 if (isAirSupply)
@@ -1438,9 +1439,9 @@ namespace RALTERIX
             DataTable dt_All = dt.Clone();
 
             int indexOrder = 0;
-            List<string> SystemResults_0 = CommonClass.GetSelectedTabItemNameList_0(tabControl);
-            List<string> SystemResults_1 = CommonClass.GetSelectedTabItemNameList_1(tabControl);
-            List<string> SystemResults_2 = CommonClass.GetSelectedTabItemNameList_2(tabControl);
+            List<string> SystemResults_0 = TabControlOperate.GetAllAirSupplyNames(tabControl);
+            List<string> SystemResults_1 = TabControlOperate.GetNaturalSmokeNames(tabControl);
+            List<string> SystemResults_2 = TabControlOperate.GetMachineSmokeNames(tabControl);
             if (SystemResults_0.Count > 0)
             {
                 if (isAirSupply)
@@ -1668,10 +1669,10 @@ namespace RALTERIX
             }
             // Tabs are cleared and the tree reset before the file dialog, so cancelling the open
             // dialog leaves an empty workspace.
-            CommonClass.DelTabItem(tabControl);
+            TabControlOperate.RemoveAllTabItems(tabControl);
             // 重新初始化界面
             strProjectName = Base64Strings.MainWindowStrings.GetStrings(122202);
-            TreeViewClass.InitializationTreeView(system_Tree, strProjectName);
+            TalrobexRSmokeTreeViewHelper.ResetTv(system_Tree, strProjectName);
             string outFilePath = "";
             // The constant tables are passed in so reopened tabs are built with the same defaults
             // as new systems.
@@ -1754,10 +1755,10 @@ namespace RALTERIX
                     return;
                 }
             }
-            CommonClass.DelTabItem(tabControl);
+            TabControlOperate.RemoveAllTabItems(tabControl);
             // 重新初始化界面
             strProjectName = Base64Strings.MainWindowStrings.GetStrings(122202);
-            TreeViewClass.InitializationTreeView(system_Tree, strProjectName);
+            TalrobexRSmokeTreeViewHelper.ResetTv(system_Tree, strProjectName);
             string outFilePath = filepath;
             bool IsOpenSuccess = RALTERIX.DocumentOperate.AboutOpenClass.OpenByFileName(ref outFilePath, ref projectFilePath, ref openFileName, ref thisForSaveVersion,
                 ref strProjectName, ref smokeFlowRateList, ref doorCheckList, system_Tree, tabControl, freshAirList1, freshAirList2, freshAirList3, freshAirList4, freshAirList5, naturalVentList1,
@@ -2011,7 +2012,7 @@ namespace RALTERIX
             }
             try
             {
-                TabItem theSelectedTabItem = CommonClass.GetTabControlSelectedItem(tabControl);
+                TabItem theSelectedTabItem = TabControlOperate.GetSelectedTabItem(tabControl);
                 if (theSelectedTabItem.Header == null)
                 {
                     MessageBox.Show(Base64Strings.MainWindowStrings.GetStrings(125414));
@@ -2082,9 +2083,9 @@ namespace RALTERIX
             try
             {
                 supplyFlowDictionary = new Dictionary<string, double>();
-                supplyFlowDictionary = CommonClass.GetSelectedTabItemDictionaryDic(tabControl);
+                supplyFlowDictionary = TabControlOperate.GetMachineSmokeFlowDictionary(tabControl);
                 smokeFlowDictionary = new Dictionary<string, double>();
-                smokeFlowDictionary = CommonClass.GetSelectedTabItemDictionaryDic_1(tabControl);
+                smokeFlowDictionary = TabControlOperate.GetMachineSmokeHeightDictionary(tabControl);
                 // Only supply flows gate the window; a project with smoke systems alone shows the
                 // message instead.
                 if (supplyFlowDictionary.Count > 0)
@@ -2180,10 +2181,10 @@ namespace RALTERIX
         /// </summary>
         private void RebuildAirSupplyNodes(string airSupplyRoot)
         {
-            TreeViewClass.ClearChildNodes(system_Tree, airSupplyRoot);
+            TalrobexRSmokeTreeViewHelper.TvRemoveAllNodes(system_Tree, airSupplyRoot);
             foreach (string name in AirSupplyNameList)
             {
-                TreeViewClass.AddChildNode(system_Tree, airSupplyRoot, name);
+                TalrobexRSmokeTreeViewHelper.AddTvCategoryCheckExist(system_Tree, airSupplyRoot, name);
             }
         }
 
@@ -2192,7 +2193,7 @@ namespace RALTERIX
         /// </summary>
         private void RebuildSmokeNodes(string smokeRoot)
         {
-            TreeViewClass.ClearChildNodes(system_Tree, smokeRoot);
+            TalrobexRSmokeTreeViewHelper.TvRemoveAllNodes(system_Tree, smokeRoot);
             foreach (string name in SmokeNameList)
             {
                 int smokeStyle = 0;
@@ -2202,7 +2203,7 @@ namespace RALTERIX
                 {
                     SmokeDictionary.TryGetValue(name, out smokeStyle);
                 }
-                TreeViewClass.AddSmokeChildNode(system_Tree, smokeRoot, name, smokeStyle);
+                TalrobexRSmokeTreeViewHelper.AddTvOwnerTypeCheckExist(system_Tree, smokeRoot, name, smokeStyle);
             }
         }
 
@@ -2215,13 +2216,13 @@ namespace RALTERIX
             {
                 // The lists are rebuilt from the tabs first, so manual moves made earlier are
                 // discarded before sorting.
-                AirSupplyNameList = CommonClass.GetSelectedTabItemNameList_0(tabControl);
+                AirSupplyNameList = TabControlOperate.GetAllAirSupplyNames(tabControl);
                 if (AirSupplyNameList.Count > 0)
                 {
                     AirSupplyNameList.Sort();
                     RebuildAirSupplyNodes(Base64Strings.MainWindowStrings.GetStrings(110868));
                 }
-                SmokeNameList = CommonClass.GetSmokeTabItemNameList(tabControl);
+                SmokeNameList = TabControlOperate.GetAllSmokeNames(tabControl);
                 if (SmokeNameList.Count > 0)
                 {
                     SmokeNameList.Sort();
@@ -2241,7 +2242,7 @@ namespace RALTERIX
         {
             try
             {
-                AirSupplyNameList = CommonClass.GetSelectedTabItemNameList_0(tabControl);
+                AirSupplyNameList = TabControlOperate.GetAllAirSupplyNames(tabControl);
                 if (AirSupplyNameList.Count > 0)
                 {
                     // Descend reverses tab order rather than sorting, so it is descending only
@@ -2249,7 +2250,7 @@ namespace RALTERIX
                     AirSupplyNameList.Reverse();
                     RebuildAirSupplyNodes(Base64Strings.MainWindowStrings.GetStrings(110868));
                 }
-                SmokeNameList = CommonClass.GetSmokeTabItemNameList(tabControl);
+                SmokeNameList = TabControlOperate.GetAllSmokeNames(tabControl);
                 if (SmokeNameList.Count > 0)
                 {
                     SmokeNameList.Reverse();
@@ -2270,11 +2271,11 @@ namespace RALTERIX
             try
             {
                 string airSupplyRoot = Base64Strings.MainWindowStrings.GetStrings(110868);
-                string airName = TreeViewClass.GetSelectedChildNodeName(system_Tree, airSupplyRoot);
+                string airName = TalrobexRSmokeTreeViewHelper.GetSelectedChildText(system_Tree, airSupplyRoot);
                 if (airName == null)
                 {
                     string smokeRoot = Base64Strings.MainWindowStrings.GetStrings(98368);
-                    string smokeName = TreeViewClass.GetSelectedChildNodeName(system_Tree, smokeRoot);
+                    string smokeName = TalrobexRSmokeTreeViewHelper.GetSelectedChildText(system_Tree, smokeRoot);
                     if (smokeName == null)
                     {
                         return;
@@ -2289,7 +2290,7 @@ namespace RALTERIX
                     SmokeNameList[index - 1] = smokeName;
                     RebuildSmokeNodes(smokeRoot);
                     // Rebuilding the nodes drops the selection, so it is restored by name.
-                    TreeViewClass.SelectTreeViewNode(system_Tree, smokeName);
+                    TalrobexRSmokeTreeViewHelper.SelectTvItem(system_Tree, smokeName);
                 }
                 else
                 {
@@ -2301,7 +2302,7 @@ namespace RALTERIX
                     AirSupplyNameList[index] = AirSupplyNameList[index - 1];
                     AirSupplyNameList[index - 1] = airName;
                     RebuildAirSupplyNodes(airSupplyRoot);
-                    TreeViewClass.SelectTreeViewNode(system_Tree, airName);
+                    TalrobexRSmokeTreeViewHelper.SelectTvItem(system_Tree, airName);
                 }
             }
             catch (Exception moveEx)
@@ -2318,11 +2319,11 @@ namespace RALTERIX
             try
             {
                 string airSupplyRoot = Base64Strings.MainWindowStrings.GetStrings(110868);
-                string airName = TreeViewClass.GetSelectedChildNodeName(system_Tree, airSupplyRoot);
+                string airName = TalrobexRSmokeTreeViewHelper.GetSelectedChildText(system_Tree, airSupplyRoot);
                 if (airName == null)
                 {
                     string smokeRoot = Base64Strings.MainWindowStrings.GetStrings(98368);
-                    string smokeName = TreeViewClass.GetSelectedChildNodeName(system_Tree, smokeRoot);
+                    string smokeName = TalrobexRSmokeTreeViewHelper.GetSelectedChildText(system_Tree, smokeRoot);
                     if (smokeName == null)
                     {
                         return;
@@ -2339,7 +2340,7 @@ namespace RALTERIX
                     SmokeNameList[index] = SmokeNameList[index + 1];
                     SmokeNameList[index + 1] = smokeName;
                     RebuildSmokeNodes(smokeRoot);
-                    TreeViewClass.SelectTreeViewNode(system_Tree, smokeName);
+                    TalrobexRSmokeTreeViewHelper.SelectTvItem(system_Tree, smokeName);
                 }
                 else
                 {
@@ -2351,7 +2352,7 @@ namespace RALTERIX
                     AirSupplyNameList[index] = AirSupplyNameList[index + 1];
                     AirSupplyNameList[index + 1] = airName;
                     RebuildAirSupplyNodes(airSupplyRoot);
-                    TreeViewClass.SelectTreeViewNode(system_Tree, airName);
+                    TalrobexRSmokeTreeViewHelper.SelectTvItem(system_Tree, airName);
                 }
             }
             catch (Exception moveEx)

@@ -7,8 +7,7 @@ using System.Data;
 using RALTERIX.DataSet;
 using RALTERIX.DeskTopClass;
 using RALTERIX.DesktopOperate;
-using RALTERIX.TreeViewOperate;
-using RALTERIX.TabOperate;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 using MessageBox = System.Windows.MessageBox;
 using TreeView = System.Windows.Controls.TreeView;
 using TabControl = System.Windows.Controls.TabControl;
@@ -147,10 +146,10 @@ namespace RALTERIX.DocumentOperate
         [MethodImpl(MethodImplOptions.NoInlining)] 
         public static void BuildModeWithDocument(double thisVersion, string strProjectName, TreeView treeView, TabControl tabControl, ForSaveDataSet OpenDataSet, List<double> dblStairNoFrontRoomList, List<double> dblStairYesFrontRoomList, List<double> dblFireFrontRoomList, List<double> dblFrontRoomNoStairList, List<double> dblFrontRoomYesStairList, List<string> strStairList, List<string> strFrontRoomList, List<string> strRefugeLayerList, List<string> strRefugeAisleList, List<string> strRefugeFrontRoomList, List<string> strAirSupplyADList, List<int> intBackGroundList, List<int> intForeGroundList, List<int> intFontSizeList, List<string> strURLList, List<double> dblOfficeNoSpraySmokeFlowList, List<double> dblOfficeSpraySmokeFlowList, List<double> dblShopNoSpraySmokeFlowList, List<double> dblShopSpraySmokeFlowList, List<double> dblFactoryNoSpraySmokeFlowList, List<double> dblFactorySpraySmokeFlowList, List<double> dblStoreNoSpraySmokeFlowList, List<double> dblStoreSpraySmokeFlowList, List<double> dblOfficeHeatFreedRateList, List<double> dblShopHeatFreedRateList, List<double> dblFactoryHeatFreedRateList, List<double> dblStoreHeatFreedRateList, List<double> dblGarageHeatFreedRateList, List<double> dblFireRiseCoefficientList, List<string> strSmokeADList, List<int> intSmokeADBackGroundList, List<int> intSmokeADForeGroundList, List<int> intSmokeADFontSizeList, List<string> strSmokeADURLList, List<string> strOneList, List<string> strTwoList, List<string> strThreeList, List<string> strFourList, List<string> strFiveList, List<string> strSixList, List<string> strSevenList)
         {
-            TreeViewOperateClass.SpaceProjectInitTreeView(treeView, strProjectName);
-            TreeViewOperateClass.SpaceProjectOpenTreeView(treeView, OpenDataSet);
+            TalrobexRSmokeTreeViewHelper.ResetTv(treeView, strProjectName);
+            TalrobexRSmokeTreeViewHelper.ShowBackSmkTypeTv(treeView, OpenDataSet);
 
-            TabOperateClass.OpenTabWithDocument(thisVersion, tabControl, OpenDataSet, dblStairNoFrontRoomList, dblStairYesFrontRoomList, dblFireFrontRoomList, dblFrontRoomNoStairList, dblFrontRoomYesStairList, strStairList, strFrontRoomList, strRefugeLayerList, strRefugeAisleList, strRefugeFrontRoomList, strAirSupplyADList, intBackGroundList, intForeGroundList, intFontSizeList, strURLList, dblOfficeNoSpraySmokeFlowList, dblOfficeSpraySmokeFlowList, dblShopNoSpraySmokeFlowList, dblShopSpraySmokeFlowList, dblFactoryNoSpraySmokeFlowList, dblFactorySpraySmokeFlowList, dblStoreNoSpraySmokeFlowList, dblStoreSpraySmokeFlowList, dblOfficeHeatFreedRateList, dblShopHeatFreedRateList, dblFactoryHeatFreedRateList, dblStoreHeatFreedRateList, dblGarageHeatFreedRateList, dblFireRiseCoefficientList, strSmokeADList, intSmokeADBackGroundList, intSmokeADForeGroundList, intSmokeADFontSizeList, strSmokeADURLList, strOneList, strTwoList, strThreeList, strFourList, strFiveList, strSixList, strSevenList);//打开选项卡
+            TabControlOperate.BuildTabItemsByOpenDataSet(thisVersion, tabControl, OpenDataSet, dblStairNoFrontRoomList, dblStairYesFrontRoomList, dblFireFrontRoomList, dblFrontRoomNoStairList, dblFrontRoomYesStairList, strStairList, strFrontRoomList, strRefugeLayerList, strRefugeAisleList, strRefugeFrontRoomList, strAirSupplyADList, intBackGroundList, intForeGroundList, intFontSizeList, strURLList, dblOfficeNoSpraySmokeFlowList, dblOfficeSpraySmokeFlowList, dblShopNoSpraySmokeFlowList, dblShopSpraySmokeFlowList, dblFactoryNoSpraySmokeFlowList, dblFactorySpraySmokeFlowList, dblStoreNoSpraySmokeFlowList, dblStoreSpraySmokeFlowList, dblOfficeHeatFreedRateList, dblShopHeatFreedRateList, dblFactoryHeatFreedRateList, dblStoreHeatFreedRateList, dblGarageHeatFreedRateList, dblFireRiseCoefficientList, strSmokeADList, intSmokeADBackGroundList, intSmokeADForeGroundList, intSmokeADFontSizeList, strSmokeADURLList, strOneList, strTwoList, strThreeList, strFourList, strFiveList, strSixList, strSevenList);//打开选项卡
         }
     }
 }

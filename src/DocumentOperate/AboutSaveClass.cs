@@ -7,8 +7,7 @@ using System.Windows.Forms;
 using RALTERIX.DataSet;
 using System.Runtime.CompilerServices;
 using RALTERIX.DesktopOperate;
-using RALTERIX.TreeViewOperate;
-using RALTERIX.TabOperate;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 using TextBox = System.Windows.Controls.TextBox;
 using TreeView = System.Windows.Controls.TreeView;
 using TabControl = System.Windows.Controls.TabControl;
@@ -114,13 +113,13 @@ namespace RALTERIX.DocumentOperate
             baseParameterTable.Rows.Add(baseParam);
             #endregion
 
-            TreeViewOperateClass.AddTreeView(treeView, saveDataSet);//向数据集saveDataSet填写树状视图数据
+            TalrobexRSmokeTreeViewHelper.SaveSmkTypeTv(treeView, saveDataSet);//向数据集saveDataSet填写树状视图数据
 
-            TabOperateClass.AddTabControl(tabControl, saveDataSet);//数据集添加TabControl数据
-            TabOperateClass.AddSmokeTab(tabControl, saveDataSet);//向数据集中添加排烟计算选项卡数据
-            TabOperateClass.AddTabPublicParameter(tabControl, saveDataSet);
-            TabOperateClass.AddScenarioCalculation(tabControl, saveDataSet, smokeFlowRateList);
-            TabOperateClass.AddSmokeDoorTube(tabControl, saveDataSet, doorForCheckList);
+            TabControlOperate.SaveTabItemsToDataSet(tabControl, saveDataSet);//数据集添加TabControl数据
+            TabControlOperate.SaveSmokesToDataSet(tabControl, saveDataSet);//向数据集中添加排烟计算选项卡数据
+            TabControlOperate.SaveAirSuppliesToDataSet(tabControl, saveDataSet);
+            TabControlOperate.SaveSmokeFlowRatesToDataSet(tabControl, saveDataSet, smokeFlowRateList);
+            TabControlOperate.SaveDoorForChecksToDataSet(tabControl, saveDataSet, doorForCheckList);
 
             return saveDataSet;
         }

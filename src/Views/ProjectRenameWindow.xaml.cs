@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RALTERIX.SqlServerDBA;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 
 namespace RALTERIX.Views
 {
@@ -50,7 +50,7 @@ namespace RALTERIX.Views
                 // The subscriber is told before the tree is updated; if either step throws, the
                 // message box shows the error and the dialog stays open.
                 ProjectRenameWindowPassValues(strNewProjectName);
-                TreeViewOperational.UpdateTreeView(tv, strPastProjectName, strNewProjectName);
+                TalrobexRSmokeTreeViewHelper.RenameTvItem(tv, strPastProjectName, strNewProjectName);
                
                 this.Close();
             }

@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using RALTERIX.DeskTopClass;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 
 namespace RALTERIX.Views
 {
@@ -48,7 +49,7 @@ namespace RALTERIX.Views
             // name that is then refused.
             RenameWindowPassValues(strNewName);
           
-            bool _IsExitsName = TreeViewOperational.IsExitSystemNode(tv, strNewName);
+            bool _IsExitsName = TalrobexRSmokeTreeViewHelper.CheckTvItemAlreadyExist(tv, strNewName);
             if (_IsExitsName)
             {
                 MessageBox.Show("该系统已经存在，请重新输入！");
@@ -84,7 +85,7 @@ namespace RALTERIX.Views
             tabItem.Header = strNewName;
           
            
-            TreeViewOperational.UpdateTreeView(tv, strPastName, strNewName);
+            TalrobexRSmokeTreeViewHelper.RenameTvItem(tv, strPastName, strNewName);
            
             this.Close();
          
