@@ -8,6 +8,7 @@ namespace RALTERIX.Views
 	using RALTERIX.DataSet;
 	using RALTERIX.DeskTopClass;
 	using RALTERIX.DesktopOperate;
+	using RALTERIX.TalrobexRollingStock.SmokeInspection;
 
 	public partial class CopySystemWindow : Window
 	{
@@ -100,7 +101,7 @@ namespace RALTERIX.Views
 				this.NewSystemName = this.newSystemName_TextBox.Text;
 				// The duplicate check uses the untrimmed text, so a name with extra spaces is not
 				// matched against an existing one.
-				bool flag2 = this.system_Tree.TreeViewFindItem(this.NewSystemName);
+				bool flag2 = TalrobexRSmokeTreeViewHelper.CheckTvItemAlreadyExist(this.system_Tree, this.NewSystemName);
 				if (flag2)
 				{
 					MessageBox.Show("已经存在此系统");
@@ -113,7 +114,7 @@ namespace RALTERIX.Views
 				{
 					// The copy is taken from the tab selected now, not from the tree selection, so
 					// the two must point at the same system.
-					TabItem tabItem = this.tab_control.SelectedItem<TabItem>();
+					TabItem tabItem = (TabItem)this.tab_control.SelectedItem;
 					object content = tabItem.Content;
 					// Only a tab whose content is a ScrollViewer holding AirSupply or Smoke is
 					// copied; any other tab closes the dialog with nothing added and no event
@@ -129,14 +130,14 @@ namespace RALTERIX.Views
 							AirSupply airSupply = scrollViewerContent as AirSupply;
 							// The tree header name found from the passed-in name becomes the
 							// parent under which the copy is inserted.
-							this.OldSystemName = this.system_Tree.TreeViewGetSelectHeaderItemName(this.oldSystemName);
+							this.OldSystemName = TalrobexRSmokeTreeViewHelper.GetTvItemParentText(this.system_Tree, this.oldSystemName);
 							// KindNumber 0 marks an air-supply copy and 1 a smoke copy for the new
 							// tab.
 							this.KindNumber = 0;
 							// A fresh dataset per copy keeps the new tab's data apart from the
 							// source tab's tables.
 							this.forSaveDataSet = new ForSaveDataSet();
-							DataTable dataTable = this.forSaveDataSet.Tables["AirSupplyBasic"];
+							DataTable dataTable = this.forSaveDataSet.Tables[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3938)];
 							// The clone is replaced on the next line, so only the returned table's
 							// rows matter.
 							DataTable dt = dataTable.Clone();
@@ -151,18 +152,18 @@ namespace RALTERIX.Views
 							// The copied row is renamed so the new tab and saved data carry the
 							// new system name, not the source's.
 							DataRow row = dataTable.Rows[0];
-							row["SectionName"] = this.NewSystemName;
+							row[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724)] = this.NewSystemName;
 						}
 						bool flag6 = scrollViewerContent.GetType() == typeof(Smoke);
 						if (flag6)
 						{
 							Smoke smoke = scrollViewerContent as Smoke;
-							this.OldSystemName = this.system_Tree.TreeViewGetSelectHeaderItemName(this.oldSystemName);
+							this.OldSystemName = TalrobexRSmokeTreeViewHelper.GetTvItemParentText(this.system_Tree, this.oldSystemName);
 							this.KindNumber = 1;
 							this.forSaveDataSet = new ForSaveDataSet();
-							DataTable dataTable2 = this.forSaveDataSet.Tables["SmokeBasic"];
+							DataTable dataTable2 = this.forSaveDataSet.Tables[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3978)];
 							DataTable dt2 = dataTable2.Clone();
-							dt2 = smoke.GetOneSmokeListDataTable(1);
+							dt2 = SmokeOperate.GetOneSmokeDataTable(smoke, 1);
 							bool flag7 = dt2.Rows.Count > 0;
 							if (flag7)
 							{
@@ -171,10 +172,11 @@ namespace RALTERIX.Views
 							// Same rule as the air-supply branch: the merged table must have at
 							// least one row here.
 							DataRow dataRow = dataTable2.Rows[0];
-							dataRow["SectionName"] = this.NewSystemName;
-							// IsFirstSection decides the tree item kind: 0 gives child kind 0, any
-							// other value gives 1. The air-supply branch leaves it at 0.
-							bool flag8 = Convert.ToInt32(dataRow["IsFirstSection"]) == 0;
+							dataRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724)] = this.NewSystemName;
+							// The saved smoke category decides the tree item kind: 0 (mechanical) gives
+							// child kind 0, any other value gives 1. The air-supply branch leaves it
+							// at 0.
+							bool flag8 = Convert.ToInt32(dataRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4974)]) == 0;
 							if (flag8)
 							{
 								childKindNumber = 0;
@@ -186,8 +188,8 @@ namespace RALTERIX.Views
 						}
 						// The tree item is added before the tab is opened, and the event after
 						// that, so a handler already finds both.
-						this.system_Tree.TreeViewAddPicTreeViewItem(this.OldSystemName, this.NewSystemName, childKindNumber);
-						TabControlOperate.TabItemAddWithHeaderAndContentTwo(this.ThisVersion, this.tab_control, this.NewSystemName, this.KindNumber, true, this.forSaveDataSet, this.dblStairNoFrontRoomList, this.dblStairYesFrontRoomList, this.dblFireFrontRoomList, this.dblFrontRoomNoStairList, this.dblFrontRoomYesStairList, this.strStairList, this.strFrontRoomList, this.strRefugeLayerList, this.strRefugeAisleList, this.strRefugeFrontRoomList, this.strAirSupplyADList, this.intBackGroundList, this.intForeGroundList, this.intFontSizeList, this.strURLList, this.dblOfficeNoSpraySmokeFlowList, this.dblOfficeSpraySmokeFlowList, this.dblShopNoSpraySmokeFlowList, this.dblShopSpraySmokeFlowList, this.dblFactoryNoSpraySmokeFlowList, this.dblFactorySpraySmokeFlowList, this.dblStoreNoSpraySmokeFlowList, this.dblStoreSpraySmokeFlowList, this.dblOfficeHeatFreedRateList, this.dblShopHeatFreedRateList, this.dblFactoryHeatFreedRateList, this.dblStoreHeatFreedRateList, this.dblGarageHeatFreedRateList, this.dblFireRiseCoefficientList, this.strSmokeADList, this.intSmokeADBackGroundList, this.intSmokeADForeGroundList, this.intSmokeADFontSizeList, this.strSmokeADURLList, this.strOneList, this.strTwoList, this.strThreeList, this.strFourList, this.strFiveList, this.strSixList, this.strSevenList);
+						TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(this.system_Tree, this.OldSystemName, this.NewSystemName, childKindNumber);
+						TabControlOperate.BuildOneTabItemByOpenDataSet(this.ThisVersion, this.tab_control, this.NewSystemName, this.KindNumber, true, this.forSaveDataSet, this.dblStairNoFrontRoomList, this.dblStairYesFrontRoomList, this.dblFireFrontRoomList, this.dblFrontRoomNoStairList, this.dblFrontRoomYesStairList, this.strStairList, this.strFrontRoomList, this.strRefugeLayerList, this.strRefugeAisleList, this.strRefugeFrontRoomList, this.strAirSupplyADList, this.intBackGroundList, this.intForeGroundList, this.intFontSizeList, this.strURLList, this.dblOfficeNoSpraySmokeFlowList, this.dblOfficeSpraySmokeFlowList, this.dblShopNoSpraySmokeFlowList, this.dblShopSpraySmokeFlowList, this.dblFactoryNoSpraySmokeFlowList, this.dblFactorySpraySmokeFlowList, this.dblStoreNoSpraySmokeFlowList, this.dblStoreSpraySmokeFlowList, this.dblOfficeHeatFreedRateList, this.dblShopHeatFreedRateList, this.dblFactoryHeatFreedRateList, this.dblStoreHeatFreedRateList, this.dblGarageHeatFreedRateList, this.dblFireRiseCoefficientList, this.strSmokeADList, this.intSmokeADBackGroundList, this.intSmokeADForeGroundList, this.intSmokeADFontSizeList, this.strSmokeADURLList, this.strOneList, this.strTwoList, this.strThreeList, this.strFourList, this.strFiveList, this.strSixList, this.strSevenList);
 						// The event is raised without a null check, so a copy fails after the tree
 						// and tab are updated unless a handler is attached.
 						this.CopySystemWindowPassValues(this.NewSystemName);
