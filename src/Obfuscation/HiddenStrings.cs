@@ -2,7 +2,8 @@
 // through a decoder that is not in the source; their text stays hidden. FQhwSjHNGB returns a key
 // made from the id alone: the same id always gives the same key, distinct ids distinct keys. It
 // holds no table and decodes nothing. The other names under which the files call the same table
-// forward to it. TypeTable gives the column types that the typed DataSet code names by handle.
+// forward to it; the forms keyed by a name (LocalizationHelper, LanguageMessage) give the name
+// itself as the key. TypeTable gives the column types that the typed DataSet code names by handle.
 using System;
 
 namespace OEprh6IHhcXj8gEPCL
@@ -102,5 +103,14 @@ namespace RALTERIX.Obfuscation
         {
             internal static string GetStrings(int id) => OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(id);
         }
+    }
+}
+
+namespace RALTERIX.Language
+{
+    internal static class LanguageMessage
+    {
+        internal static readonly string _1ce5023c04016ll434 = nameof(_1ce5023c04016ll434);
+        internal static readonly string _1ce5023c040e2ll440 = nameof(_1ce5023c040e2ll440);
     }
 }
