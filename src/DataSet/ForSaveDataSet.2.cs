@@ -312,6 +312,113 @@ namespace RALTERIX.DataSet {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class DataTableSmokeFlowRateDataTable : global::System.Data.TypedTableBase<DataTableSmokeFlowRateRow> {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnstrName;
+            private global::System.Data.DataColumn columnintCurrHasSpray;
+            private global::System.Data.DataColumn columndblBuildingHeight;
+            private global::System.Data.DataColumn columndblMinNoSmokeHeight;
+            private global::System.Data.DataColumn columndblMinSmokeHeight;
+            private global::System.Data.DataColumn columndblDesignNoSmokeHeight;
+            private global::System.Data.DataColumn columndblDesignSmokeHeight;
+            private global::System.Data.DataColumn columnintBuildingCategroySelctedIndex;
+            private global::System.Data.DataColumn columnstrBuildingCategroyName;
+            private global::System.Data.DataColumn columnintFireCategorySelectedIndex;
+            private global::System.Data.DataColumn columnstrFireCategoryName;
+            private global::System.Data.DataColumn columndblFireRiseCoefficient;
+            private global::System.Data.DataColumn columndblFireRiseTime;
+            private global::System.Data.DataColumn columndblHeatFreedRateCalculateValue;
+            private global::System.Data.DataColumn columndblHeatFreedRateCodeTableValue;
+            private global::System.Data.DataColumn columndblHeatFreedRateValue;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataTableSmokeFlowRateDataTable() {
+                this.TableName = OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4010);
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DataTableSmokeFlowRateDataTable(global::System.Data.DataTable table) {
+                CopyTableProperties(table, this);
+            }
+
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn strNameColumn { get { return this.columnstrName; } }
+            public global::System.Data.DataColumn intCurrHasSprayColumn { get { return this.columnintCurrHasSpray; } }
+            public global::System.Data.DataColumn dblBuildingHeightColumn { get { return this.columndblBuildingHeight; } }
+            public global::System.Data.DataColumn dblMinNoSmokeHeightColumn { get { return this.columndblMinNoSmokeHeight; } }
+            public global::System.Data.DataColumn dblMinSmokeHeightColumn { get { return this.columndblMinSmokeHeight; } }
+            public global::System.Data.DataColumn dblDesignNoSmokeHeightColumn { get { return this.columndblDesignNoSmokeHeight; } }
+            public global::System.Data.DataColumn dblDesignSmokeHeightColumn { get { return this.columndblDesignSmokeHeight; } }
+            public global::System.Data.DataColumn intBuildingCategroySelctedIndexColumn { get { return this.columnintBuildingCategroySelctedIndex; } }
+            public global::System.Data.DataColumn strBuildingCategroyNameColumn { get { return this.columnstrBuildingCategroyName; } }
+            public global::System.Data.DataColumn intFireCategorySelectedIndexColumn { get { return this.columnintFireCategorySelectedIndex; } }
+            public global::System.Data.DataColumn strFireCategoryNameColumn { get { return this.columnstrFireCategoryName; } }
+            public global::System.Data.DataColumn dblFireRiseCoefficientColumn { get { return this.columndblFireRiseCoefficient; } }
+            public global::System.Data.DataColumn dblFireRiseTimeColumn { get { return this.columndblFireRiseTime; } }
+            public global::System.Data.DataColumn dblHeatFreedRateCalculateValueColumn { get { return this.columndblHeatFreedRateCalculateValue; } }
+            public global::System.Data.DataColumn dblHeatFreedRateCodeTableValueColumn { get { return this.columndblHeatFreedRateCodeTableValue; } }
+            public global::System.Data.DataColumn dblHeatFreedRateValueColumn { get { return this.columndblHeatFreedRateValue; } }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DataTableSmokeFlowRateRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DataTableSmokeFlowRateRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4316)];
+                this.columnstrName = base.Columns[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724)];
+                this.columnintCurrHasSpray = base.Columns["intCurrHasSpray"];
+                this.columndblBuildingHeight = base.Columns["dblBuildingHeight"];
+                this.columndblMinNoSmokeHeight = base.Columns["dblMinNoSmokeHeight"];
+                this.columndblMinSmokeHeight = base.Columns["dblMinSmokeHeight"];
+                this.columndblDesignNoSmokeHeight = base.Columns["dblDesignNoSmokeHeight"];
+                this.columndblDesignSmokeHeight = base.Columns["dblDesignSmokeHeight"];
+                this.columnintBuildingCategroySelctedIndex = base.Columns["intBuildingCategroySelctedIndex"];
+                this.columnstrBuildingCategroyName = base.Columns["strBuildingCategroyName"];
+                this.columnintFireCategorySelectedIndex = base.Columns["intFireCategorySelectedIndex"];
+                this.columnstrFireCategoryName = base.Columns["strFireCategoryName"];
+                this.columndblFireRiseCoefficient = base.Columns["dblFireRiseCoefficient"];
+                this.columndblFireRiseTime = base.Columns["dblFireRiseTime"];
+                this.columndblHeatFreedRateCalculateValue = base.Columns["dblHeatFreedRateCalculateValue"];
+                this.columndblHeatFreedRateCodeTableValue = base.Columns["dblHeatFreedRateCodeTableValue"];
+                this.columndblHeatFreedRateValue = base.Columns["dblHeatFreedRateValue"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                base.Columns.Add(this.columnID = new global::System.Data.DataColumn(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4316), typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columnstrName = new global::System.Data.DataColumn(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724), typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columnintCurrHasSpray = new global::System.Data.DataColumn("intCurrHasSpray", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblBuildingHeight = new global::System.Data.DataColumn("dblBuildingHeight", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblMinNoSmokeHeight = new global::System.Data.DataColumn("dblMinNoSmokeHeight", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblMinSmokeHeight = new global::System.Data.DataColumn("dblMinSmokeHeight", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblDesignNoSmokeHeight = new global::System.Data.DataColumn("dblDesignNoSmokeHeight", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblDesignSmokeHeight = new global::System.Data.DataColumn("dblDesignSmokeHeight", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columnintBuildingCategroySelctedIndex = new global::System.Data.DataColumn("intBuildingCategroySelctedIndex", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columnstrBuildingCategroyName = new global::System.Data.DataColumn("strBuildingCategroyName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columnintFireCategorySelectedIndex = new global::System.Data.DataColumn("intFireCategorySelectedIndex", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columnstrFireCategoryName = new global::System.Data.DataColumn("strFireCategoryName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblFireRiseCoefficient = new global::System.Data.DataColumn("dblFireRiseCoefficient", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblFireRiseTime = new global::System.Data.DataColumn("dblFireRiseTime", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblHeatFreedRateCalculateValue = new global::System.Data.DataColumn("dblHeatFreedRateCalculateValue", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblHeatFreedRateCodeTableValue = new global::System.Data.DataColumn("dblHeatFreedRateCodeTableValue", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(this.columndblHeatFreedRateValue = new global::System.Data.DataColumn("dblHeatFreedRateValue", typeof(double), null, global::System.Data.MappingType.Element));
+            }
+        }
+
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class DataTableSmokeFlowRateRow : global::System.Data.DataRow {

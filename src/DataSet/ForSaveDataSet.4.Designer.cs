@@ -10,6 +10,270 @@ namespace RALTERIX.DataSet {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DataTableAirSupplyDataTable : global::System.Data.TypedTableBase<DataTableAirSupplyRow> {
+            private global::System.Data.DataColumn columnTotalPower;
+            private global::System.Data.DataColumn columnPowerMeasurement;
+            private global::System.Data.DataColumn columnVibrationHvCatchHoodFrom;
+            private global::System.Data.DataColumn columnVibrationHvCatchHoodTo;
+            private global::System.Data.DataColumn columnVibrationHvFrameFrom;
+            private global::System.Data.DataColumn columnVibrationHvFrameTo;
+            private global::System.Data.DataColumn columnVibrationHvAlarmTime;
+            private global::System.Data.DataColumn columnVibrationHvAlarm;
+            private global::System.Data.DataColumn columnVibrationHvProtectionStatus;
+            private global::System.Data.DataColumn columnVibrationHvProtectionTime;
+            private global::System.Data.DataColumn columnRefArrangementHvUpperTemp;
+            private global::System.Data.DataColumn columnRefArrangementHvLowerTemp;
+            private global::System.Data.DataColumn columnRefArrangementHvFrame;
+            private global::System.Data.DataColumn columnRefArrangementHvMiddleTemp;
+            private global::System.Data.DataColumn columnRefArrangementHvAlarmCriteria;
+            private global::System.Data.DataColumn columnRefArrangementHvAlarmTime;
+            private global::System.Data.DataColumn columnStatorResistanceReadingNo;
+            private global::System.Data.DataColumn columnStatorResistanceTotalResistance;
+            private global::System.Data.DataColumn columnStatorResistanceReadingTime;
+            private global::System.Data.DataColumn columnVibrationLvCtSideFrom;
+            private global::System.Data.DataColumn columnVibrationLvCtSideTo;
+            private global::System.Data.DataColumn columnVibrationLvCtSideAlarmTime;
+            private global::System.Data.DataColumn columnVibrationLvBarSideFrom;
+            private global::System.Data.DataColumn columnVibrationLvBarSideTo;
+            private global::System.Data.DataColumn columnVibrationLvBarSideAlarmTime;
+            private global::System.Data.DataColumn columnVibrationLvTop;
+            private global::System.Data.DataColumn columnRefArrangementLvUpperTemp;
+            private global::System.Data.DataColumn columnRefArrangementLvLowerTemp;
+            private global::System.Data.DataColumn columnRefArrangementLvFrame;
+            private global::System.Data.DataColumn columnRefArrangementLvMiddleTemp;
+            private global::System.Data.DataColumn columnRefArrangementLvAlarmCriteria;
+            private global::System.Data.DataColumn columnRefArrangementLvAlarmTime;
+            private global::System.Data.DataColumn columnTurnRatioLvParam1;
+            private global::System.Data.DataColumn columnTurnRatioLvParam2;
+            private global::System.Data.DataColumn columnTurnRatioLvDateTime;
+            private global::System.Data.DataColumn columnStatorResistanceTimeTemp;
+            private global::System.Data.DataColumn columnStatorResistanceAmbientTemp;
+            private global::System.Data.DataColumn columnStatorResistanceHvPh1ReadingC;
+            private global::System.Data.DataColumn columnStatorResistanceHvPh2ReadingC;
+            private global::System.Data.DataColumn columnStatorResistanceHvDcReadingA;
+            private global::System.Data.DataColumn columnStatorResistanceHvResistance;
+            private global::System.Data.DataColumn columnStatorResistanceHvStandardResistance;
+            private global::System.Data.DataColumn columnStatorResistanceHvInvalidFrom;
+            private global::System.Data.DataColumn columnStatorResistanceHvInvalidTo;
+            private global::System.Data.DataColumn columnStatorResistanceHvInvalidTime;
+            private global::System.Data.DataColumn columnStatorResistanceHvInvalidFlag;
+            private global::System.Data.DataColumn columnStatorResistanceHvResult;
+            private global::System.Data.DataColumn columnStatorResistanceHvTime;
+            private global::System.Data.DataColumn columnStatorResistanceHvProtectionResult;
+            private global::System.Data.DataColumn columnStatorResistanceHvProtectionTime;
+            private global::System.Data.DataColumn columnStatorResistanceLvPh1ReadingC;
+            private global::System.Data.DataColumn columnStatorResistanceLvPh2ReadingC;
+            private global::System.Data.DataColumn columnStatorResistanceLvDcReadingIp;
+            private global::System.Data.DataColumn columnStatorResistanceLvDcReadingIs;
+            private global::System.Data.DataColumn columnStatorResistanceLvDcReadingV;
+            private global::System.Data.DataColumn columnStatorResistanceLvResistance;
+            private global::System.Data.DataColumn columnStatorResistanceLvStandardResistance;
+            private global::System.Data.DataColumn columnStatorResistanceLvInvalidFrom;
+            private global::System.Data.DataColumn columnStatorResistanceLvInvalidTo;
+            private global::System.Data.DataColumn columnStatorResistanceLvInvalidTime;
+            private global::System.Data.DataColumn columnStatorResistanceLvInvalidFlag;
+            private global::System.Data.DataColumn columnStatorResistanceLvResult;
+            private global::System.Data.DataColumn columnStatorResistanceLvTime;
+            private global::System.Data.DataColumn columnStatorResistanceLvProtectionResult;
+            private global::System.Data.DataColumn columnStatorResistanceLvProtectionTime;
+            private global::System.Data.DataColumn columnTurnRatioHvDcInjectionF1;
+            private global::System.Data.DataColumn columnTurnRatioHvDcInjectionF2;
+            private global::System.Data.DataColumn columnTurnRatioHvDcLoop;
+            private global::System.Data.DataColumn columnTurnRatioHvDcC1Ip;
+            private global::System.Data.DataColumn columnTurnRatioHvDcC2Is;
+            private global::System.Data.DataColumn columnTurnRatioHvDcF1;
+            private global::System.Data.DataColumn columnTurnRatioHvDcF2;
+            private global::System.Data.DataColumn columnTurnRatioHvDcStandardTurnRatio;
+            private global::System.Data.DataColumn columnTurnRatioHvDcResult;
+            private global::System.Data.DataColumn columnTurnRatioHvDcTime;
+            private global::System.Data.DataColumn columnTurnRatioHvAcInjectionV;
+            private global::System.Data.DataColumn columnTurnRatioHvAcLoop;
+            private global::System.Data.DataColumn columnTurnRatioHvAcLoop2;
+            private global::System.Data.DataColumn columnTurnRatioHvAcUs;
+            private global::System.Data.DataColumn columnTurnRatioHvAcUp;
+            private global::System.Data.DataColumn columnTurnRatioHvAcK;
+            private global::System.Data.DataColumn columnTurnRatioHvAcKNext;
+            private global::System.Data.DataColumn columnTurnRatioHvAcStandardTurnRatio;
+            private global::System.Data.DataColumn columnTurnRatioHvAcResult;
+            private global::System.Data.DataColumn columnTurnRatioHvAcTime;
+            private global::System.Data.DataColumn columnTurnRatioLvDcInjectionF1;
+            private global::System.Data.DataColumn columnTurnRatioLvDcInjectionF2;
+            private global::System.Data.DataColumn columnTurnRatioLvDcLoop;
+            private global::System.Data.DataColumn columnTurnRatioLvDcC1Ip;
+            private global::System.Data.DataColumn columnTurnRatioLvDcC2Is;
+            private global::System.Data.DataColumn columnTurnRatioLvDcF1;
+            private global::System.Data.DataColumn columnTurnRatioLvDcF2;
+            private global::System.Data.DataColumn columnTurnRatioLvDcStandardTurnRatio;
+            private global::System.Data.DataColumn columnTurnRatioLvDcResult;
+            private global::System.Data.DataColumn columnTurnRatioLvDcTime;
+            private global::System.Data.DataColumn columnTurnRatioLvAcInjectionV;
+            private global::System.Data.DataColumn columnTurnRatioLvAcLoop;
+            private global::System.Data.DataColumn columnTurnRatioLvAcLoop2;
+            private global::System.Data.DataColumn columnTurnRatioLvAcUs;
+            private global::System.Data.DataColumn columnTurnRatioLvAcUp;
+            private global::System.Data.DataColumn columnTurnRatioLvAcK;
+            private global::System.Data.DataColumn columnTurnRatioLvAcKNext;
+            private global::System.Data.DataColumn columnTurnRatioLvAcStandardTurnRatio;
+            private global::System.Data.DataColumn columnTurnRatioLvAcResult;
+            private global::System.Data.DataColumn columnTurnRatioLvAcTime;
+            private global::System.Data.DataColumn columnVectorGroupConnectionGroup;
+            private global::System.Data.DataColumn columnVectorGroupStandardGroup;
+            private global::System.Data.DataColumn columnVectorGroupP1Result;
+            private global::System.Data.DataColumn columnVectorGroupP1Time;
+            private global::System.Data.DataColumn columnVectorGroupP2Result;
+            private global::System.Data.DataColumn columnVectorGroupP2Time;
+            private global::System.Data.DataColumn columnVectorGroupP3Result;
+            private global::System.Data.DataColumn columnVectorGroupP3Time;
+            private global::System.Data.DataColumn columnVectorGroupXResult;
+            private global::System.Data.DataColumn columnVectorGroupXTime;
+            private global::System.Data.DataColumn columnVectorGroupYResult;
+            private global::System.Data.DataColumn columnVectorGroupYTime;
+            private global::System.Data.DataColumn columnVectorGroupZResult;
+            private global::System.Data.DataColumn columnVectorGroupZTime;
+            private global::System.Data.DataColumn columnCoreInsulationIns1G;
+            private global::System.Data.DataColumn columnCoreInsulationIns1M;
+            private global::System.Data.DataColumn columnCoreInsulationIns2G;
+            private global::System.Data.DataColumn columnCoreInsulationIns2M;
+            private global::System.Data.DataColumn columnCoreInsulationIns3G;
+            private global::System.Data.DataColumn columnCoreInsulationIns3M;
+            private global::System.Data.DataColumn columnCoreInsulationIns4G;
+            private global::System.Data.DataColumn columnCoreInsulationIns4M;
+            private global::System.Data.DataColumn columnCoreInsulationTime;
+            private global::System.Data.DataColumn columnCoreInsulationAmbientTemp;
+            private global::System.Data.DataColumn columnCoreInsulationAmbientHumidity;
+            private global::System.Data.DataColumn columnCoreInsulationMaxRecommendValue;
+            private global::System.Data.DataColumn columnCoreInsulationResult;
+            private global::System.Data.DataColumn columnOilInsulationIns1G;
+            private global::System.Data.DataColumn columnOilInsulationIns1M;
+            private global::System.Data.DataColumn columnOilInsulationIns2G;
+            private global::System.Data.DataColumn columnOilInsulationIns2M;
+            private global::System.Data.DataColumn columnOilInsulationIns3G;
+            private global::System.Data.DataColumn columnOilInsulationIns3M;
+            private global::System.Data.DataColumn columnOilInsulationIns4G;
+            private global::System.Data.DataColumn columnOilInsulationIns4M;
+            private global::System.Data.DataColumn columnOilInsulationTime;
+            private global::System.Data.DataColumn columnOilInsulationAmbientTemp;
+            private global::System.Data.DataColumn columnOilInsulationAmbientHumidity;
+            private global::System.Data.DataColumn columnOilInsulationOilTemp;
+            private global::System.Data.DataColumn columnOilInsulationMaxRecommendValue;
+            private global::System.Data.DataColumn columnOilInsulationResult;
+            private global::System.Data.DataColumn columnData147;
+            private global::System.Data.DataColumn columnData148;
+            private global::System.Data.DataColumn columnData149;
+            private global::System.Data.DataColumn columnData150;
+            private global::System.Data.DataColumn columnData151;
+            private global::System.Data.DataColumn columnData152;
+            private global::System.Data.DataColumn columnData153;
+            private global::System.Data.DataColumn columnData154;
+            private global::System.Data.DataColumn columnData155;
+            private global::System.Data.DataColumn columnData156;
+            private global::System.Data.DataColumn columnData157;
+            private global::System.Data.DataColumn columnData158;
+            private global::System.Data.DataColumn columnData159;
+            private global::System.Data.DataColumn columnData160;
+            private global::System.Data.DataColumn columnData161;
+            private global::System.Data.DataColumn columnData162;
+            private global::System.Data.DataColumn columnData163;
+            private global::System.Data.DataColumn columnData164;
+            private global::System.Data.DataColumn columnData165;
+            private global::System.Data.DataColumn columnData166;
+            private global::System.Data.DataColumn columnData167;
+            private global::System.Data.DataColumn columnData168;
+            private global::System.Data.DataColumn columnData169;
+            private global::System.Data.DataColumn columnData170;
+            private global::System.Data.DataColumn columnData171;
+            private global::System.Data.DataColumn columnData172;
+            private global::System.Data.DataColumn columnData173;
+            private global::System.Data.DataColumn columnData174;
+            private global::System.Data.DataColumn columnData175;
+            private global::System.Data.DataColumn columnData176;
+            private global::System.Data.DataColumn columnData177;
+            private global::System.Data.DataColumn columnData178;
+            private global::System.Data.DataColumn columnData179;
+            private global::System.Data.DataColumn columnData180;
+            private global::System.Data.DataColumn columnData181;
+            private global::System.Data.DataColumn columnData182;
+            private global::System.Data.DataColumn columnData183;
+            private global::System.Data.DataColumn columnData184;
+            private global::System.Data.DataColumn columnData185;
+            private global::System.Data.DataColumn columnData186;
+            private global::System.Data.DataColumn columnData187;
+            private global::System.Data.DataColumn columnData188;
+            private global::System.Data.DataColumn columnData189;
+            private global::System.Data.DataColumn columnData190;
+            private global::System.Data.DataColumn columnData191;
+            private global::System.Data.DataColumn columnData192;
+            private global::System.Data.DataColumn columnData193;
+            private global::System.Data.DataColumn columnData194;
+            private global::System.Data.DataColumn columnData195;
+            private global::System.Data.DataColumn columnData196;
+            private global::System.Data.DataColumn columnData197;
+            private global::System.Data.DataColumn columnData198;
+            private global::System.Data.DataColumn columnData199;
+            private global::System.Data.DataColumn columnData200;
+            private global::System.Data.DataColumn columnData201;
+            private global::System.Data.DataColumn columnData202;
+            private global::System.Data.DataColumn columnData203;
+            private global::System.Data.DataColumn columnData204;
+            private global::System.Data.DataColumn columnData205;
+            private global::System.Data.DataColumn columnData206;
+            private global::System.Data.DataColumn columnData207;
+            private global::System.Data.DataColumn columnData208;
+            private global::System.Data.DataColumn columnData209;
+            private global::System.Data.DataColumn columnData210;
+            private global::System.Data.DataColumn columnData211;
+            private global::System.Data.DataColumn columnData212;
+            private global::System.Data.DataColumn columnData213;
+            private global::System.Data.DataColumn columnData214;
+            private global::System.Data.DataColumn columnData215;
+            private global::System.Data.DataColumn columnData216;
+            private global::System.Data.DataColumn columnData217;
+            private global::System.Data.DataColumn columnData218;
+            private global::System.Data.DataColumn columnData219;
+            private global::System.Data.DataColumn columnData220;
+            private global::System.Data.DataColumn columnData221;
+            private global::System.Data.DataColumn columnData222;
+            private global::System.Data.DataColumn columnData223;
+            private global::System.Data.DataColumn columnData224;
+            private global::System.Data.DataColumn columnData225;
+            private global::System.Data.DataColumn columnData226;
+            private global::System.Data.DataColumn columnData227;
+            private global::System.Data.DataColumn columnData228;
+            private global::System.Data.DataColumn columnData229;
+            private global::System.Data.DataColumn columnData230;
+            private global::System.Data.DataColumn columnData231;
+            private global::System.Data.DataColumn columnData232;
+            private global::System.Data.DataColumn columnData233;
+            private global::System.Data.DataColumn columnData234;
+            private global::System.Data.DataColumn columnData235;
+            private global::System.Data.DataColumn columnData236;
+            private global::System.Data.DataColumn columnData237;
+            private global::System.Data.DataColumn columnData238;
+            private global::System.Data.DataColumn columnData239;
+            private global::System.Data.DataColumn columnData240;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataTableAirSupplyDataTable() {
+                this.TableName = OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3938);
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DataTableAirSupplyDataTable(global::System.Data.DataTable table) {
+                CopyTableProperties(table, this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DataTableAirSupplyRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DataTableAirSupplyRow);
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -275,6 +539,16 @@ namespace RALTERIX.DataSet {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DataTableAirSupplyDataTable();
+            }
+        }
+
+        /// <summary>
+        ///表示来自“DataTableAirSupply”表的强类型 DataRow。
+        ///</summary>
+        public partial class DataTableAirSupplyRow : global::System.Data.DataRow {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DataTableAirSupplyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }

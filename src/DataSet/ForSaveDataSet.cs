@@ -8,6 +8,14 @@ namespace RALTERIX.DataSet {
         ///</summary>
         public partial class DataTableSmokeRow : global::System.Data.DataRow {
 
+            private DataTableSmokeDataTable oevuLWYFGw;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DataTableSmokeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.oevuLWYFGw = ((DataTableSmokeDataTable)(this.Table));
+            }
+
             /// <summary>
             /// Every accessor in this row reads one cell through the column objects held by
             /// oevuLWYFGw, so a column must exist in the table before any property is read or
