@@ -27,9 +27,9 @@ namespace RALTERIX.DesktopOperate
                 List<string> strStairList, List<string> strFrontRoomList, List<string> strRefugeLayerList, List<string> strRefugeAisleList, List<string> strRefugeFrontRoomList,
                     List<string> strAirSupplyADList, List<int> intBackGroundList, List<int> intForeGroundList, List<int> intFontSizeList, List<string> strURLList)
         {
-            // The panel is rebuilt from the AirSupplyByPressure table. If no row's Tabitem equals
+            // The panel is rebuilt from the saved air-supply table. If no row's Tabitem equals
             // tabItemName, nothing is created and the scroll viewer keeps its old content.
-            DataTable rununitnumdt = OpenDataSet.Tables["AirSupplyByPressure"];
+            DataTable rununitnumdt = OpenDataSet.Tables[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3938)];
             DataRow newRow = rununitnumdt.NewRow();
             foreach (DataRow onerow in rununitnumdt.Rows)
             {

@@ -7,6 +7,7 @@ using System.Data;
 using RALTERIX.DataSet;
 using RALTERIX.DeskTopClass;
 using RALTERIX.DesktopOperate;
+using RALTERIX.Obfuscation;
 using RALTERIX.TreeViewOperate;
 using RALTERIX.TabOperate;
 using MessageBox = System.Windows.MessageBox;
@@ -36,8 +37,8 @@ namespace RALTERIX.DocumentOperate
                 {
                     return false;
                 }
-                SmokeSystemDataTable = OpenDataSet.Tables["smokeSystem"];
-                NeighbourSmokeAreaDataTable = OpenDataSet.Tables["neighbourSmokeArea"];
+                SmokeSystemDataTable = OpenDataSet.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
+                NeighbourSmokeAreaDataTable = OpenDataSet.Tables[Base64Strings.MainWindowStrings.GetStrings(4148)];
                 var baseParamterDataTable = OpenDataSet.Tables["baseParameter"];
                 var systemDeviceDataTable = OpenDataSet.Tables["systemDevice"];
 
@@ -106,8 +107,8 @@ namespace RALTERIX.DocumentOperate
                 return false;
             }
 
-            SmokeSystemDataTable = OpenDataSet.Tables["smokeSystem"];
-            NeighbourSmokeAreaDataTable = OpenDataSet.Tables["neighbourSmokeArea"];
+            SmokeSystemDataTable = OpenDataSet.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
+            NeighbourSmokeAreaDataTable = OpenDataSet.Tables[Base64Strings.MainWindowStrings.GetStrings(4148)];
             var systemDeviceDataTable = OpenDataSet.Tables["systemDevice"];
             var baseParamterDataTable = OpenDataSet.Tables["baseParameter"];
 

@@ -21,9 +21,9 @@ namespace JYklqVlSyLCZh7cdr6
             // instance would pile rows up in the same table.
             RALTERIX.DataSet.ForSaveDataSet ds = new ForSaveDataSet();
 
-            // The table is looked up by name, so renaming the "Tables" table in the dataset schema
+            // The table is looked up by name, so renaming the smoke table in the dataset schema
             // makes dt null and the NewRow call below fails.
-            DataTable dt = ds.Tables["Tables"]; 
+            DataTable dt = ds.Tables[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3978)]; 
 
             // NewRow only builds a row with this table's columns; it is not part of dt.Rows until
             // the Add call at the end, so a column name that does not exist throws before any row
