@@ -14,6 +14,12 @@ namespace RALTERIX.DeskTopClass
     /// </summary>
     public partial class AirSupply : System.Windows.Controls.UserControl
     {
+        //服务部位、受控环境列表；规范表值（24~50m、50~100m 上下限）；规范文本、广告、链接及其样式
+        List<string> listServicePosition, listAroundConditionWindow, listAroundConditionFire;
+        List<double> listStairNoFrontRoom, listStairYesFrontRoom, listFireFrontRoom, listFrontRoomNoStair, listFrontRoomYesStair;
+        List<string> listStairText, listFrontRoomText, listRefugeLayerText, listRefugeAisleText, listRefugeFrontRoomText, listAirSupplyAD, listURL;
+        List<int> listBackGround, listForeGround, listFontSize;
+
         /// <summary>
         /// Builds the air supply panel. The caller's lists are kept by reference, not copied, and
         /// are indexed with no bounds check. listStairText needs at least 2 entries, and
@@ -618,13 +624,13 @@ namespace RALTERIX.DeskTopClass
 
             // The initial view matches the combo box default, index 0 (stair, front room without
             // supply).
-            ShowStairNoFrontRoom();
+            SwitchInStairsLayout();
         }
 
         /// <summary>
-        /// Switches the calculation view to the selected location. Only the two stair cases reset
-        /// the environment combo box and refresh the stair, duct and result displays. The front
-        /// room and refuge cases only switch the view.
+        /// Switches the calculation view to the selected location and refreshes its result. Only
+        /// the first two cases reset the environment combo box and refresh the door speed and duct
+        /// displays.
         /// </summary>
         private void ServicePosition_ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -652,11 +658,11 @@ namespace RALTERIX.DeskTopClass
                     }
                     // The view must be shown before the displays are updated. Only index 0 also
                     // refreshes the display for no front room supply.
-                    ShowStairNoFrontRoom();
-                    UpdateStairDisplay();
-                    UpdateNoFrontRoomDisplay();
-                    UpdateDuctDisplay();
-                    UpdateResultDisplay();
+                    SwitchInStairsLayout();
+                    UpdateDoorWindSpeed();
+                    UpdateLeakDeltaPress();
+                    DuctVelocityMethod();
+                    UpdateAirSupplyValues();
                     break;
                 case 1:
                     //受控环境
@@ -669,19 +675,22 @@ namespace RALTERIX.DeskTopClass
                     {
                         SystemHeight_TextBox.Text = dblSystemHeight_Stair_FrontRoom.ToString();
                     }
-                    ShowStairYesFrontRoom();
-                    UpdateStairDisplay();
-                    UpdateDuctDisplay();
-                    UpdateResultDisplay();
+                    SwitchInFrontRoomLayout();
+                    UpdateDoorWindSpeed();
+                    DuctVelocityMethod();
+                    UpdateAirSupplyValues();
                     break;
                 case 2:
-                    ShowFrontRoomNoStair();
+                    SwitchInRefugeFloorLayout();
+                    UpdateAirSupplyValues();
                     break;
                 case 3:
-                    ShowFrontRoomYesStair();
+                    SwitchInRefugeAisleStairLayout();
+                    UpdateAirSupplyValues();
                     break;
                 case 4:
-                    ShowRefugeLayer();
+                    SwitchInRefugeAisleFrontRoomLayout();
+                    UpdateAirSupplyValues();
                     break;
             }
 
@@ -694,24 +703,27 @@ namespace RALTERIX.DeskTopClass
         {
             if (intSeversPositionSelectedIndex == 0)
             {
-                ShowStairNoFrontRoom();
+                SwitchInStairsLayout();
             }
             else if (intSeversPositionSelectedIndex == 1)
             {
-                ShowStairYesFrontRoom();
+                SwitchInFrontRoomLayout();
             }
             else if (intSeversPositionSelectedIndex == 2)
             {
-                ShowFrontRoomNoStair();
+                SwitchInRefugeFloorLayout();
             }
             else if (intSeversPositionSelectedIndex == 3)
             {
-                ShowFrontRoomYesStair();
+                SwitchInRefugeAisleStairLayout();
             }
             else
             {
-                ShowRefugeLayer();
+                SwitchInRefugeAisleFrontRoomLayout();
             }
+            //计算结果
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
     }
 }

@@ -1,7 +1,16 @@
 namespace RALTERIX.DeskTopClass
 {
-    public partial class AirSupply : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector
+    public partial class AirSupply : System.Windows.Controls.UserControl
     {
+        //属性的存储字段
+        private double SAuSGZhMCy, zN1SagfGoo, dS9SlkuY9p, XZDSuxUjjN, rUGSsK5oh3, JRHSoPCwn0,
+            IYhSndaGXs, DaRSPpX7UX, MhYSJrdlWS, HoUS4SJgFl, YO1ST60Jbe, GvlSCwpcYe, XUBSQLefML,
+            B86ShupPlv, j7vSIryx2P, y4TS5uBGn0, FxISjjFb3i, hn6SW4JAmy, xA2SkaIZJP, vqSS63ZRLd,
+            qvRSR1WXcF, egRSey3haB, UomSMwuJBy, PLmS34BmeE, EiQSZBTLbP, GatS0QR46n, Gy4SUrrcx3,
+            z8aSVDM6PG, WhdSOaXWf8, oUlSmmuUgY, X2nSgukaSL, SjfSbKIJFs, QPHS1llSG0, de9S8Ubx0d,
+            FtYSYdBpmp, GYwSLhLvwa, RPLSxQkXIo;
+        private int pAgSSd17B8, joISqHsLv6, aGvSFgPCkb, Qj6Sc129a7;
+
         /// <summary>
         /// Plain pass-through properties for the screen's values; nothing here validates, rounds or
         /// recomputes, so any value set is returned as it was set, including zero or negative.

@@ -21,23 +21,23 @@ namespace RALTERIX.DeskTopClass
             // already loaded.
             if (BuildingCode_RichTextBox != null)
             {
-                LoadText(BuildingCode_RichTextBox, strBuildingCodes[0]);
+                LoadText(BuildingCode_RichTextBox, listStairText[0]);
             }
             if (SmokeCode_RichTextBox != null)
             {
-                LoadText(SmokeCode_RichTextBox, strBuildingCodes[1]);
+                LoadText(SmokeCode_RichTextBox, listStairText[1]);
             }
             if (AD1_RichTextBox != null)
             {
-                LoadText(AD1_RichTextBox, strAirDisposals[0]);
+                LoadText(AD1_RichTextBox, listAirSupplyAD[0]);
             }
             if (AD2_RichTextBox != null)
             {
-                LoadText(AD2_RichTextBox, strAirDisposals[1]);
+                LoadText(AD2_RichTextBox, listAirSupplyAD[1]);
             }
             if (AD3_RichTextBox != null)
             {
-                LoadText(AD3_RichTextBox, strAirDisposals[2]);
+                LoadText(AD3_RichTextBox, listAirSupplyAD[2]);
             }
 
             // These two are set again below depending on the server position. This first
@@ -231,10 +231,10 @@ namespace RALTERIX.DeskTopClass
                     }
                 }
             }
-            // FrontAndBack_Style and Table run after all visibility changes, so styling and the
-            // pressure table see the final layout.
-            FrontAndBack_Style();
-            Table();
+            // SetDoorWindSpeedForegroundBlue and UpdateFrontRoomLayersVisibility run after all
+            // visibility changes, so styling and the per-floor table see the final layout.
+            SetDoorWindSpeedForegroundBlue();
+            UpdateFrontRoomLayersVisibility();
         }
 
         //前室加压送风
@@ -242,23 +242,23 @@ namespace RALTERIX.DeskTopClass
         {
             if (BuildingCode_RichTextBox != null)
             {
-                LoadText(BuildingCode_RichTextBox, strFrontRoomCodes[0]);
+                LoadText(BuildingCode_RichTextBox, listFrontRoomText[0]);
             }
             if (SmokeCode_RichTextBox != null)
             {
-                LoadText(SmokeCode_RichTextBox, strFrontRoomCodes[1]);
+                LoadText(SmokeCode_RichTextBox, listFrontRoomText[1]);
             }
             if (AD1_RichTextBox != null)
             {
-                LoadText(AD1_RichTextBox, strAirDisposals[0]);
+                LoadText(AD1_RichTextBox, listAirSupplyAD[0]);
             }
             if (AD2_RichTextBox != null)
             {
-                LoadText(AD2_RichTextBox, strAirDisposals[1]);
+                LoadText(AD2_RichTextBox, listAirSupplyAD[1]);
             }
             if (AD3_RichTextBox != null)
             {
-                LoadText(AD3_RichTextBox, strAirDisposals[2]);
+                LoadText(AD3_RichTextBox, listAirSupplyAD[2]);
             }
             //隐藏相应的计算参数输入框
             StairAndFrontRoom_Group.Visibility = Visibility.Visible;
@@ -420,8 +420,8 @@ namespace RALTERIX.DeskTopClass
                     }
                 }
             }
-            FrontAndBack_Style();
-            Table();
+            SetDoorWindSpeedForegroundBlue();
+            UpdateFrontRoomLayersVisibility();
         }
 
         //避难层(间)正压送风
@@ -429,11 +429,11 @@ namespace RALTERIX.DeskTopClass
         {
             if (BuildingCode_RichTextBox != null)
             {
-                LoadText(BuildingCode_RichTextBox, strRefugeFloorCodes[0]);
+                LoadText(BuildingCode_RichTextBox, listRefugeLayerText[0]);
             }
             if (SmokeCode_RichTextBox != null)
             {
-                LoadText(SmokeCode_RichTextBox, strRefugeFloorCodes[1]);
+                LoadText(SmokeCode_RichTextBox, listRefugeLayerText[1]);
             }
 
             //隐藏相应的计算参数输入框
@@ -485,9 +485,9 @@ namespace RALTERIX.DeskTopClass
             StairResult_Two_Group.Visibility = Visibility.Collapsed;
             gridAD_3.Visibility = Visibility.Visible;
 
-            // Table is not called for refuge cases because the per-floor pressure table belongs to
-            // the stair and front-room calculation.
-            FrontAndBack_Style();
+            // UpdateFrontRoomLayersVisibility is not called for refuge cases because the per-floor
+            // table belongs to the stair and front-room calculation.
+            SetDoorWindSpeedForegroundBlue();
         }
 
         //避难走道楼梯间正压送风
@@ -495,11 +495,11 @@ namespace RALTERIX.DeskTopClass
         {
             if (BuildingCode_RichTextBox != null)
             {
-                LoadText(BuildingCode_RichTextBox, strRefugeAisleCodes[0]);
+                LoadText(BuildingCode_RichTextBox, listRefugeAisleText[0]);
             }
             if (SmokeCode_RichTextBox != null)
             {
-                LoadText(SmokeCode_RichTextBox, strRefugeAisleCodes[1]);
+                LoadText(SmokeCode_RichTextBox, listRefugeAisleText[1]);
             }
 
             //隐藏相应的计算参数输入框
@@ -551,7 +551,7 @@ namespace RALTERIX.DeskTopClass
             //隐藏管道尺寸选择列表
             StairResult_Two_Group.Visibility = Visibility.Collapsed;
             gridAD_3.Visibility = Visibility.Visible;
-            FrontAndBack_Style();
+            SetDoorWindSpeedForegroundBlue();
         }
 
         //避难走道前室正压送风
@@ -559,11 +559,11 @@ namespace RALTERIX.DeskTopClass
         {
             if (BuildingCode_RichTextBox != null)
             {
-                LoadText(BuildingCode_RichTextBox, strRefugeAisleFrontRoomCodes[0]);
+                LoadText(BuildingCode_RichTextBox, listRefugeFrontRoomText[0]);
             }
             if (SmokeCode_RichTextBox != null)
             {
-                LoadText(SmokeCode_RichTextBox, strRefugeAisleFrontRoomCodes[1]);
+                LoadText(SmokeCode_RichTextBox, listRefugeFrontRoomText[1]);
             }
 
             //隐藏相应的计算参数输入框
@@ -615,7 +615,7 @@ namespace RALTERIX.DeskTopClass
             //隐藏管道尺寸选择列表
             StairResult_Two_Group.Visibility = Visibility.Collapsed;
             gridAD_3.Visibility = Visibility.Visible;
-            FrontAndBack_Style();
+            SetDoorWindSpeedForegroundBlue();
         }
 
         //使用管道送风方式（有送风管或送风竖井，依靠加压风机向送风管或管井送风）
@@ -628,11 +628,12 @@ namespace RALTERIX.DeskTopClass
                 TubeAirSupply_RadioBtn.IsChecked = true;
             }
             IsTubeAirSupply_Stair = true;
-            // SwitchInStairsLayout already ends with FrontAndBack_Style and Table, so these two
-            // run twice on each switch.
+            // SwitchInStairsLayout already ends with SetDoorWindSpeedForegroundBlue and
+            // UpdateFrontRoomLayersVisibility, so these two run twice on each switch.
             SwitchInStairsLayout();
-            FrontAndBack_Style();
-            Table();            
+            SetDoorWindSpeedForegroundBlue();
+            UpdateFrontRoomLayersVisibility();            
+            UpdateAirSupplyValues();
         }
         //使用简易送风方式（无送风管或送风竖井，依靠加压风机直接向楼梯或前室送风）
         void SimpleAirSupply_RadioBtn_Checked(object sender, RoutedEventArgs e)
@@ -645,9 +646,8 @@ namespace RALTERIX.DeskTopClass
                 // IsTubeAirSupply_Stair keeps its previous value and no layout switch or
                 // recalculation runs.
                 MessageBox.Show((OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(94946)));
-                // Setting IsChecked here raises TubeAirSupply_RadioBtn_Checked, which sets
-                // IsTubeAirSupply_Stair to true and rebuilds the stairwell layout and table on its
-                // own.
+                // The buttons are wired on Click, so setting IsChecked here runs no handler: the
+                // ducted layout and IsTubeAirSupply_Stair stay as they were.
                 TubeAirSupply_RadioBtn.IsChecked = true;
                 SimpleAirSupply_RadioBtn.IsChecked = false;
                 return;
@@ -667,8 +667,9 @@ namespace RALTERIX.DeskTopClass
             // The stairwell layout is rebuilt so that the duct velocity and outlet list visibility
             // follow the new IsTubeAirSupply_Stair value.
             SwitchInStairsLayout();
-            FrontAndBack_Style();
-            Table();
+            SetDoorWindSpeedForegroundBlue();
+            UpdateFrontRoomLayersVisibility();
+            UpdateAirSupplyValues();
         }
         //周围环境隔墙及楼层是否均采用不燃材料,切换计算模式
         void ArounCondition_ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -712,13 +713,13 @@ namespace RALTERIX.DeskTopClass
                     }
                 }
                 // Order matters here. Door parameters feed the pressure parameters, and both feed
-                // the air volumes. FrontAndBack_Style and Table then render the results, so they
-                // must come last.
-                CalculateDoorParameters();
-                CalculatePressureParameters();
-                CalculateAirVolumes();
-                FrontAndBack_Style();
-                Table();
+                // the air volumes. SetDoorWindSpeedForegroundBlue and UpdateFrontRoomLayersVisibility
+                // then render the results, so they must come last.
+                UpdateDoorWindSpeed();
+                UpdateLeakDeltaPress();
+                UpdateAirSupplyValues();
+                SetDoorWindSpeedForegroundBlue();
+                UpdateFrontRoomLayersVisibility();
             }
         }    
     }

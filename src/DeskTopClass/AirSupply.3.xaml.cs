@@ -229,14 +229,14 @@ namespace RALTERIX.DeskTopClass
             {
                 // Example with table points 100 and 200 at heights 24 and 50: a height of 37 gives
                 // 200 - (200 - 100) * (50 - 37) / (50 - 24) = 150.
-                num = dblCodeTableValues_Stair_Condition1[1] - (dblCodeTableValues_Stair_Condition1[1] - dblCodeTableValues_Stair_Condition1[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
+                num = listStairNoFrontRoom[1] - (listStairNoFrontRoom[1] - listStairNoFrontRoom[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
             }
             else if (b > dblHeight50 && b <= dblHeight100)
             {
                 // The second band uses entries [2] at dblHeight50 and [3] at dblHeight100, so the
                 // table holds two separate segments, and [1] and [2] need not match at
                 // dblHeight50.
-                num = dblCodeTableValues_Stair_Condition1[3] - (dblCodeTableValues_Stair_Condition1[3] - dblCodeTableValues_Stair_Condition1[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
+                num = listStairNoFrontRoom[3] - (listStairNoFrontRoom[3] - listStairNoFrontRoom[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
             }
             // The single-door flag scales the interpolated value by 0.75 after the band is chosen,
             // so a result of 0 stays 0.
@@ -256,11 +256,11 @@ namespace RALTERIX.DeskTopClass
             double num = 0.0;
             if (b <= dblHeight50 && b > dblHeight24)
             {
-                num = dblCodeTableValues_Stair_Condition2[1] - (dblCodeTableValues_Stair_Condition2[1] - dblCodeTableValues_Stair_Condition2[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
+                num = listStairYesFrontRoom[1] - (listStairYesFrontRoom[1] - listStairYesFrontRoom[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
             }
             else if (b <= dblHeight100 && b > dblHeight50)
             {
-                num = dblCodeTableValues_Stair_Condition2[3] - (dblCodeTableValues_Stair_Condition2[3] - dblCodeTableValues_Stair_Condition2[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
+                num = listStairYesFrontRoom[3] - (listStairYesFrontRoom[3] - listStairYesFrontRoom[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
             }
             if (IsSingleDoor_Stair_FrontRoom)
             {
@@ -279,11 +279,11 @@ namespace RALTERIX.DeskTopClass
             double num = 0.0;
             if (b <= dblHeight50 && b > dblHeight24)
             {
-                num = dblCodeTableValues_FrontRoom_Condition1[1] - (dblCodeTableValues_FrontRoom_Condition1[1] - dblCodeTableValues_FrontRoom_Condition1[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
+                num = listFireFrontRoom[1] - (listFireFrontRoom[1] - listFireFrontRoom[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
             }
             else if (b <= dblHeight100 && b > dblHeight50)
             {
-                num = dblCodeTableValues_FrontRoom_Condition1[3] - (dblCodeTableValues_FrontRoom_Condition1[3] - dblCodeTableValues_FrontRoom_Condition1[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
+                num = listFireFrontRoom[3] - (listFireFrontRoom[3] - listFireFrontRoom[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
             }
             if (IsSingleDoor_Stair_FrontRoom)
             {
@@ -298,11 +298,11 @@ namespace RALTERIX.DeskTopClass
             double num = 0.0;
             if (b <= dblHeight50 && b > dblHeight24)
             {
-                num = dblCodeTableValues_FrontRoom_Condition2[1] - (dblCodeTableValues_FrontRoom_Condition2[1] - dblCodeTableValues_FrontRoom_Condition2[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
+                num = listFrontRoomNoStair[1] - (listFrontRoomNoStair[1] - listFrontRoomNoStair[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
             }
             else if (b <= dblHeight100 && b > dblHeight50)
             {
-                num = dblCodeTableValues_FrontRoom_Condition2[3] - (dblCodeTableValues_FrontRoom_Condition2[3] - dblCodeTableValues_FrontRoom_Condition2[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
+                num = listFrontRoomNoStair[3] - (listFrontRoomNoStair[3] - listFrontRoomNoStair[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
             }
             if (IsSingleDoor_Stair_FrontRoom)
             {
@@ -317,11 +317,11 @@ namespace RALTERIX.DeskTopClass
             double num = 0.0;
             if (b <= dblHeight50 && b > dblHeight24)
             {
-                num = dblCodeTableValues_FrontRoom_Condition3[1] - (dblCodeTableValues_FrontRoom_Condition3[1] - dblCodeTableValues_FrontRoom_Condition3[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
+                num = listFrontRoomYesStair[1] - (listFrontRoomYesStair[1] - listFrontRoomYesStair[0]) * (dblHeight50 - b) / (dblHeight50 - dblHeight24);
             }
             else if (b <= dblHeight100 && b > dblHeight50)
             {
-                num = dblCodeTableValues_FrontRoom_Condition3[3] - (dblCodeTableValues_FrontRoom_Condition3[3] - dblCodeTableValues_FrontRoom_Condition3[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
+                num = listFrontRoomYesStair[3] - (listFrontRoomYesStair[3] - listFrontRoomYesStair[2]) * (dblHeight100 - b) / (dblHeight100 - dblHeight50);
             }
             if (IsSingleDoor_Stair_FrontRoom)
             {

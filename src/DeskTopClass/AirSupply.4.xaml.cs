@@ -173,13 +173,13 @@ namespace RALTERIX.DeskTopClass
                     catch
                     (Exception ex)
                     {
-                        // On a parse failure the previous factor is kept, and Update_Result still
-                        // runs with it.
+                        // On a parse failure the previous factor is kept, and the valve velocity
+                        // is still refreshed with it.
                         MessageBox.Show(ex.Message);
                     }
                 }
                 //刷新结果
-                Update_Result();
+                UpdateAirValveVelocity_FrontRoom();
 
             }
         }
@@ -306,67 +306,93 @@ namespace RALTERIX.DeskTopClass
             ArounCondition_ComboBox.SelectionChanged += ArounCondition_ComboBox_SelectionChanged;
             SystemHeight_TextBlock = new TextBlock();
             SystemHeight_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            SystemHeight_TextBox.TextChanged += SystemHeight_TextBox_TextChanged;
             SystemLayerNumber_TextBlock = new TextBlock();
             SystemLayerNumber_TextBox = new RALTERIX.BaseClass.Int_TextBox();
+            SystemLayerNumber_TextBox.TextChanged += SystemLayerNumber_TextBox_TextChanged;
             AirSupplyStyle_title = new TextBlock();
             TubeAirSupply_RadioBtn = new RadioButton();
-            TubeAirSupply_RadioBtn.Click += TubeAirSupply_RadioBtn_Click;
+            TubeAirSupply_RadioBtn.GroupName = "AirSupplyStyle";
+            TubeAirSupply_RadioBtn.Click += TubeAirSupply_RadioBtn_Checked;
             SimpleAirSupply_RadioBtn = new RadioButton();
-            SimpleAirSupply_RadioBtn.Click += SimpleAirSupply_RadioBtn_Click;
+            SimpleAirSupply_RadioBtn.GroupName = "AirSupplyStyle";
+            SimpleAirSupply_RadioBtn.Click += SimpleAirSupply_RadioBtn_Checked;
             StairAndFrontRoom_Group = new GroupBox();
             One_RadioBtn = new RadioButton();
-            One_RadioBtn.Click += One_RadioBtn_Click;
+            One_RadioBtn.GroupName = "DoorStyle";
+            One_RadioBtn.Click += SingleDoor_Checked;
             Two_RadioBtn = new RadioButton();
+            Two_RadioBtn.GroupName = "DoorStyle";
             Two_RadioBtn.Click += Two_RadioBtn_Click;
             OpenDoorAreaOneLayer_Stair_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            OpenDoorAreaOneLayer_Stair_TextBox.TextChanged += OpenDoorAreaOneLayer_Stair_TextBox_TextChanged;
             OpenDoorAreaOneLayer_FrontRoom_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            OpenDoorAreaOneLayer_FrontRoom_TextBox.TextChanged += OpenDoorAreaOneLayer_FrontRoom_TextBox_TextChanged;
             OpenDoorAreaOneLayer_FrontRoomStair_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            OpenDoorAreaOneLayer_FrontRoomStair_TextBox.TextChanged += OpenDoorAreaOneLayer_FrontRoomStair_TextBox_TextChanged;
             Cal_Door_Btn = new Button();
-            Cal_Door_Btn.Click += Cal_Door_Btn_Click;
+            Cal_Door_Btn.Click += CalculateDoorArea_Click;
             Stair_Ak_Tips_Btn = new Button();
-            Stair_Ak_Tips_Btn.Click += Stair_Ak_Tips_Btn_Click;
+            Stair_Ak_Tips_Btn.Click += StairCondition1Help_Click;
             DoorWindSpeed_Stair_FrontRoom_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DoorWindSpeed_Stair_FrontRoom_TextBox.TextChanged += DoorWindSpeed_Stair_FrontRoom_TextBox_TextChanged;
             DoorWindSpeed_Calculate_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DoorWindSpeed_Calculate_TextBox.TextChanged += DoorWindSpeed_Calculate_TextBox_TextChanged;
             Stair_V_Tips_Btn = new Button();
-            Stair_V_Tips_Btn.Click += Stair_V_Tips_Btn_Click;
+            Stair_V_Tips_Btn.Click += StairCondition2Help_Click;
             OpenDoorLayers_Stair_TextBox = new RALTERIX.BaseClass.Int_TextBox();
+            OpenDoorLayers_Stair_TextBox.TextChanged += OpenDoorLayers_Stair_TextBox_TextChanged;
             OpenDoorLayers_FrontRoom_TextBox = new RALTERIX.BaseClass.Int_TextBox();
+            OpenDoorLayers_FrontRoom_TextBox.TextChanged += OpenDoorLayers_FrontRoom_TextBox_TextChanged;
             Stair_N1_Tips_Btn = new Button();
-            Stair_N1_Tips_Btn.Click += Stair_N1_Tips_Btn_Click;
+            Stair_N1_Tips_Btn.Click += StairCondition3Help_Click;
             RefugeFloor_Group = new GroupBox();
             RefugeLayerArea_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            RefugeLayerArea_TextBox.TextChanged += RefugeLayerArea_TextBox_TextChanged;
             RefugeLayerAirFlowRate_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            RefugeLayerAirFlowRate_TextBox.TextChanged += RefugeLayerAirFlowRate_TextBox_TextChanged;
             AirFlowRate_Tips_Btn = new Button();
-            AirFlowRate_Tips_Btn.Click += AirFlowRate_Tips_Btn_Click;
+            AirFlowRate_Tips_Btn.Click += FrontRoomCondition1Help_Click;
             RefugeAisle_Group = new GroupBox();
             RefugeAisleArea_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            RefugeAisleArea_TextBox.TextChanged += RefugeAisleArea_TextBox_TextChanged;
             AirFlowRate_Aisle_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            AirFlowRate_Aisle_TextBox.TextChanged += AirFlowRate_Aisle_TextBox_TextChanged;
             AirFlowRate_Aisle_Tips_Btn = new Button();
-            AirFlowRate_Aisle_Tips_Btn.Click += AirFlowRate_Aisle_Tips_Btn_Click;
+            AirFlowRate_Aisle_Tips_Btn.Click += FrontRoomCondition2Help_Click;
             RefugeAisleFrontRoom_Group = new GroupBox();
             DoorArea_RefugeFrontRoom_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DoorArea_RefugeFrontRoom_TextBox.TextChanged += DoorArea_RefugeFrontRoom_TextBox_TextChanged;
             DoorArea_RefugeFrontRoom_Btn = new Button();
-            DoorArea_RefugeFrontRoom_Btn.Click += DoorArea_RefugeFrontRoom_Btn_Click;
+            DoorArea_RefugeFrontRoom_Btn.Click += CalculateRefugeFrontRoomDoorArea_Click;
             DoorWindSpeed_RefugeFrontRoom_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DoorWindSpeed_RefugeFrontRoom_TextBox.TextChanged += DoorWindSpeed_RefugeFrontRoom_TextBox_TextChanged;
             DoorWindSpeed_RefugeFrontRoom_Tips_Btn = new Button();
-            DoorWindSpeed_RefugeFrontRoom_Tips_Btn.Click += DoorWindSpeed_RefugeFrontRoom_Tips_Btn_Click;
+            DoorWindSpeed_RefugeFrontRoom_Tips_Btn.Click += FrontRoomStairCondition1Help_Click;
             StairLeakWind_Group = new GroupBox();
             OneDoorLeakArea_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            OneDoorLeakArea_TextBox.TextChanged += OneDoorLeakArea_TextBox_TextChanged;
             Stair_OneDoorLeakArea_Tips_Btn = new Button();
-            Stair_OneDoorLeakArea_Tips_Btn.Click += Stair_OneDoorLeakArea_Tips_Btn_Click;
+            Stair_OneDoorLeakArea_Tips_Btn.Click += FrontRoomStairCondition2Help_Click;
             DeltaPress_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DeltaPress_TextBox.TextChanged += DeltaPress_TextBox_TextChanged;
             Stair_DeltaPress_Tips_Btn = new Button();
-            Stair_DeltaPress_Tips_Btn.Click += Stair_DeltaPress_Tips_Btn_Click;
+            Stair_DeltaPress_Tips_Btn.Click += Environment1Help_Click;
             LeakWindDoorNumber_TextBox = new RALTERIX.BaseClass.Int_TextBox();
+            LeakWindDoorNumber_TextBox.TextChanged += LeakWindDoorNumber_TextBox_TextChanged;
             Stair_LeakDoorNumber_Tips_Btn = new Button();
-            Stair_LeakDoorNumber_Tips_Btn.Click += Stair_LeakDoorNumber_Tips_Btn_Click;
+            Stair_LeakDoorNumber_Tips_Btn.Click += Environment1HelpAlt_Click;
             FrontRoomLeakWind_Group = new GroupBox();
             OneWindValveLength_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            OneWindValveLength_TextBox.TextChanged += OneWindValveArea_TextBox_TextChanged;
             OneWindValveWidth_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            OneWindValveWidth_TextBox.TextChanged += OneWindValveArea_TextBox_TextChanged;
             LeakWindValveNumber_TextBox = new RALTERIX.BaseClass.Int_TextBox();
+            LeakWindValveNumber_TextBox.TextChanged += LeakWindValveNumber_TextBox_TextChanged;
             FrontRoom_LeakWindValve_Tips_Btn = new Button();
-            FrontRoom_LeakWindValve_Tips_Btn.Click += FrontRoom_LeakWindValve_Tips_Btn_Click;
+            FrontRoom_LeakWindValve_Tips_Btn.Click += Environment2Help_Click;
             WindValveFactor_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            WindValveFactor_TextBox.TextChanged += WindValveFactor_TextBox_TextChanged;
             WindValveVelocity_TextBox = new TextBox();
             BuildingCode_RichTextBox = new RichTextBox();
             FrontRoomLayers_GroupBox = new GroupBox();
@@ -401,19 +427,25 @@ namespace RALTERIX.DeskTopClass
             SystemCalculateValue_Stair_TextBlock = new TextBox();
             SystemCalculateValue_Stair_TextBlock.TextChanged += SystemCalculateValue_Stair_TextBlock_TextChanged;
             DesignValue_Stair_TextBlock = new TextBox();
-            DesignValue_Stair_TextBlock.TextChanged += DesignValue_Stair_TextBlock_TextChanged;
+            DesignValue_Stair_TextBlock.TextChanged += DuctWidth_Stair_TextBox_TextChanged;
             DuctVelocity_Stair_Group = new GroupBox();
             DuctArea_Title_Stair = new TextBlock();
             DuctLength_Stair_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DuctLength_Stair_TextBox.TextChanged += DuctLength_Stair_TextBox_TextChanged;
             DuctWidth_Stair_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DuctWidth_Stair_TextBox.TextChanged += DuctLength_Stair_TextBox_TextChanged;
             DuctVelocity_Stair_TextBox = new TextBox();
             StairResult_Two_Group = new GroupBox();
             SupplyPortNumber_Stair_TextBox = new RALTERIX.BaseClass.Int_TextBox();
+            SupplyPortNumber_Stair_TextBox.TextChanged += SupplyPortNumber_Stair_TextBox_TextChanged;
             EachSupplyPortFlow_Stair_TextBox = new TextBox();
             EachSupplyPortFlow_Stair_TextBox.TextChanged += EachSupplyPortFlow_Stair_TextBox_TextChanged;
             SupplyPortLength_Stair_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            SupplyPortLength_Stair_TextBox.TextChanged += SupplyPortLength_Stair_TextBox_TextChanged;
             SupplyPortWidth_Stair_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            SupplyPortWidth_Stair_TextBox.TextChanged += SupplyPortWidth_Stair_TextBox_TextChanged;
             SupplyPortFactor_Stair_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            SupplyPortFactor_Stair_TextBox.TextChanged += SupplyPortFactor_Stair_TextBox_TextChanged;
             SupplyPortVelocity_Stair_TextBox = new TextBox();
             FrontRoomResult_Group = new GroupBox();
             CalculateValueByFormule_FrontRoom = new TextBlock();
@@ -422,11 +454,13 @@ namespace RALTERIX.DeskTopClass
             TableValue_FrontRoom_TextBlock = new TextBox();
             SystemCalculateValue_FrontRoom_TextBlock = new TextBox();
             DesignValue_FrontRoom_TextBlock = new TextBox();
-            DesignValue_FrontRoom_TextBlock.TextChanged += DesignValue_FrontRoom_TextBlock_TextChanged;
+            DesignValue_FrontRoom_TextBlock.TextChanged += DuctWidth_FrontRoom_TextBox_TextChanged;
             DuctVelocity_FrontRoom_Group = new GroupBox();
             DuctArea_Title_FrontRoom = new TextBlock();
             DuctLength_FrontRoom_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DuctLength_FrontRoom_TextBox.TextChanged += DuctLength_FrontRoom_TextBox_TextChanged;
             DuctWidth_FrontRoom_TextBox = new RALTERIX.BaseClass.Double_TextBox();
+            DuctWidth_FrontRoom_TextBox.TextChanged += DuctLength_FrontRoom_TextBox_TextChanged;
             DuctVelocity_FrontRoom_TextBox = new TextBox();
             RefugeFloorResult_Group = new GroupBox();
             SystemCalculateValue_RefugeLayer_TextBlock = new TextBox();
@@ -439,14 +473,14 @@ namespace RALTERIX.DeskTopClass
             DesignValue_RefugeAisleFrontRoom_TextBlock = new TextBox();
             gridAD_1 = new GroupBox();
             AD1_RichTextBox = new RichTextBox();
-            AD1_RichTextBox.PreviewMouseDoubleClick += AD1_RichTextBox_PreviewMouseDoubleClick;
+            AD1_RichTextBox.PreviewMouseDoubleClick += DiXingMarker_ButtonBase_OnClick;
             AD2_Group = new GroupBox();
             gridAD_2 = new Grid();
             AD2_RichTextBox = new RichTextBox();
-            AD2_RichTextBox.PreviewMouseDoubleClick += AD2_RichTextBox_PreviewMouseDoubleClick;
+            AD2_RichTextBox.PreviewMouseDoubleClick += SanHuan2TuiKe_ButtonBase_OnClick;
             gridAD_3 = new GroupBox();
             AD3_RichTextBox = new RichTextBox();
-            AD3_RichTextBox.PreviewMouseDoubleClick += AD3_RichTextBox_PreviewMouseDoubleClick;
+            AD3_RichTextBox.PreviewMouseDoubleClick += OpenLink_MouseDown;
 
             UIElement[] elements = new UIElement[]
             {

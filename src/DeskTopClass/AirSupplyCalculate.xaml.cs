@@ -7,10 +7,10 @@ namespace RALTERIX.DeskTopClass {
     /// <summary>
     /// AirSupply
     /// </summary>
-    public partial class AirSupply : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
+    public partial class AirSupply : System.Windows.Controls.UserControl {
         
         /// <summary>
-        /// Opens the third entry of strLinks with the shell's default handler. Process.Start throws
+        /// Opens the third entry of listURL with the shell's default handler. Process.Start throws
         /// if nothing can open it, so the error is shown in a message box rather than left to
         /// escape the mouse handler.
         /// </summary>
@@ -19,7 +19,7 @@ namespace RALTERIX.DeskTopClass {
         {
             // The array must hold at least three entries, or indexing throws before the try block
             // is entered.
-            string link = strLinks[2];
+            string link = listURL[2];
 
             try
             {
@@ -271,11 +271,11 @@ namespace RALTERIX.DeskTopClass {
 
             // These run after every text box above has been written, so they see the new dialog
             // results. They are called on every path, even when no dialog was opened.
-            this.UpdateRefugeFrontRoomAirVolume();
+            this.UpdateAirSupplyValues();
 
-            this.UpdateAirVolume();
+            this.UpdateAirSupplyValues();
 
-            this.UpdateTotalAirVolume();
+            this.UpdateAirValveVelocity_FrontRoom();
         }
         
         /// <summary>
@@ -591,7 +591,7 @@ namespace RALTERIX.DeskTopClass {
                 // of decimals.
                 this.DoorArea_RefugeFrontRoom_TextBox.Text = dblDoorArea_RefugeFrontRoom.ToString();
 
-                this.UpdateRefugeFrontRoomAirVolume();
+                this.UpdateAirSupplyValues();
             }
         }
         

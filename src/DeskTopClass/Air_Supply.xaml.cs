@@ -12,6 +12,17 @@ namespace RALTERIX.DeskTopClass
     /// </summary>
     public partial class AirSupply : UserControl
     {
+		//属性的存储字段
+		private double xpOn4OSMoe, qgDnCxB0Go, GDPnQt04pa, OsSnIS58vw, CkPn5qWNpO, pM3nWKlMQ2, M01nkE7Bx2,
+		    sVAnRq1gUF, SxlneZA4LB, uIZn3OHaDs, EyAnZA3Agg, OdCn0XP5lQ, lXBnVdadgj, SvWnOJZaUt,
+		    bxYngZmhyT, FH8nqBa3N0, lYqn11VTJ6, QntnF2tKMF, tQWn83SmnL, DnWnYhDNEM, O8mnLnJgLd,
+		    zmrnxFIPl7, or2nNW2lHi, eApnBwpHAw, YehnvQnKg1, JCSnwC6ysl, IILnrnZXKX, QiXn7viuVd,
+		    aJTnfgxn9K, Xjen9B3p8j, HKynH7Z71C, GScPDLOnmh, E9qPEvhmnX, rglPXfg0NO, wuBPpPqF4I,
+		    hi3PihH2UA, TI9PyiIcUJ, tIwPashXwW, wxEPlEqyUt, dm3PsN5AIQ;
+		private int RavnT9ASrY, rUinhTcYdi, FvFnj5Y8Ow, Ckfn6scpCR, WU5nMqWVF5, puOnU55b4o, hHAnmHDilc,
+		    G8CnbK7Rmu, m2SncAuXVM, v7mnt693Ip, sQenA54bcY, lJSnd40nWg, c7YnKjKGkW, CZnnzyxxYZ,
+		    XwXP2F0nIH, lyuPGZ2VOP, ClxPuarjtT;
+
 		/// <summary>
 		/// Each accessor only reads or writes its backing field, with no range check, so zero or
 		/// negative sizes and counts are kept as given.

@@ -18,18 +18,17 @@ namespace RALTERIX.DeskTopClass
 {
     public partial class AirSupply : System.Windows.Controls.UserControl
     {
-        //选中简单正压送风系统
-        private void SimpleAirSupply_RadioBtn_Checked(object sender, RoutedEventArgs e)
+        //选中双扇门
+        private void Two_RadioBtn_Click(object sender, RoutedEventArgs e)
         {
             // The guard covers events raised while the control is still loading, before the other
-            // button exists. The simple method always falls back to the two-door system, and the
-            // flag is cleared whether or not the button was found.
+            // button exists. The flag is cleared whether or not the button was found.
             if (Two_RadioBtn != null)
                 Two_RadioBtn.IsChecked = true;//默认双门系统
             IsSingleDoor_Stair_FrontRoom = false;
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
 
         private void OpenDoorAreaOneLayer_Stair_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -53,8 +52,8 @@ namespace RALTERIX.DeskTopClass
                 }
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
 
         private void OpenDoorAreaOneLayer_FrontRoom_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -76,8 +75,8 @@ namespace RALTERIX.DeskTopClass
                 }
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
 
         private void OpenDoorAreaOneLayer_FrontRoomStair_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -99,8 +98,8 @@ namespace RALTERIX.DeskTopClass
                 }
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
         private void DoorWindSpeed_Stair_FrontRoom_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -115,8 +114,8 @@ namespace RALTERIX.DeskTopClass
                     dblOpenDoorWindSpeed_Stair_FrontRoom = Convert.ToDouble(DoorWindSpeed_Stair_FrontRoom_TextBox.Text);
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
         private void DoorWindSpeed_Calculate_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -128,8 +127,8 @@ namespace RALTERIX.DeskTopClass
                     dblDoorAverageVelocity_FrontRoomStair = Convert.ToDouble(DoorWindSpeed_Calculate_TextBox.Text);
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
         /// <summary>
         /// 开启楼梯间门计算值改变时触发事件
@@ -183,8 +182,8 @@ namespace RALTERIX.DeskTopClass
                     LeakWindDoorNumber_TextBox.Text = intLeakWindDoorNumber_Stair.ToString();
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
 
         /// <summary>
@@ -567,8 +566,8 @@ namespace RALTERIX.DeskTopClass
                     LeakWindValveNumber_TextBox.Text = intLeakWindValveNumber_FrontRoom.ToString();
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
 
         /// <summary>
@@ -585,8 +584,8 @@ namespace RALTERIX.DeskTopClass
                     dblDoorAverageCrackArea_Stair = Convert.ToDouble(OneDoorLeakArea_TextBox.Text);
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
          
         private void DeltaPress_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -599,8 +598,8 @@ namespace RALTERIX.DeskTopClass
                     dblCalculateLeakFlowDeltaPress_Stair = Convert.ToDouble(DeltaPress_TextBox.Text);
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
 
         /// <summary>
@@ -617,8 +616,8 @@ namespace RALTERIX.DeskTopClass
                     intLeakWindDoorNumber_Stair = Convert.ToInt32(LeakWindDoorNumber_TextBox.Text);
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
         //计算单个送风阀面积
         private void OneWindValveArea_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -661,8 +660,8 @@ namespace RALTERIX.DeskTopClass
             }
 
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
 
         private void LeakWindValveNumber_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -675,8 +674,8 @@ namespace RALTERIX.DeskTopClass
                     intLeakWindValveNumber_FrontRoom = Convert.ToInt32(LeakWindValveNumber_TextBox.Text);
             }
 
-            CalculateMethod();
-            CalculateAirSupplyMethod();
+            UpdateAirSupplyValues();
+            UpdateAirValveVelocity_FrontRoom();
         }
         #endregion
 
@@ -693,7 +692,7 @@ namespace RALTERIX.DeskTopClass
 
             // Refuge inputs run only the main calculation, not the supply-method recalculation
             // that the stair and front room inputs also trigger.
-            CalculateMethod();
+            UpdateAirSupplyValues();
         }
 
         private void RefugeLayerAirFlowRate_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -706,7 +705,7 @@ namespace RALTERIX.DeskTopClass
                     dblAirFlowRate_RefugeLayer = Convert.ToDouble(RefugeLayerAirFlowRate_TextBox.Text);
             }
 
-            CalculateMethod();
+            UpdateAirSupplyValues();
         }
 
         private void RefugeAisleArea_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -719,7 +718,7 @@ namespace RALTERIX.DeskTopClass
                     dblArea_RefugeAisle = Convert.ToDouble(RefugeAisleArea_TextBox.Text);
             }
 
-            CalculateMethod();
+            UpdateAirSupplyValues();
         }
 
         private void AirFlowRate_Aisle_TextBox_TextChanged(object sender, TextChangedEventArgs e)
@@ -732,7 +731,7 @@ namespace RALTERIX.DeskTopClass
                     dblAirFlowRate_RefugeAisle = Convert.ToDouble(AirFlowRate_Aisle_TextBox.Text);
             }
 
-            CalculateMethod();
+            UpdateAirSupplyValues();
         }
         #endregion
 
@@ -747,7 +746,7 @@ namespace RALTERIX.DeskTopClass
                     dblDoorArea_RefugeFrontRoom = Convert.ToDouble(DoorArea_RefugeFrontRoom_TextBox.Text);
             }
 
-            CalculateMethod();
+            UpdateAirSupplyValues();
         }
         private void DoorWindSpeed_RefugeFrontRoom_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -759,7 +758,7 @@ namespace RALTERIX.DeskTopClass
                     dblDoorWindSpeed_RefugeFrontRoom = Convert.ToDouble(DoorWindSpeed_RefugeFrontRoom_TextBox.Text);
             }
 
-            CalculateMethod();
+            UpdateAirSupplyValues();
         }
         #endregion
         /// <summary>
@@ -861,7 +860,7 @@ namespace RALTERIX.DeskTopClass
         {
             // Index 0 of the help link list. A failure to start the link is shown as a message
             // rather than thrown.
-            string urlName = webURLs[0];
+            string urlName = listURL[0];
             try
             {
                 System.Diagnostics.Process.Start(urlName);
@@ -875,7 +874,7 @@ namespace RALTERIX.DeskTopClass
         private void SanHuan2TuiKe_ButtonBase_OnClick(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             // Index 1 of the help link list, with the same error handling.
-            string urlName = webURLs[1];
+            string urlName = listURL[1];
             try
             {
                 System.Diagnostics.Process.Start(urlName);
