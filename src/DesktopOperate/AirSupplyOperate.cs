@@ -25,20 +25,20 @@ namespace RALTERIX.DesktopOperate
             switch (currAirSupply.intSeversPositionSelectedIndex)
             {
                 case 0:
-                    dt = GetReportDataTableTS(currAirSupply, systemNumber);
+                    dt = CreateDataTable(currAirSupply, systemNumber);
                     break;
                 case 1:
-                    dt = GetReportDataTableXS(currAirSupply, systemNumber);
+                    dt = handleDatatable(currAirSupply, systemNumber);
                     break;
                 case 2:
-                    dt = GetReportDataTableLS(currAirSupply, systemNumber);
+                    dt = FormatTablePrintData_RefugeLayer(currAirSupply, systemNumber);
                     break;
 
                 case 3:
-                    dt = GetReportDataTableCQ(currAirSupply, systemNumber);
+                    dt = FormatTablePrintData_RefugeAisle(currAirSupply, systemNumber);
                     break;
                 case 4:
-                    dt = GetReportDataTableYG(currAirSupply, systemNumber);
+                    dt = FormatTablePrintData_RefugeAisleFrontRoom(currAirSupply, systemNumber);
                     break;
                 default:
                     break;
