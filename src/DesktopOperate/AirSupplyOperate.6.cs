@@ -27,14 +27,14 @@ namespace RALTERIX.DesktopOperate
                 List<string> strStairList, List<string> strFrontRoomList, List<string> strRefugeLayerList, List<string> strRefugeAisleList, List<string> strRefugeFrontRoomList,
                     List<string> strAirSupplyADList, List<int> intBackGroundList, List<int> intForeGroundList, List<int> intFontSizeList, List<string> strURLList)
         {
-            // The panel is rebuilt from the AirSupplyByPressure table. If no row's Tabitem equals
+            // The panel is rebuilt from the air supply table. If no row's name equals
             // tabItemName, nothing is created and the scroll viewer keeps its old content.
-            DataTable rununitnumdt = OpenDataSet.Tables["AirSupplyByPressure"];
+            DataTable rununitnumdt = OpenDataSet.Tables[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3938)];
             DataRow newRow = rununitnumdt.NewRow();
             foreach (DataRow onerow in rununitnumdt.Rows)
             {
                 //如果是功力的名字
-                if (onerow["Tabitem"].ToString() == tabItemName)
+                if (onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724)].ToString() == tabItemName)
                 {
                     // From here on, newRow and onerow refer to the same row. Reads through either
                     // name return the same stored values.
@@ -54,14 +54,14 @@ namespace RALTERIX.DesktopOperate
                     // 2.01, because those files store no port count.
                     int intSupplyPortNumber_Stair = 1;
                     //换变量
-                    newA.strName = newRow["Tabitem"].ToString();
-                    newA.intSeversPositionSelectedIndex = Convert.ToInt32(newRow["Position"]);
-                    newA.strServersPosition = newRow["PositionString"].ToString();
-                    newA.intAroundConditionSelectedIndex_Stair_FrontRoom = Convert.ToInt32(newRow["AroundCondition"]);
-                    newA.strAroundCondition_Stair_FrontRoom = newRow["AroundConditionString"].ToString();
-                    newA.dblSystemHeight_Stair_FrontRoom = Convert.ToDouble(newRow["SystemHeight"]);
-                    newA.IsTubeAirSupply_Stair = Convert.ToBoolean(newRow["IsTubeAir"]);
-                    newA.IsSingleDoor_Stair_FrontRoom = Convert.ToBoolean(newRow["IsSingleDoor"]);
+                    newA.strName = newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724)].ToString();
+                    newA.intSeversPositionSelectedIndex = Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16074)]);
+                    newA.strServersPosition = newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16138)].ToString();
+                    newA.intAroundConditionSelectedIndex_Stair_FrontRoom = Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16178)]);
+                    newA.strAroundCondition_Stair_FrontRoom = newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16276)].ToString();
+                    newA.dblSystemHeight_Stair_FrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16348)]);
+                    newA.IsTubeAirSupply_Stair = Convert.ToBoolean(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16414)]);
+                    newA.IsSingleDoor_Stair_FrontRoom = Convert.ToBoolean(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16460)]);
                     //数据打包增加的
                     if (thisVersion == 1.2)
                     {
@@ -87,43 +87,43 @@ namespace RALTERIX.DesktopOperate
                         else
                         { newA.dblDoorAverageArea_FrontRoom = Convert.ToDouble(newRow["OpenDoorArea_FrontRoom"]); }
                     }
-                    newA.dblOpenDoorWindSpeed_Stair_FrontRoom = Convert.ToDouble(newRow["DoorWindSpeed_Stair_FrontRoom"]);
+                    newA.dblOpenDoorWindSpeed_Stair_FrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16734)]);
                     double dblDoorWindSpeed_Stair_FrontRoom = newA.dblOpenDoorWindSpeed_Stair_FrontRoom;
                     // Files from 2.1 on read the stair crack area from DoorLeakArea_Stair inside
                     // the 2.1 block instead of from this column.
                     if (thisVersion < 2.1)
                     { newA.dblDoorAverageCrackArea_Stair = Convert.ToDouble(newRow["OneDoorLeakArea"]); }
-                    newA.dblCalculateLeakFlowDeltaPress_Stair = Convert.ToDouble(newRow["DeltaPress"]);
+                    newA.dblCalculateLeakFlowDeltaPress_Stair = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18328)]);
                     double dblDeltaPress = newA.dblCalculateLeakFlowDeltaPress_Stair;
                     //10.5增加的
                     if (thisVersion >= 2.01)
                     {
-                        newA.dblWindValueLenght_FrontRoom = Convert.ToDouble(newRow["OneWindValveLength_FrontRoom"]);
-                        newA.dblWindValueWidth_FrontRoom = Convert.ToDouble(newRow["OneWindValveWidth_FrontRoom"]);
+                        newA.dblWindValueLenght_FrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18404)]);
+                        newA.dblWindValueWidth_FrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18464)]);
                         // The saved valve length and width are in millimetres and the area is
                         // wanted in square metres, so the product is divided by 1000 twice. For
                         // example, 500 × 400 / 1000 / 1000 gives 0.2.
                         newA.dblWindValueArea_FrontRoom = newA.dblWindValueLenght_FrontRoom * newA.dblWindValueWidth_FrontRoom / 1000 / 1000;
-                        newA.dblDuctLength_Stair = Convert.ToDouble(newRow["DuctLength"]);
-                        newA.dblDuctWidth_Stair = Convert.ToDouble(newRow["DuctWidth"]);
-                        newA.dblDuctLength_FrontRoom = Convert.ToDouble(newRow["DuctLength_FrontRoom"]);
-                        newA.dblDuctWidth_FrontRoom = Convert.ToDouble(newRow["DuctWidth_FrontRoom"]);
-                        newA.intSupplyPortNumber_Stair = Convert.ToInt32(newRow["PortNumber"]);
+                        newA.dblDuctLength_Stair = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21102)]);
+                        newA.dblDuctWidth_Stair = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21144)]);
+                        newA.dblDuctLength_FrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21184)]);
+                        newA.dblDuctWidth_FrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21234)]);
+                        newA.intSupplyPortNumber_Stair = Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21282)]);
                         intSupplyPortNumber_Stair = newA.intSupplyPortNumber_Stair;
-                        newA.dblSupplyPortLength_Stair = Convert.ToDouble(newRow["PortLength"]);
-                        newA.dblSupplyPortWidth_Stair = Convert.ToDouble(newRow["PortWidth"]);
-                        newA.dblSupplyPortFactor_Stair = Convert.ToDouble(newRow["PortFactor"]);
+                        newA.dblSupplyPortLength_Stair = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21336)]);
+                        newA.dblSupplyPortWidth_Stair = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21390)]);
+                        newA.dblSupplyPortFactor_Stair = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21442)]);
                     }
                     else
                     {
                         newA.dblWindValueArea_FrontRoom = Convert.ToDouble(newRow["WindValveArea_FrontRoom"]);
                     }
-                    newA.dblArea_RefugeLayer = Convert.ToDouble(newRow["RefugeLayerArea"]);
-                    newA.dblAirFlowRate_RefugeLayer = Convert.ToDouble(newRow["RefugeLayerAirFlowRate"]);
-                    newA.dblArea_RefugeAisle = Convert.ToDouble(newRow["RefugeAisleArea"]);
-                    newA.dblAirFlowRate_RefugeAisle = Convert.ToDouble(newRow["RefugeAisleAirFlowRate"]);
-                    newA.dblDoorArea_RefugeFrontRoom = Convert.ToDouble(newRow["RefugeDoor_FrontRoomArea"]);
-                    newA.dblDoorWindSpeed_RefugeFrontRoom = Convert.ToDouble(newRow["RefugeDoor_FrontRoomWindSpeed"]);
+                    newA.dblArea_RefugeLayer = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18578)]);
+                    newA.dblAirFlowRate_RefugeLayer = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18620)]);
+                    newA.dblArea_RefugeAisle = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18676)]);
+                    newA.dblAirFlowRate_RefugeAisle = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18718)]);
+                    newA.dblDoorArea_RefugeFrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18774)]);
+                    newA.dblDoorWindSpeed_RefugeFrontRoom = Convert.ToDouble(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(18832)]);
                     // Files older than 2.1 store only a single door group. The layer count is
                     // therefore fixed at 1 for each of the three door sets, and only the Layer1
                     // fields are filled. Layers 2 and 3 keep whatever values the panel's
@@ -174,184 +174,183 @@ namespace RALTERIX.DesktopOperate
                         // groups per layer. Each group has a width, a height, a count and, on the
                         // stair side, a single-leaf flag and a crack width. All of these columns
                         // must be present in the row, or the column indexer throws.
-                        newA.intLayerNumbers_Stair = Convert.ToInt32(onerow["LayerNumber_Stair"]);
+                        newA.intLayerNumbers_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21496)]);
                         //第一组门宽度高度
-                        newA.dblDoorOneWidth_Layer1_Stair = Convert.ToDouble(onerow["DoorOneWidth_Layer1_Stair"]);
-                        newA.dblDoorOneHeight_Layer1_Stair = Convert.ToDouble(onerow["DoorOneHeight_Layer1_Stair"]);
-                        newA.IsSingleDoorOne_Layer1_Stair = Convert.ToBoolean(onerow["IsSingleDoorOne_Layer1_Stair"]);
-                        newA.dblDoorOneCrackWidth_Layer1_Stair = Convert.ToDouble(onerow["DoorOneCrackWidth_Layer1_Stair"]);
-                        newA.intDoorOneNumber_Layer1_Stair = Convert.ToInt32(onerow["DoorOneNumber_Layer1_Stair"]);
-                        newA.dblDoorTwoWidth_Layer1_Stair = Convert.ToDouble(onerow["DoorTwoWidth_Layer1_Stair"]);
-                        newA.dblDoorTwoHeight_Layer1_Stair = Convert.ToDouble(onerow["DoorTwoHeight_Layer1_Stair"]);
-                        newA.IsSingleDoorTwo_Layer1_Stair = Convert.ToBoolean(onerow["IsSingleDoorTwo_Layer1_Stair"]);
-                        newA.dblDoorTwoCrackWidth_Layer1_Stair = Convert.ToDouble(onerow["DoorTwoCrackWidth_Layer1_Stair"]);
-                        newA.intDoorTwoNumber_Layer1_Stair = Convert.ToInt32(onerow["DoorTwoNumber_Layer1_Stair"]);
-                        newA.dblDoorThreeWidth_Layer1_Stair = Convert.ToDouble(onerow["DoorThreeWidth_Layer1_Stair"]);
-                        newA.dblDoorThreeHeight_Layer1_Stair = Convert.ToDouble(onerow["DoorThreeHeight_Layer1_Stair"]);
-                        newA.IsSingleDoorThree_Layer1_Stair = Convert.ToBoolean(onerow["IsSingleDoorThree_Layer1_Stair"]);
-                        newA.dblDoorThreeCrackWidth_Layer1_Stair = Convert.ToDouble(onerow["DoorThreeCrackWidth_Layer1_Stair"]);
-                        newA.intDoorThreeNumber_Layer1_Stair = Convert.ToInt32(onerow["DoorThreeNumber_Layer1_Stair"]);
+                        newA.dblDoorOneWidth_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21542)]);
+                        newA.dblDoorOneHeight_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21602)]);
+                        newA.IsSingleDoorOne_Layer1_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21664)]);
+                        newA.dblDoorOneCrackWidth_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21724)]);
+                        newA.intDoorOneNumber_Layer1_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21794)]);
+                        newA.dblDoorTwoWidth_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21856)]);
+                        newA.dblDoorTwoHeight_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21916)]);
+                        newA.IsSingleDoorTwo_Layer1_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21978)]);
+                        newA.dblDoorTwoCrackWidth_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22038)]);
+                        newA.intDoorTwoNumber_Layer1_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22108)]);
+                        newA.dblDoorThreeWidth_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22170)]);
+                        newA.dblDoorThreeHeight_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22234)]);
+                        newA.IsSingleDoorThree_Layer1_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22300)]);
+                        newA.dblDoorThreeCrackWidth_Layer1_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22364)]);
+                        newA.intDoorThreeNumber_Layer1_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22438)]);
                         //第二组门宽度高度
-                        newA.dblDoorOneWidth_Layer2_Stair = Convert.ToDouble(onerow["DoorOneWidth_Layer2_Stair"]);
-                        newA.dblDoorOneHeight_Layer2_Stair = Convert.ToDouble(onerow["DoorOneHeight_Layer2_Stair"]);
-                        newA.IsSingleDoorOne_Layer2_Stair = Convert.ToBoolean(onerow["IsSingleDoorOne_Layer2_Stair"]);
-                        newA.dblDoorOneCrackWidth_Layer2_Stair = Convert.ToDouble(onerow["DoorOneCrackWidth_Layer2_Stair"]);
-                        newA.intDoorOneNumber_Layer2_Stair = Convert.ToInt32(onerow["DoorOneNumber_Layer2_Stair"]);
-                        newA.dblDoorTwoWidth_Layer2_Stair = Convert.ToDouble(onerow["DoorTwoWidth_Layer2_Stair"]);
-                        newA.dblDoorTwoHeight_Layer2_Stair = Convert.ToDouble(onerow["DoorTwoHeight_Layer2_Stair"]);
-                        newA.IsSingleDoorTwo_Layer2_Stair = Convert.ToBoolean(onerow["IsSingleDoorTwo_Layer2_Stair"]);
-                        newA.dblDoorTwoCrackWidth_Layer2_Stair = Convert.ToDouble(onerow["DoorTwoCrackWidth_Layer2_Stair"]);
-                        newA.intDoorTwoNumber_Layer2_Stair = Convert.ToInt32(onerow["DoorTwoNumber_Layer2_Stair"]);
-                        newA.dblDoorThreeWidth_Layer2_Stair = Convert.ToDouble(onerow["DoorThreeWidth_Layer2_Stair"]);
-                        newA.dblDoorThreeHeight_Layer2_Stair = Convert.ToDouble(onerow["DoorThreeHeight_Layer2_Stair"]);
-                        newA.IsSingleDoorThree_Layer2_Stair = Convert.ToBoolean(onerow["IsSingleDoorThree_Layer2_Stair"]);
-                        newA.dblDoorThreeCrackWidth_Layer2_Stair = Convert.ToDouble(onerow["DoorThreeCrackWidth_Layer2_Stair"]);
-                        newA.intDoorThreeNumber_Layer2_Stair = Convert.ToInt32(onerow["DoorThreeNumber_Layer2_Stair"]);
+                        newA.dblDoorOneWidth_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22504)]);
+                        newA.dblDoorOneHeight_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22564)]);
+                        newA.IsSingleDoorOne_Layer2_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22626)]);
+                        newA.dblDoorOneCrackWidth_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22686)]);
+                        newA.intDoorOneNumber_Layer2_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22756)]);
+                        newA.dblDoorTwoWidth_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22818)]);
+                        newA.dblDoorTwoHeight_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22878)]);
+                        newA.IsSingleDoorTwo_Layer2_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(22940)]);
+                        newA.dblDoorTwoCrackWidth_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23000)]);
+                        newA.intDoorTwoNumber_Layer2_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23070)]);
+                        newA.dblDoorThreeWidth_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23132)]);
+                        newA.dblDoorThreeHeight_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23196)]);
+                        newA.IsSingleDoorThree_Layer2_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23262)]);
+                        newA.dblDoorThreeCrackWidth_Layer2_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23326)]);
+                        newA.intDoorThreeNumber_Layer2_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23400)]);
                         //第三组门宽度高度
-                        newA.dblDoorOneWidth_Layer3_Stair = Convert.ToDouble(onerow["DoorOneWidth_Layer3_Stair"]);
-                        newA.dblDoorOneHeight_Layer3_Stair = Convert.ToDouble(onerow["DoorOneHeight_Layer3_Stair"]);
-                        newA.IsSingleDoorOne_Layer3_Stair = Convert.ToBoolean(onerow["IsSingleDoorOne_Layer3_Stair"]);
-                        newA.dblDoorOneCrackWidth_Layer3_Stair = Convert.ToDouble(onerow["DoorOneCrackWidth_Layer3_Stair"]);
-                        newA.intDoorOneNumber_Layer3_Stair = Convert.ToInt32(onerow["DoorOneNumber_Layer3_Stair"]);
-                        newA.dblDoorTwoWidth_Layer3_Stair = Convert.ToDouble(onerow["DoorTwoWidth_Layer3_Stair"]);
-                        newA.dblDoorTwoHeight_Layer3_Stair = Convert.ToDouble(onerow["DoorTwoHeight_Layer3_Stair"]);
-                        newA.IsSingleDoorTwo_Layer3_Stair = Convert.ToBoolean(onerow["IsSingleDoorTwo_Layer3_Stair"]);
-                        newA.dblDoorTwoCrackWidth_Layer3_Stair = Convert.ToDouble(onerow["DoorTwoCrackWidth_Layer3_Stair"]);
-                        newA.intDoorTwoNumber_Layer3_Stair = Convert.ToInt32(onerow["DoorTwoNumber_Layer3_Stair"]);
-                        newA.dblDoorThreeWidth_Layer3_Stair = Convert.ToDouble(onerow["DoorThreeWidth_Layer3_Stair"]);
-                        newA.dblDoorThreeHeight_Layer3_Stair = Convert.ToDouble(onerow["DoorThreeHeight_Layer3_Stair"]);
-                        newA.IsSingleDoorThree_Layer3_Stair = Convert.ToBoolean(onerow["IsSingleDoorThree_Layer3_Stair"]);
-                        newA.dblDoorThreeCrackWidth_Layer3_Stair = Convert.ToDouble(onerow["DoorThreeCrackWidth_Layer3_Stair"]);
-                        newA.intDoorThreeNumber_Layer3_Stair = Convert.ToInt32(onerow["DoorThreeNumber_Layer3_Stair"]);
+                        newA.dblDoorOneWidth_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23466)]);
+                        newA.dblDoorOneHeight_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23526)]);
+                        newA.IsSingleDoorOne_Layer3_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23588)]);
+                        newA.dblDoorOneCrackWidth_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23648)]);
+                        newA.intDoorOneNumber_Layer3_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23718)]);
+                        newA.dblDoorTwoWidth_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23780)]);
+                        newA.dblDoorTwoHeight_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23840)]);
+                        newA.IsSingleDoorTwo_Layer3_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23902)]);
+                        newA.dblDoorTwoCrackWidth_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(23962)]);
+                        newA.intDoorTwoNumber_Layer3_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24032)]);
+                        newA.dblDoorThreeWidth_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24094)]);
+                        newA.dblDoorThreeHeight_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24158)]);
+                        newA.IsSingleDoorThree_Layer3_Stair = Convert.ToBoolean(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24224)]);
+                        newA.dblDoorThreeCrackWidth_Layer3_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24288)]);
+                        newA.intDoorThreeNumber_Layer3_Stair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24362)]);
                         //前室 与 走廊间 泄漏面积
-                        newA.dblDoorAverageArea_Stair = Convert.ToDouble(onerow["DoorAverageArea_Stair"]);
-                        newA.dblDoorAverageCrackArea_Stair = Convert.ToDouble(onerow["DoorLeakArea_Stair"]);
+                        newA.dblDoorAverageArea_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24428)]);
+                        newA.dblDoorAverageCrackArea_Stair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24480)]);
 
-                        newA.intLayerNumbers_FrontRoomStair = Convert.ToInt32(onerow["LayerNumber_FrontRoomStair"]);
+                        newA.intLayerNumbers_FrontRoomStair = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24542)]);
                         //第一组门宽度高度
-                        newA.dblFrontRoomDoorOneWidth_Layer1 = Convert.ToDouble(onerow["DoorOneWidth_Layer1_FrontRoom"]);
-                        newA.dblFrontRoomDoorOneHeight_Layer1 = Convert.ToDouble(onerow["DoorOneHeight_Layer1_FrontRoom"]);
-                        newA.intFrontRoomDoorOneNumber_Layer1 = Convert.ToInt32(onerow["DoorOneNumber_Layer1_FrontRoom"]);
-                        newA.dblFrontRoomDoorTwoWidth_Layer1 = Convert.ToDouble(onerow["DoorTwoWidth_Layer1_FrontRoom"]);
-                        newA.dblFrontRoomDoorTwoHeight_Layer1 = Convert.ToDouble(onerow["DoorTwoHeight_Layer1_FrontRoom"]);
-                        newA.intFrontRoomDoorTwoNumber_Layer1 = Convert.ToInt32(onerow["DoorTwoNumber_Layer1_FrontRoom"]);
-                        newA.dblFrontRoomDoorThreeWidth_Layer1 = Convert.ToDouble(onerow["DoorThreeWidth_Layer1_FrontRoom"]);
-                        newA.dblFrontRoomDoorThreeHeight_Layer1 = Convert.ToDouble(onerow["DoorThreeHeight_Layer1_FrontRoom"]);
-                        newA.intFrontRoomDoorThreeNumber_Layer1 = Convert.ToInt32(onerow["DoorThreeNumber_Layer1_FrontRoom"]);
-                        newA.dblFrontRoomDoorTatolArea_Layer1 = Convert.ToDouble(onerow["DoorTatolArea_Layer1_FrontRoom"]);
-                        // These front-room-to-stair stair-door fields read the same Layer_Stair
-                        // columns used for the stair door groups above. In 2.1 files the two sets
-                        // therefore always start out equal.
-                        newA.dblStairDoorOneWidth_Layer1 = Convert.ToDouble(onerow["DoorOneWidth_Layer1_Stair"]);
-                        newA.dblStairDoorOneHeight_Layer1 = Convert.ToDouble(onerow["DoorOneHeight_Layer1_Stair"]);
-                        newA.intStairDoorOneNumber_Layer1 = Convert.ToInt32(onerow["DoorOneNumber_Layer1_Stair"]);
-                        newA.dblStairDoorTwoWidth_Layer1 = Convert.ToDouble(onerow["DoorTwoWidth_Layer1_Stair"]);
-                        newA.dblStairDoorTwoHeight_Layer1 = Convert.ToDouble(onerow["DoorTwoHeight_Layer1_Stair"]);
-                        newA.intStairDoorTwoNumber_Layer1 = Convert.ToInt32(onerow["DoorTwoNumber_Layer1_Stair"]);
-                        newA.dblStairDoorThreeWidth_Layer1 = Convert.ToDouble(onerow["DoorThreeWidth_Layer1_Stair"]);
-                        newA.dblStairDoorThreeHeight_Layer1 = Convert.ToDouble(onerow["DoorThreeHeight_Layer1_Stair"]);
-                        newA.intStairDoorThreeNumber_Layer1 = Convert.ToInt32(onerow["DoorThreeNumber_Layer1_Stair"]);
-                        newA.dblDoorVelocity_Layer1 = Convert.ToDouble(onerow["DoorVelocity_Layer1"]);
-                        newA.dblDoorFlow_FrontRoomStair_Layer1 = Convert.ToDouble(onerow["DoorFlow_FrontRoomStair_Layer1"]);
+                        newA.dblFrontRoomDoorOneWidth_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24606)]);
+                        newA.dblFrontRoomDoorOneHeight_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24672)]);
+                        newA.intFrontRoomDoorOneNumber_Layer1 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24740)]);
+                        newA.dblFrontRoomDoorTwoWidth_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24808)]);
+                        newA.dblFrontRoomDoorTwoHeight_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24874)]);
+                        newA.intFrontRoomDoorTwoNumber_Layer1 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(24942)]);
+                        newA.dblFrontRoomDoorThreeWidth_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25010)]);
+                        newA.dblFrontRoomDoorThreeHeight_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25080)]);
+                        newA.intFrontRoomDoorThreeNumber_Layer1 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25152)]);
+                        newA.dblFrontRoomDoorTatolArea_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25224)]);
+                        // The front-room-to-stair stair doors have their own columns, apart from
+                        // the stair door groups above.
+                        newA.dblStairDoorOneWidth_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25292)]);
+                        newA.dblStairDoorOneHeight_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25350)]);
+                        newA.intStairDoorOneNumber_Layer1 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25410)]);
+                        newA.dblStairDoorTwoWidth_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25470)]);
+                        newA.dblStairDoorTwoHeight_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25528)]);
+                        newA.intStairDoorTwoNumber_Layer1 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25588)]);
+                        newA.dblStairDoorThreeWidth_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25648)]);
+                        newA.dblStairDoorThreeHeight_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25710)]);
+                        newA.intStairDoorThreeNumber_Layer1 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25774)]);
+                        newA.dblDoorVelocity_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25838)]);
+                        newA.dblDoorFlow_FrontRoomStair_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25886)]);
                         //第二组
-                        newA.dblFrontRoomDoorOneWidth_Layer2 = Convert.ToDouble(onerow["DoorOneWidth_Layer2_FrontRoom"]);
-                        newA.dblFrontRoomDoorOneHeight_Layer2 = Convert.ToDouble(onerow["DoorOneHeight_Layer2_FrontRoom"]);
-                        newA.intFrontRoomDoorOneNumber_Layer2 = Convert.ToInt32(onerow["DoorOneNumber_Layer2_FrontRoom"]);
-                        newA.dblFrontRoomDoorTwoWidth_Layer2 = Convert.ToDouble(onerow["DoorTwoWidth_Layer2_FrontRoom"]);
-                        newA.dblFrontRoomDoorTwoHeight_Layer2 = Convert.ToDouble(onerow["DoorTwoHeight_Layer2_FrontRoom"]);
-                        newA.intFrontRoomDoorTwoNumber_Layer2 = Convert.ToInt32(onerow["DoorTwoNumber_Layer2_FrontRoom"]);
-                        newA.dblFrontRoomDoorThreeWidth_Layer2 = Convert.ToDouble(onerow["DoorThreeWidth_Layer2_FrontRoom"]);
-                        newA.dblFrontRoomDoorThreeHeight_Layer2 = Convert.ToDouble(onerow["DoorThreeHeight_Layer2_FrontRoom"]);
-                        newA.intFrontRoomDoorThreeNumber_Layer2 = Convert.ToInt32(onerow["DoorThreeNumber_Layer2_FrontRoom"]);
-                        newA.dblFrontRoomDoorTatolArea_Layer2 = Convert.ToDouble(onerow["DoorTatolArea_Layer2_FrontRoom"]);
-                        newA.dblStairDoorOneWidth_Layer2 = Convert.ToDouble(onerow["DoorOneWidth_Layer2_Stair"]);
-                        newA.dblStairDoorOneHeight_Layer2 = Convert.ToDouble(onerow["DoorOneHeight_Layer2_Stair"]);
-                        newA.intStairDoorOneNumber_Layer2 = Convert.ToInt32(onerow["DoorOneNumber_Layer2_Stair"]);
-                        newA.dblStairDoorTwoWidth_Layer2 = Convert.ToDouble(onerow["DoorTwoWidth_Layer2_Stair"]);
-                        newA.dblStairDoorTwoHeight_Layer2 = Convert.ToDouble(onerow["DoorTwoHeight_Layer2_Stair"]);
-                        newA.intStairDoorTwoNumber_Layer2 = Convert.ToInt32(onerow["DoorTwoNumber_Layer2_Stair"]);
-                        newA.dblStairDoorThreeWidth_Layer2 = Convert.ToDouble(onerow["DoorThreeWidth_Layer2_Stair"]);
-                        newA.dblStairDoorThreeHeight_Layer2 = Convert.ToDouble(onerow["DoorThreeHeight_Layer2_Stair"]);
-                        newA.intStairDoorThreeNumber_Layer2 = Convert.ToInt32(onerow["DoorThreeNumber_Layer2_Stair"]);
-                        newA.dblDoorVelocity_Layer2 = Convert.ToDouble(onerow["DoorVelocity_Layer2"]);
-                        newA.dblDoorFlow_FrontRoomStair_Layer2 = Convert.ToDouble(onerow["DoorFlow_FrontRoomStair_Layer2"]);
+                        newA.dblFrontRoomDoorOneWidth_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(25956)]);
+                        newA.dblFrontRoomDoorOneHeight_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26022)]);
+                        newA.intFrontRoomDoorOneNumber_Layer2 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26090)]);
+                        newA.dblFrontRoomDoorTwoWidth_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26158)]);
+                        newA.dblFrontRoomDoorTwoHeight_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26224)]);
+                        newA.intFrontRoomDoorTwoNumber_Layer2 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26292)]);
+                        newA.dblFrontRoomDoorThreeWidth_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26360)]);
+                        newA.dblFrontRoomDoorThreeHeight_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26430)]);
+                        newA.intFrontRoomDoorThreeNumber_Layer2 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26502)]);
+                        newA.dblFrontRoomDoorTatolArea_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26574)]);
+                        newA.dblStairDoorOneWidth_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26642)]);
+                        newA.dblStairDoorOneHeight_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26700)]);
+                        newA.intStairDoorOneNumber_Layer2 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26760)]);
+                        newA.dblStairDoorTwoWidth_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26820)]);
+                        newA.dblStairDoorTwoHeight_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26878)]);
+                        newA.intStairDoorTwoNumber_Layer2 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26938)]);
+                        newA.dblStairDoorThreeWidth_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(26998)]);
+                        newA.dblStairDoorThreeHeight_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27060)]);
+                        newA.intStairDoorThreeNumber_Layer2 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27124)]);
+                        newA.dblDoorVelocity_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27188)]);
+                        newA.dblDoorFlow_FrontRoomStair_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27236)]);
                         //第三组
-                        newA.dblFrontRoomDoorOneWidth_Layer3 = Convert.ToDouble(onerow["DoorOneWidth_Layer3_FrontRoom"]);
-                        newA.dblFrontRoomDoorOneHeight_Layer3 = Convert.ToDouble(onerow["DoorOneHeight_Layer3_FrontRoom"]);
-                        newA.intFrontRoomDoorOneNumber_Layer3 = Convert.ToInt32(onerow["DoorOneNumber_Layer3_FrontRoom"]);
-                        newA.dblFrontRoomDoorTwoWidth_Layer3 = Convert.ToDouble(onerow["DoorTwoWidth_Layer3_FrontRoom"]);
-                        newA.dblFrontRoomDoorTwoHeight_Layer3 = Convert.ToDouble(onerow["DoorTwoHeight_Layer3_FrontRoom"]);
-                        newA.intFrontRoomDoorTwoNumber_Layer3 = Convert.ToInt32(onerow["DoorTwoNumber_Layer3_FrontRoom"]);
-                        newA.dblFrontRoomDoorThreeWidth_Layer3 = Convert.ToDouble(onerow["DoorThreeWidth_Layer3_FrontRoom"]);
-                        newA.dblFrontRoomDoorThreeHeight_Layer3 = Convert.ToDouble(onerow["DoorThreeHeight_Layer3_FrontRoom"]);
-                        newA.intFrontRoomDoorThreeNumber_Layer3 = Convert.ToInt32(onerow["DoorThreeNumber_Layer3_FrontRoom"]);
-                        newA.dblFrontRoomDoorTatolArea_Layer3 = Convert.ToDouble(onerow["DoorTatolArea_Layer3_FrontRoom"]);
-                        newA.dblStairDoorOneWidth_Layer3 = Convert.ToDouble(onerow["DoorOneWidth_Layer3_Stair"]);
-                        newA.dblStairDoorOneHeight_Layer3 = Convert.ToDouble(onerow["DoorOneHeight_Layer3_Stair"]);
-                        newA.intStairDoorOneNumber_Layer3 = Convert.ToInt32(onerow["DoorOneNumber_Layer3_Stair"]);
-                        newA.dblStairDoorTwoWidth_Layer3 = Convert.ToDouble(onerow["DoorTwoWidth_Layer3_Stair"]);
-                        newA.dblStairDoorTwoHeight_Layer3 = Convert.ToDouble(onerow["DoorTwoHeight_Layer3_Stair"]);
-                        newA.intStairDoorTwoNumber_Layer3 = Convert.ToInt32(onerow["DoorTwoNumber_Layer3_Stair"]);
-                        newA.dblStairDoorThreeWidth_Layer3 = Convert.ToDouble(onerow["DoorThreeWidth_Layer3_Stair"]);
-                        newA.dblStairDoorThreeHeight_Layer3 = Convert.ToDouble(onerow["DoorThreeHeight_Layer3_Stair"]);
-                        newA.intStairDoorThreeNumber_Layer3 = Convert.ToInt32(onerow["DoorThreeNumber_Layer3_Stair"]);
-                        newA.dblDoorVelocity_Layer3 = Convert.ToDouble(onerow["DoorVelocity_Layer3"]);
-                        newA.dblDoorFlow_FrontRoomStair_Layer3 = Convert.ToDouble(onerow["DoorFlow_FrontRoomStair_Layer3"]);
+                        newA.dblFrontRoomDoorOneWidth_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27306)]);
+                        newA.dblFrontRoomDoorOneHeight_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27372)]);
+                        newA.intFrontRoomDoorOneNumber_Layer3 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27440)]);
+                        newA.dblFrontRoomDoorTwoWidth_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27508)]);
+                        newA.dblFrontRoomDoorTwoHeight_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27574)]);
+                        newA.intFrontRoomDoorTwoNumber_Layer3 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27642)]);
+                        newA.dblFrontRoomDoorThreeWidth_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27710)]);
+                        newA.dblFrontRoomDoorThreeHeight_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27780)]);
+                        newA.intFrontRoomDoorThreeNumber_Layer3 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27852)]);
+                        newA.dblFrontRoomDoorTatolArea_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27924)]);
+                        newA.dblStairDoorOneWidth_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(27992)]);
+                        newA.dblStairDoorOneHeight_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28050)]);
+                        newA.intStairDoorOneNumber_Layer3 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28110)]);
+                        newA.dblStairDoorTwoWidth_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28170)]);
+                        newA.dblStairDoorTwoHeight_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28228)]);
+                        newA.intStairDoorTwoNumber_Layer3 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28288)]);
+                        newA.dblStairDoorThreeWidth_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28348)]);
+                        newA.dblStairDoorThreeHeight_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28410)]);
+                        newA.intStairDoorThreeNumber_Layer3 = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28474)]);
+                        newA.dblDoorVelocity_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28538)]);
+                        newA.dblDoorFlow_FrontRoomStair_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28586)]);
                         //门面积
-                        newA.dblFrontRoomDoorAverageArea_FrontRoomStair = Convert.ToDouble(onerow["DoorTatolArea_Layer3_FrontRoom"]);
-                        newA.dblDoorAverageVelocity_FrontRoomStair = Convert.ToDouble(onerow["DoorWindSpeed_FrontRoomStair"]);
+                        newA.dblFrontRoomDoorAverageArea_FrontRoomStair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28656)]);
+                        newA.dblDoorAverageVelocity_FrontRoomStair = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28744)]);
 
-                        newA.intLayerNumbers_FrontRoom = Convert.ToInt32(onerow["LayerNumber_FrontRoom"]);
+                        newA.intLayerNumbers_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28822)]);
                         //第一组宽度高度
-                        newA.dblDoorOneWidth_Layer1_FrontRoom = Convert.ToDouble(onerow["DoorOneWidth_Layer1_FrontRoom"]);
-                        newA.dblDoorOneHeight_Layer1_FrontRoom = Convert.ToDouble(onerow["DoorOneHeight_Layer1_FrontRoom"]);
-                        newA.intDoorOneNumber_Layer1_FrontRoom = Convert.ToInt32(onerow["DoorOneNumber_Layer1_FrontRoom"]);
-                        newA.dblDoorTwoWidth_Layer1_FrontRoom = Convert.ToDouble(onerow["DoorTwoWidth_Layer1_FrontRoom"]);
-                        newA.dblDoorTwoHeight_Layer1_FrontRoom = Convert.ToDouble(onerow["DoorTwoHeight_Layer1_FrontRoom"]);
-                        newA.intDoorTwoNumber_Layer1_FrontRoom = Convert.ToInt32(onerow["DoorTwoNumber_Layer1_FrontRoom"]);
-                        newA.dblDoorThreeWidth_Layer1_FrontRoom = Convert.ToDouble(onerow["DoorThreeWidth_Layer1_FrontRoom"]);
-                        newA.dblDoorThreeHeight_Layer1_FrontRoom = Convert.ToDouble(onerow["DoorThreeHeight_Layer1_FrontRoom"]);
-                        newA.intDoorThreeNumber_Layer1_FrontRoom = Convert.ToInt32(onerow["DoorThreeNumber_Layer1_FrontRoom"]);
-                        newA.dblDoorTatolArea_Layer1_FrontRoom = Convert.ToDouble(onerow["DoorTatolArea_Layer1_FrontRoom"]);
-                        newA.dblDoorFlow_FrontRoom_Layer1 = Convert.ToDouble(onerow["DoorFlow_FrontRoom_Layer1"]);
+                        newA.dblDoorOneWidth_Layer1_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28876)]);
+                        newA.dblDoorOneHeight_Layer1_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(28944)]);
+                        newA.intDoorOneNumber_Layer1_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29014)]);
+                        newA.dblDoorTwoWidth_Layer1_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29084)]);
+                        newA.dblDoorTwoHeight_Layer1_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29152)]);
+                        newA.intDoorTwoNumber_Layer1_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29222)]);
+                        newA.dblDoorThreeWidth_Layer1_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29292)]);
+                        newA.dblDoorThreeHeight_Layer1_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29364)]);
+                        newA.intDoorThreeNumber_Layer1_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29438)]);
+                        newA.dblDoorTatolArea_Layer1_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29512)]);
+                        newA.dblDoorFlow_FrontRoom_Layer1 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29582)]);
                         ////第二组宽度高度
-                        newA.dblDoorOneWidth_Layer2_FrontRoom = Convert.ToDouble(onerow["DoorOneWidth_Layer2_FrontRoom"]);
-                        newA.dblDoorOneHeight_Layer2_FrontRoom = Convert.ToDouble(onerow["DoorOneHeight_Layer2_FrontRoom"]);
-                        newA.intDoorOneNumber_Layer2_FrontRoom = Convert.ToInt32(onerow["DoorOneNumber_Layer2_FrontRoom"]);
-                        newA.dblDoorTwoWidth_Layer2_FrontRoom = Convert.ToDouble(onerow["DoorTwoWidth_Layer2_FrontRoom"]);
-                        newA.dblDoorTwoHeight_Layer2_FrontRoom = Convert.ToDouble(onerow["DoorTwoHeight_Layer2_FrontRoom"]);
-                        newA.intDoorTwoNumber_Layer2_FrontRoom = Convert.ToInt32(onerow["DoorTwoNumber_Layer2_FrontRoom"]);
-                        newA.dblDoorThreeWidth_Layer2_FrontRoom = Convert.ToDouble(onerow["DoorThreeWidth_Layer2_FrontRoom"]);
-                        newA.dblDoorThreeHeight_Layer2_FrontRoom = Convert.ToDouble(onerow["DoorThreeHeight_Layer2_FrontRoom"]);
-                        newA.intDoorThreeNumber_Layer2_FrontRoom = Convert.ToInt32(onerow["DoorThreeNumber_Layer2_FrontRoom"]);
-                        newA.dblDoorTatolArea_Layer2_FrontRoom = Convert.ToDouble(onerow["DoorTatolArea_Layer2_FrontRoom"]);
-                        newA.dblDoorFlow_FrontRoom_Layer2 = Convert.ToDouble(onerow["DoorFlow_FrontRoom_Layer2"]);
+                        newA.dblDoorOneWidth_Layer2_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29642)]);
+                        newA.dblDoorOneHeight_Layer2_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29710)]);
+                        newA.intDoorOneNumber_Layer2_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29780)]);
+                        newA.dblDoorTwoWidth_Layer2_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29850)]);
+                        newA.dblDoorTwoHeight_Layer2_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29918)]);
+                        newA.intDoorTwoNumber_Layer2_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(29988)]);
+                        newA.dblDoorThreeWidth_Layer2_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30058)]);
+                        newA.dblDoorThreeHeight_Layer2_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30130)]);
+                        newA.intDoorThreeNumber_Layer2_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30204)]);
+                        newA.dblDoorTatolArea_Layer2_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30278)]);
+                        newA.dblDoorFlow_FrontRoom_Layer2 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30348)]);
                         //第三组宽度高度
-                        newA.dblDoorOneWidth_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorOneWidth_Layer3_FrontRoom"]);
-                        newA.dblDoorOneHeight_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorOneHeight_Layer3_FrontRoom"]);
-                        newA.intDoorOneNumber_Layer3_FrontRoom = Convert.ToInt32(onerow["DoorOneNumber_Layer3_FrontRoom"]);
-                        newA.dblDoorTwoWidth_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorTwoWidth_Layer3_FrontRoom"]);
-                        newA.dblDoorTwoHeight_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorTwoHeight_Layer3_FrontRoom"]);
-                        newA.intDoorTwoNumber_Layer3_FrontRoom = Convert.ToInt32(onerow["DoorTwoNumber_Layer3_FrontRoom"]);
-                        newA.dblDoorThreeWidth_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorThreeWidth_Layer3_FrontRoom"]);
-                        newA.dblDoorThreeHeight_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorThreeHeight_Layer3_FrontRoom"]);
-                        newA.intDoorThreeNumber_Layer3_FrontRoom = Convert.ToInt32(onerow["DoorThreeNumber_Layer3_FrontRoom"]);
-                        newA.dblDoorTatolArea_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorTatolArea_Layer3_FrontRoom"]);
-                        newA.dblDoorFlow_FrontRoom_Layer3 = Convert.ToDouble(onerow["DoorFlow_FrontRoom_Layer3"]);
+                        newA.dblDoorOneWidth_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30408)]);
+                        newA.dblDoorOneHeight_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30476)]);
+                        newA.intDoorOneNumber_Layer3_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30546)]);
+                        newA.dblDoorTwoWidth_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30616)]);
+                        newA.dblDoorTwoHeight_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30684)]);
+                        newA.intDoorTwoNumber_Layer3_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30754)]);
+                        newA.dblDoorThreeWidth_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30824)]);
+                        newA.dblDoorThreeHeight_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30896)]);
+                        newA.intDoorThreeNumber_Layer3_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(30970)]);
+                        newA.dblDoorTatolArea_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(31104)]);
+                        newA.dblDoorFlow_FrontRoom_Layer3 = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(31044)]);
                         //前室-室外门面积
-                        newA.dblDoorTatolArea_Layer3_FrontRoom = Convert.ToDouble(onerow["DoorTatolArea_Layer3_FrontRoom"]);
-                        newA.dblDoorAverageArea_FrontRoom = Convert.ToDouble(onerow["DoorAverageArea_FrontRoom"]);
+                        newA.dblDoorTatolArea_Layer3_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(31104)]);
+                        newA.dblDoorAverageArea_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(31174)]);
 
                         #endregion
                     }
                     //避难间与前室之间(门宽度高度，类型)
-                    newA.dblAirValveFactor_FrontRoom = Convert.ToDouble(onerow["AirValveFactor_FrontRoom"]);
-                    newA.dblRefugeFrontRoomDoorOneWidth = Convert.ToDouble(onerow["RefugeFrontRoomDoorOneWidth"]);
-                    newA.dblRefugeFrontRoomDoorOneHeight = Convert.ToDouble(onerow["RefugeFrontRoomDoorOneHeight"]);
-                    newA.dblRefugeFrontRoomDoorTwoWidth = Convert.ToDouble(onerow["RefugeFrontRoomDoorTwoWidth"]);
-                    newA.dblRefugeFrontRoomDoorTwoHeight = Convert.ToDouble(onerow["RefugeFrontRoomDoorTwoHeight"]);
-                    newA.dblRefugeFrontRoomDoorThreeWidth = Convert.ToDouble(onerow["RefugeFrontRoomDoorThreeWidth"]);
-                    newA.dblRefugeFrontRoomDoorThreeHeight = Convert.ToDouble(onerow["RefugeFrontRoomDoorThreeHeight"]);
+                    newA.dblAirValveFactor_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20198)]);
+                    newA.dblRefugeFrontRoomDoorOneWidth = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20256)]);
+                    newA.dblRefugeFrontRoomDoorOneHeight = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20320)]);
+                    newA.dblRefugeFrontRoomDoorTwoWidth = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20452)]);
+                    newA.dblRefugeFrontRoomDoorTwoHeight = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20516)]);
+                    newA.dblRefugeFrontRoomDoorThreeWidth = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20648)]);
+                    newA.dblRefugeFrontRoomDoorThreeHeight = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20716)]);
                     // Door counts exist only from 1.03 on. Reading these columns from an older
                     // file would throw, because the columns are absent.
                     if (thisVersion >= 1.03)
@@ -374,32 +373,32 @@ namespace RALTERIX.DesktopOperate
                             newA.intStairDoorTwoNumber_Layer1 = Convert.ToInt32(onerow["ForDoorTwoNumber_StairFrontRoom"]);
                             newA.intStairDoorThreeNumber_Layer1 = Convert.ToInt32(onerow["ForDoorThreeNumber_StairFrontRoom"]);
                         }
-                        newA.intRefugeFrontRoomDoorOneNumber = Convert.ToInt32(onerow["RefugeFrontRoomDoorOneNumber"]);
-                        newA.intRefugeFrontRoomDoorTwoNumber = Convert.ToInt32(onerow["RefugeFrontRoomDoorTwoNumber"]);
-                        newA.intRefugeFrontRoomDoorThreeNumber = Convert.ToInt32(onerow["RefugeFrontRoomDoorThreeNumber"]);
+                        newA.intRefugeFrontRoomDoorOneNumber = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20386)]);
+                        newA.intRefugeFrontRoomDoorTwoNumber = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20582)]);
+                        newA.intRefugeFrontRoomDoorThreeNumber = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20786)]);
 
                     }
                     //系统层数、串联送风口数量
-                    newA.intSystemLayerNumber_Stair_FrontRoom = Convert.ToInt32(onerow["SystemLayerNumber"]);
+                    newA.intSystemLayerNumber_Stair_FrontRoom = Convert.ToInt32(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20856)]);
                     //风阀附加风量、走廊前室之间的门洞开启数、走廊室外门洞开启数、室内风速、门洞数量、前室门洞开启数
-                    int intOpenDoorNumber_Stair = Convert.ToInt32(newRow["OpenDoorNumber_Stair"]);
-                    int intOpenDoorNumber_FrontRoom = Convert.ToInt32(newRow["OpenDoorNumber_FrontRoom"]);
+                    int intOpenDoorNumber_Stair = Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20932)]);
+                    int intOpenDoorNumber_FrontRoom = Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20982)]);
                     // This is the same column already read into this field before the refuge door
                     // sizes. The value does not change.
-                    newA.dblAirValveFactor_FrontRoom = Convert.ToDouble(onerow["AirValveFactor_FrontRoom"]);
-                    newA.dblAirValveVelocity_FrontRoom = Convert.ToDouble(onerow["AirValveVelocity_FrontRoom"]);
+                    newA.dblAirValveFactor_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(20198)]);
+                    newA.dblAirValveVelocity_FrontRoom = Convert.ToDouble(onerow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(21040)]);
 
                     #region 换控件
                     // Setting SelectedIndex can raise the combo boxes' selection handlers. The
                     // fields assigned above are already in place before that happens.
-                    newA.ServicePosition_ComboBox.SelectedIndex = (Convert.ToInt32(newRow["Position"]));
-                    newA.ArounCondition_ComboBox.SelectedIndex = (Convert.ToInt32(newRow["AroundCondition"]));
+                    newA.ServicePosition_ComboBox.SelectedIndex = (Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16074)]));
+                    newA.ArounCondition_ComboBox.SelectedIndex = (Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16178)]));
                     // Each control is null-checked before it is filled, so a panel layout without
                     // that box simply skips it.
                     if (newA.SystemHeight_TextBox != null)
                         newA.SystemHeight_TextBox.Text = (newA.dblSystemHeight_Stair_FrontRoom.ToString());
                     //前室正压送风亭室
-                    if (Convert.ToInt32(newRow["Position"]) == 0)
+                    if (Convert.ToInt32(newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(16074)]) == 0)
                     {
                         if (newA.IsTubeAirSupply_Stair)
                         {
