@@ -794,13 +794,27 @@ namespace RALTERIX
                 {
                     var ds = AboutSaveClass.FillBaseParameterTable(thisForSaveVersion, strProjectName, system_Tree,
                         tabControl, smokeFlowRateList, doorCheckList);
-                    AboutSaveClass.SaveAs(ref openFileName, ref strProjectName, ds);
+                    DataTable dt_1 = ds.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
+                    FillBaseDataTable(ref dt_1, smokeAreaTable);
+                    DataTable dt_2 = ds.Tables[Base64Strings.MainWindowStrings.GetStrings(4148)];
+                    FillAddSmokeRelationTable(ref dt_2, smokeRelationTable);
+                    if (AboutSaveClass.SaveAs(ref openFileName, ref strProjectName, ds))
+                    {
+                        AfterSaveSuccess(openFileName);
+                    }
                 }
                 else if (result == MessageBoxResult.Cancel)
                 {
                     return;
                 }
             }
+            AirSupplyNameList = new List<string>();
+            SmokeNameList = new List<string>();
+            SmokeDictionary = new Dictionary<string, int>();
+            smokeFlowRateList.Clear();
+            doorCheckList.Clear();
+            smokeAreaTable.Clear();
+            smokeRelationTable.Clear();
             // NewProject clears the tabs again, so the tab list is already empty before the dialog
             // appears even if this call were removed.
             TabControlOperate.RemoveAllTabItems(tabControl);
@@ -948,11 +962,9 @@ namespace RALTERIX
                             SmokeDictionary.Remove(currTabItemName);
                             SmokeNameList.Remove(currTabItemName);
                         }
-                        // The selected tab's content is checked directly for Smoke here, while the
-                        // report code expects a ScrollViewer wrapping the view; only a direct
-                        // Smoke content removes its smoke-area rows.
-                        object ob = theSelectedTabItem.Content;
-                        if (ob.GetType() == typeof(Smoke))
+                        // Every system tab wraps its view in a ScrollViewer.
+                        object ob = (theSelectedTabItem.Content as ScrollViewer)?.Content;
+                        if (ob is Smoke)
                         {
                             Smoke smk = ob as Smoke;
                             if (smk.currSmokeCategory == Smoke.SmokeCategory.MachineSmoke)
@@ -997,13 +1009,11 @@ namespace RALTERIX
                     RenameWindow rw = new RenameWindow(system_Tree, tabControl, currTabItemName);
                     rw.RenameWindowPassValues += Rw_RenameWindowPassValues;
                     rw.ShowDialog();
-                    // This runs before the cancel check, so on cancel it is called with an empty
-                    // new name.
-                    RALTERIX.DesktopOperate.SmokeSystemOperate.ChangeDataTabeRenameSmokeArea(ref smokeAreaTable, ref smokeRelationTable, currTabItemName, newSystemName);
                     if (newSystemName == "")
                     {
                         return;
                     }
+                    RALTERIX.DesktopOperate.SmokeSystemOperate.ChangeDataTabeRenameSmokeArea(ref smokeAreaTable, ref smokeRelationTable, currTabItemName, newSystemName);
                     // 改变列表里的名称
                     // 判断重命名的系统是否为送风系统
                     if (AirSupplyNameList.Contains(currTabItemName))
@@ -1637,10 +1647,6 @@ namespace RALTERIX
             {
                 return;
             }
-            //清空存储送风系统和烟控防排烟系统树节点名称的集合
-            AirSupplyNameList = new List<string>();
-            SmokeNameList = new List<string>();
-            SmokeDictionary = new Dictionary<string, int>();
             if (tabControl.Items.Count > 0 || doorCheckList.Count > 0)
             {
                 MessageBoxResult prompt = System.Windows.MessageBox.Show(Base64Strings.MainWindowStrings.GetStrings(124786),
@@ -1667,6 +1673,10 @@ namespace RALTERIX
                 newSysten_ToolBar.IsEnabled = false;
                 MenuNewSystem.IsEnabled = false;
             }
+            //清空存储送风系统和烟控防排烟系统树节点名称的集合
+            AirSupplyNameList = new List<string>();
+            SmokeNameList = new List<string>();
+            SmokeDictionary = new Dictionary<string, int>();
             // Tabs are cleared and the tree reset before the file dialog, so cancelling the open
             // dialog leaves an empty workspace.
             TabControlOperate.RemoveAllTabItems(tabControl);
@@ -1727,10 +1737,6 @@ namespace RALTERIX
         /// <param name="filepath"></param>
         private void OpenRecentFile(string filepath)
         {
-            //清空存储送风系统和烟控防排烟系统树节点名称的集合
-            AirSupplyNameList = new List<string>();
-            SmokeNameList = new List<string>();
-            SmokeDictionary = new Dictionary<string, int>();
             // Unlike Open, door checks alone do not trigger the save prompt here.
             if (tabControl.Items.Count > 0)
             {
@@ -1755,6 +1761,10 @@ namespace RALTERIX
                     return;
                 }
             }
+            //清空存储送风系统和烟控防排烟系统树节点名称的集合
+            AirSupplyNameList = new List<string>();
+            SmokeNameList = new List<string>();
+            SmokeDictionary = new Dictionary<string, int>();
             TabControlOperate.RemoveAllTabItems(tabControl);
             // 重新初始化界面
             strProjectName = Base64Strings.MainWindowStrings.GetStrings(122202);
@@ -2245,14 +2255,14 @@ namespace RALTERIX
                 AirSupplyNameList = TabControlOperate.GetAllAirSupplyNames(tabControl);
                 if (AirSupplyNameList.Count > 0)
                 {
-                    // Descend reverses tab order rather than sorting, so it is descending only
-                    // when the tabs were already in ascending order.
+                    AirSupplyNameList.Sort();
                     AirSupplyNameList.Reverse();
                     RebuildAirSupplyNodes(Base64Strings.MainWindowStrings.GetStrings(110868));
                 }
                 SmokeNameList = TabControlOperate.GetAllSmokeNames(tabControl);
                 if (SmokeNameList.Count > 0)
                 {
+                    SmokeNameList.Sort();
                     SmokeNameList.Reverse();
                     RebuildSmokeNodes(Base64Strings.MainWindowStrings.GetStrings(98368));
                 }
@@ -2328,12 +2338,9 @@ namespace RALTERIX
                     {
                         return;
                     }
-                    // A name missing from the list is clamped to index 0, so moving it down swaps
-                    // whatever is first with the second entry.
-                    int index = Math.Max(0, SmokeNameList.IndexOf(smokeName));
-                    // On an empty list Count minus 1 is -1, never equal to the clamped index, so
-                    // the swap indexes past the end and throws into the catch.
-                    if (index == SmokeNameList.Count - 1)
+                    int index = SmokeNameList.IndexOf(smokeName);
+                    // An index of -1 (not in the list) or the last one does nothing.
+                    if (index < 0 || index == SmokeNameList.Count - 1)
                     {
                         return;
                     }
@@ -2344,8 +2351,8 @@ namespace RALTERIX
                 }
                 else
                 {
-                    int index = Math.Max(0, AirSupplyNameList.IndexOf(airName));
-                    if (index == AirSupplyNameList.Count - 1)
+                    int index = AirSupplyNameList.IndexOf(airName);
+                    if (index < 0 || index == AirSupplyNameList.Count - 1)
                     {
                         return;
                     }

@@ -30,6 +30,7 @@ namespace RALTERIX.DocumentOperate
                 filepath = openFileName; 
                 filepath.Substring(0, filepath.LastIndexOf("\\", StringComparison.Ordinal));// System.IO.Path目录  
                 SaveDocument(filepath, strProjectName, SaveDataSet); //保存文件           
+                flag = true;
             }
             else
             {

@@ -204,10 +204,16 @@ namespace RALTERIX.Views
         // 热释放值（查表值）
         private void HeatFreedRateCodeTableValue_Two_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
+            if (HeatFreedRateCodeTableValue_Two_TextBox != null)
+            {
+                // A number typed into the table box replaces the table value.
+                if (HeatFreedRateCodeTableValue_Two_TextBox.Text == "")
+                    _dblHeatFreedRateCodeTableValue = 0;
+                else
+                    _dblHeatFreedRateCodeTableValue = Convert.ToDouble(HeatFreedRateCodeTableValue_Two_TextBox.Text);
+            }
             if (HeatFreedRateValue_Two_TextBox != null)
             {
-                // This compares against the table field set in the constructor. The text in the
-                // table box is not parsed here.
                 _dblHeatFreedRateValue = Math.Max(_dblHeatFreedRateCalculateValue, _dblHeatFreedRateCodeTableValue);
                 HeatFreedRateValue_Two_TextBox.Text = _dblHeatFreedRateValue.ToString();
             }

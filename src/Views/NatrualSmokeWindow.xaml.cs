@@ -197,7 +197,7 @@ namespace RALTERIX.Views
 
             dbls = Math.Pow(this.PlumeFlow / m_AirDensity, 2) * Math.Pow(this.AirInletTotalArea * this.AirInletWindowCoefficient, 2) * Math.Pow(m_ConstantK + this.PlumeDeltaTemp, 2);
             dbln = 2 * m_ConstantG * this.NatrualDownSmokyHeight * this.PlumeDeltaTemp * m_ConstantK * Math.Pow(this.AirInletTotalArea * this.AirInletWindowCoefficient, 2);
-            dblu = Math.Pow(this.PlumeFlow / m_AirDensity, 2) * this.PlumeDeltaTemp * m_ConstantK;
+            dblu = Math.Pow(this.PlumeFlow / m_AirDensity, 2) * (m_ConstantK + this.PlumeDeltaTemp) * m_ConstantK;
 
             dblSmokeExhaustArea = Math.Pow(dbls / (dbln - dblu), 0.5);
 

@@ -45,9 +45,6 @@ namespace RALTERIX.Views
                   return;
               }
             strNewName = newSystemName_TextBox.Text;
-            // The subscriber hears the new name before the duplicate check, so it can receive a
-            // name that is then refused.
-            RenameWindowPassValues(strNewName);
           
             bool _IsExitsName = TalrobexRSmokeTreeViewHelper.CheckTvItemAlreadyExist(tv, strNewName);
             if (_IsExitsName)
@@ -57,6 +54,7 @@ namespace RALTERIX.Views
                 newSystemName_TextBox.Focus();
                 return;
             }
+            RenameWindowPassValues(strNewName);
             // Renames the selected tab; this assumes a tab is selected and holds a TabItem.
             TabItem tabItem = (TabItem)tc.SelectedItem;
             if (tabItem.Content.GetType() == typeof(ScrollViewer))
