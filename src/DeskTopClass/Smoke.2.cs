@@ -9,6 +9,18 @@ namespace RALTERIX.DeskTopClass
     /// </summary>
     public partial class Smoke : UserControl
     {
+        // 以下属性的存储字段
+        private double wCuh0SfJQL, RsuhUj27nK, nFxhVdF5xT, cyHhOMQqWB, I67hm4tNpw, UWQhgDvDFm, bkxhqRQ1qQ,
+            tdqhbfAwwy, I6Ch1fMHJ5, fUNhFLCQ1n, YHXh8UTkh9, MT6hY0QkHh, YKYhcdfUfP, pg3hxuZWQf, i0ThtlsnUa,
+            wqZhNlw6IK, YSJhBFMkCc, Jg8hAE238x, ThjhvUrZXt, GImhwsamBu, GlehK0WucL, hlehzehVcp, NyIID2a70A,
+            J3nIETsZtE, XHVIXjL44J, HhCIpt2cFn, uiiI29nDIq, lyBIilscMy, wgxIyDUn9W, Jk7IGPW5L7, ERlIa5j2lH,
+            oYrIlJxVJw, zwbIubQgd3, DDSIsY18Kk, BprIo6hoMP, l6UInHWTuF, nDYIPCRJTe, RkbIJuA9Zp, Le8I4h7Ygy,
+            IQeIToS9Hw, G5jICZDSOc, L8FIQU3xWY, qeFIhPL229, xHxIIiJ3A1, GWJI5ovi85, lNGIjuUdsV, sc1IWQvMCJ,
+            kyXIkdAKhP, XP1I6jrXfo, w1sIR0boMM;
+        private int sQ4hL15vOu, U3AhdZEeHZ, TKWh9vIj5u, zRjIS3hyJc;
+        private bool pWihr6gG5h;
+        private string dR9h7apC8x, TXbhHJhhQa;
+        private HasSpray L7ehf1dVYn;
         #region 公共变量
         #region 第二类 公共变量
         /// <summary>

@@ -13,6 +13,17 @@ namespace RALTERIX.DeskTopClass
     /// </summary>
     public partial class Smoke : UserControl
     {
+        // 以下属性的存储字段
+        private double sDnIeJ5SKW, rXHIMLfco2, aCeI3bLwY8, y0qIZbAiFa, MkYIUckEqj, HbHIqbLqU8, YQkIFvQFrS,
+            FutI8Y0pK8, RUvIYYCFnG, tBYIc36I5n, zcwILgtCyl, JD1IxKUIpx, nOZIt2N2Ls, TYEINNIpte, HN3IBcPfG7,
+            ANbIAudIuV, MPrIvnhGXy, FdFIwU8rCB, RawIrfO1ib, ywZIdqN7Kc, E2LI7a8dkq, F0MIfHS2Fx, pO2IKboLcU,
+            GQJI9714Ov, zb7IH3H7SE, VFVIzJdPEV, vJe5D5YmY3, XZY5EBdXKL, JCK5XoYCQ2, y1P5pkbE4G, gZK52suOFN,
+            EX15i2hnat, jUw5y3cPuf, iiu5GBxRsa, CPu5litE0Z, z6T5PdGOkw, syA54EamnI, xBC5T8dT9H, Xov5Ca5Dkf,
+            AP25QHHVEn, fvL5h747iY, znd5IBOYt6, HCB55DRyQD, O165j3iWB6;
+        private int oaeI0gw10s, GidIO4P8fU, gSQIb3yRC9, hak5ap8bhR, cfM5sRdOEe, GDY5SDy7uE;
+        private bool pX1IVQ5xpb, jlM5uDitwN;
+        private string EX0Img2EXh, kSOI1a9G57, MQ45oJWpyP, YwO5JDnECY;
+        private HasSpray EsqIgrN4Ij, fcX5nQdPus;
         /// <summary>
         /// Every property in this part is a plain pass-through to its own backing field, with no
         /// validation, clamping or change notification. Negative, zero, NaN or infinite values are

@@ -8,6 +8,9 @@ namespace RALTERIX.DeskTopClass
 {
     public partial class Smoke : UserControl
     {
+        // 以下属性的存储字段
+        private double jEoWSOi58d, MnaWJAAUJr, sVbW4tAM1w, r98WTiNDfm, rBpWClaD7y, sR4WQsfQmM, udhWhvcbE6,
+            Kv4WIa6Tt8, W2kW5nD3eK, RMxWjMChK2, cahWWfBcvM, DiIWkjykDr, KAFW6VyNbP;
         /// <summary>
         /// Heat release rate for opening configuration two; each configuration number from Two to
         /// Seven has its own value, and a plain auto-property with no checks, so any double,

@@ -7,6 +7,19 @@ namespace RALTERIX.DeskTopClass
 {
 	public partial class Smoke : UserControl
 	{
+		// 以下属性的存储字段
+		private double ctBQmsIbDZ, fXhQFJu9tt, UmmQ8sAs8Z, AXIQYnYh5W, fruQcnxt47, CwpQLDvxrh, sqEQxXqY38,
+			dquQtiXSJB, qIPQNZ0bbW, gImQBAVt59, w5JQAx38lk, BytQvYf8WH, hIhQwRMNco, g8BQrPl2wG, crTQdr0WdN, gQ2Q7Wd8ZN,
+			je3QfauiR6, xNXQK7VGLC, nX1Q9GLiBd, Dj5QHJbyjQ, EWMQz79Ixw, vslhDSnHdf, m5RhEIg9S5, en2hXwnMCp, aJVhpMgU6Y,
+			N5xhGZWCL6, S9ZhaLYIgL, x3bhlMMT5P, RRfhubP6GV, YKVhsD6Phd, UtDhnE60E0, vo7hPJREef, SyXhS0mu3o, FSphJNlQSK,
+			Taqh4b2EIG, qNdhTXgKnP, AflhCdHnBH, B5whQjNW1C, O5dhhE7eX2, KR3hIVaCVS, KMAh5rpG2Z, QdChjtEiUY, wdthWwKsSO,
+			L4yhkeklK4, Uofh6kKcyL, GovhRoO6QL, jeGhe5Zhrt, TodhMWtXYn, Cash3riDws;
+		private bool YMnQgIcR2C, vSyh2BrQox;
+		private int hmSQqMedwW, HpshixkQov;
+		private string yHaQbbnoE8, TXPhy9fMgi;
+		private Smoke.HasSpray EisQ1yFiNM;
+		private Smoke.SpillPlume pcohoJCHTa;
+		private Smoke.NatrualWindowPosition aPQhZZ1VCs;
 		/// <summary>
 		/// Every accessor in this class is marked NoInlining, so the JIT compiles each get and set
 		/// as its own method call and never inlines it into the caller. None of them validate
