@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using MySql.Data.MySqlClient;
 using RALTERIX.Views;
-using RALTERIX.Utilitys;
 
 namespace RALTERIX.DeskTopClass
 {

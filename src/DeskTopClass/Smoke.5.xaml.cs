@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using RALTERIX.DeskTopPublic.MsgBox;
 using System.Windows.Markup;
 using System.Windows.Media;
 using System.Runtime.CompilerServices;
-using RALTERIX.DeskTopPublic.Tips;
-using RALTERIX.DeskTopPublic.WPF;
-using RALTERIX.DeskTopPublic.Word;
-using RALTERIX.DeskTopClass.SystemModle;
-using RALTERIX.DeskTopPublic;
 
 namespace RALTERIX.DeskTopClass
 {

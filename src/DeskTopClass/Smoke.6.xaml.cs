@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
 using System.Windows.Media.Animation;
-using MyHelper;
 
 namespace RALTERIX.DeskTopClass
 {
