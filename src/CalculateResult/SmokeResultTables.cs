@@ -47,9 +47,9 @@ private static System.Data.DataTable BuildTable_Three(RALTERIX.DeskTopClass.Smok
             dataTable.Rows.Add((object)num, (object)str, (object)d);
             ++num;
 
-            // Category1 follows the natural smoke path. Every other category falls through to the
+            // Natural exhaust follows the natural smoke path. Every other category falls through to the
             // mechanical exhaust rows in the else branch.
-            if (b.currSmokeCategory == RALTERIX.DeskTopClass.Smoke.SmokeCategory.Category1)
+            if (b.currSmokeCategory == RALTERIX.DeskTopClass.Smoke.SmokeCategory.NaturalSmoke)
             {
                 // A value of 0 prints only the window area row, with no plume calculation. Any
                 // other value prints the full natural vent derivation.

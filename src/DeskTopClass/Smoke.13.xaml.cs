@@ -140,7 +140,7 @@ namespace RALTERIX.DeskTopClass
             #region 自然排烟口的总面积
             // Only scenario two picks the mass flow by the current plume type. Scenarios three to
             // five always use their axisymmetric flow.
-            if (currSpillPlume == SpillPlume.AxissymmetricPlume)//轴对称型烟羽流
+            if (currSpillPlume == SpillPlume.AxisPlume)//轴对称型烟羽流
             {
                 dblSpillPlumeFlow = dblAxisSpillPlumeFlow_Two;
             }
@@ -295,7 +295,7 @@ namespace RALTERIX.DeskTopClass
         {
             // The result depends on this flow only for the axisymmetric plume, so other plume
             // types skip the recompute.
-            if (currSpillPlume == SpillPlume.AxissymmetricPlume)
+            if (currSpillPlume == SpillPlume.AxisPlume)
             {
                 #region 自然排烟总面积
                 dblSmokeOutletTotalArea_Two = CalculateNatrualArea_Two();//自然排烟总面积

@@ -22,5 +22,10 @@ namespace RALTERIX.DeskTopClass
         /// Whether natural exhaust windows sit at the top or on the side.
         /// </summary>
         public enum NatrualWindowPosition { Top, Side }
+        /// <summary>
+        /// How the natural exhaust window area is set; intIsNatrualWindowCalculate_* stores 0 for
+        /// the code value (Manual) and 1 for the calculated area.
+        /// </summary>
+        public enum IsNatrualWindowCalculate { Manual }
     }
 }

@@ -208,9 +208,9 @@ namespace RALTERIX.DeskTopClass
                     }
                     UpdateSpillPlumeDeltaTemp_Two();
                     dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
-                    // The extra outlet-flow pass runs only for the NativeRow category. The two
+                    // The extra outlet-flow pass runs only for the natural category. The two
                     // flow values below are recomputed for every category.
-                    if (currSmokeCategory == EnumSmokeCategory.NativeRow)
+                    if (currSmokeCategory == SmokeCategory.NaturalSmoke)
                     {
                         CalculateOneOutletMaxFlowRate_deep_machinery_Two();
                     }
@@ -261,11 +261,11 @@ namespace RALTERIX.DeskTopClass
             NatrualWindowCalculate_Two_Group.Visibility = Visibility.Hidden;
             CalculateParameter_Three_Group.Visibility = Visibility.Visible;
             CalculateResult_Three_Group.Visibility = Visibility.Visible;
-            // For the NativeRow category, a manual natural-window calculation shows the
+            // For the natural category, a manual natural-window calculation shows the
             // window-area text in place of the outlet-flow group. Any other calculation mode shows
             // the flow group and hides the area text. The flow group header also changes between
             // the natural and non-natural wording.
-            if (currSmokeCategory == EnumSmokeCategory.NativeRow)
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 //根据是人工还是烟羽机测量
                 if (intIsNatrualWindowCalculate_Three == (int)IsNatrualWindowCalculate.Manual)
@@ -336,14 +336,14 @@ namespace RALTERIX.DeskTopClass
         /// <summary>
         /// Layout for the beam-deep position with mechanical exhaust, or natural exhaust without
         /// vents. Only panel set One is shown. The per-area smoke flow inputs are visible only
-        /// outside the NativeRow category.
+        /// outside the natural category.
         /// </summary>
         private void CloseSelectedSmoke_Machine_Deppest()
         {
             #region 参数计算组界面
             CalculateParameter_One_Group.Visibility = Visibility.Visible;
             CalculateResult_One_Group.Visibility = Visibility.Visible;
-            if (currSmokeCategory == EnumSmokeCategory.NativeRow)//自然
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke)//自然
             {
                 //根据是人工还是烟羽机测量
                 if (intIsNatrualWindowCalculate_One == (int)IsNatrualWindowCalculate.Manual)
@@ -424,7 +424,7 @@ namespace RALTERIX.DeskTopClass
         #region 需要【梁面深入】【自然排烟设自然通风口，有防烟垂壁、隔墙时】
         /// <summary>
         /// Layout for the beam-deep position with natural vents, using panel set Two. In the
-        /// NativeRow category the manual or calculated mode decides which of AD3 and the
+        /// natural category the manual or calculated mode decides which of AD3 and the
         /// window-calculation group is shown. The two radio buttons are set to match that mode, and
         /// the design-value display is hidden.
         /// </summary>
@@ -436,7 +436,7 @@ namespace RALTERIX.DeskTopClass
             OneOutletMaxFlowRate_One_Group.Visibility = Visibility.Hidden;
             CalculateParameter_Two_Group.Visibility = Visibility.Visible;
             CalculateResult_Two_Group.Visibility = Visibility.Visible;
-            if (currSmokeCategory == EnumSmokeCategory.NativeRow)
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 OneOutletMaxFlowRate_Two_Group.Visibility = Visibility.Hidden;
 

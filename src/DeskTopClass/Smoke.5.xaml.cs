@@ -122,7 +122,7 @@ namespace RALTERIX.DeskTopClass
             // currSmokeCategory is not set anywhere in this constructor, so the branch depends on
             // the value the field held before construction. Both branches call ShowOrHidden, so
             // the visibility pass always runs once.
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 //默认自然排烟系统
                 this.NaturalSmoke_RadioBtn.IsChecked = true;
@@ -219,7 +219,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding_One = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // The top-layer minimum smoke thickness is 1 for natural smoke and 0.5 for
                 // mechanical smoke. It is chosen once from the category at construction time, and
@@ -330,7 +330,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // Same rule as the first tab: 1 for natural smoke, 0.5 for mechanical smoke, fixed
                 // at construction.
@@ -598,7 +598,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding_Five = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // Same natural/mechanical rule: 1 or 0.5, decided once here.
                 this.dblTopLayerMinSmokeHeight_Five = 1;
@@ -712,7 +712,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding_Six = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // Same natural/mechanical rule: 1 or 0.5, decided once here.
                 this.dblTopLayerMinSmokeHeight_Six = 1;

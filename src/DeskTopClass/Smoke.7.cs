@@ -60,9 +60,9 @@ namespace RALTERIX.DeskTopClass
 
 
                 //计算设计排烟液面高度最小值
-                if (currSmokeCategory == SmokeCategory.Firebox)
+                if (currSmokeCategory == SmokeCategory.NaturalSmoke)
                 {
-                    // The Firebox category takes 20% of building height as the minimum smoke layer
+                    // Natural exhaust takes 20% of building height as the minimum smoke layer
                     // depth and others take 10%, never less than 0.5 m; e.g. 8 m gives 1.6 m or
                     // 0.8 m.
                     dblMinSmokeHeight_Seven = Math.Max(0.5, dblBuildingHeight_Seven * 0.2);//GSC37_1.1.1-2000

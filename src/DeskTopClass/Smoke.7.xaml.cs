@@ -372,9 +372,9 @@ namespace RALTERIX.DeskTopClass
             // The temperature rise must be computed before the outlet flows, because both flows
             // take it as input.
             ComputeSpillPlumeDeltaTemp_Two();
-            // The smoke-layer outlet height is recomputed only for this category. For the others,
+            // The smoke-layer outlet height is recomputed only for mechanical exhaust. For natural,
             // the value already stored is used.
-            if (currSmokeCategory == SmokeCategory.NoNeed)
+            if (currSmokeCategory == SmokeCategory.MachineSmoke)
             {
                 ComputeOutletDownSmokeHeight_Two();
             }
@@ -403,12 +403,12 @@ namespace RALTERIX.DeskTopClass
 
         /// <summary>
         /// This picks one flow formula according to the current spill plume type. Anything other
-        /// than the no-spill and balcony types falls through to the window formula. The outlet
+        /// than the axisymmetric and balcony types falls through to the window formula. The outlet
         /// results are not refreshed here.
         /// </summary>
         private void ComputeSpillPlumeFlow()
         {
-            if (currSpillPlume == SpillPlume.NoSpillPlum)
+            if (currSpillPlume == SpillPlume.AxisPlume)
             {
                 //烟羽的轴线流量
                 ComputeAxisSpillPlumeFlow();

@@ -21,7 +21,7 @@ namespace RALTERIX.DeskTopClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 private void CalculateSpillPlume_Two()
         {
-			if (currSpillPlume == SpillPlume.NatrualPlum)
+			if (currSpillPlume == SpillPlume.AxisPlume)
 			{
 				// Temperature rise is 0.7 of the heat release rate, times 1000, divided by mass
 				// flow and by 1.01. For example, a rate of 2 with a flow of 10 gives 0.7 × 2000 /
@@ -43,9 +43,9 @@ private void CalculateSpillPlume_Two()
 					SpillPlumeDeltaTemp_Natrual_Two_Two_TextBlock.Text = dblSpillPlumeDeltaTemp_Natrual_Two.ToString(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(96600));
 				}
 
-				// Only the low category uses the halved rise here. The balcony and window branches
+				// Only natural exhaust uses the halved rise here. The balcony and window branches
 				// always use the full rise.
-				if (currSmokeCategory == SmokeCategory.Low)
+				if (currSmokeCategory == SmokeCategory.NaturalSmoke)
 				{
 					// Converts mass flow to volume flow per hour at the raised temperature, using
 					// a density of 1.2 at 293.15 K. With a flow of 10 and a rise of 69.3, this
@@ -591,9 +591,9 @@ private void BuildingHeight_Three_TextBox_TextChanged(object sender, TextChanged
                     MinNoSmokeHeight_Three_TextBox.Text = dblMinNoSmokeHeight_Three.ToString();
                 }
 
-                if (currSmokeCategory == SmokeCategory.Low)
+                if (currSmokeCategory == SmokeCategory.NaturalSmoke)
                 {
-					// The low category takes 20% of the height and other categories take 10%.
+					// Natural exhaust takes 20% of the height and other categories take 10%.
 					// Neither goes below 0.5, so a height of 2 gives 0.5 rather than 0.4.
 					dblMinSmokeHeight_Three = Math.Max(0.5, dblBuildingHeight_Three * 0.2);
                     if (MinSmokeHeight_Three_TextBox != null)
@@ -688,9 +688,9 @@ private void BuildingHeight_Four_TextBox_TextChanged(object sender, TextChangedE
 					MinNoSmokeHeight_Four_TextBox.Text = dblMinNoSmokeHeight_Four.ToString();
 				}
 
-                if (currSmokeCategory == SmokeCategory.Low)
+                if (currSmokeCategory == SmokeCategory.NaturalSmoke)
                 {
-					// The same rule as zone three: 20% for low and 10% otherwise, with a floor of
+					// The same rule as zone three: 20% for natural and 10% otherwise, with a floor of
 					// 0.5.
 					dblMinSmokeHeight_Four = Math.Max(0.5, dblBuildingHeight_Four * 0.2);
                     if (MinSmokeHeight_Four_TextBox != null)

@@ -138,10 +138,10 @@ namespace JYklqVlSyLCZh7cdr6
             newRow["dblHeatFreedRateCalculateValue_Two"] = current.dblHeatFreedRateCalculateValue_Two;
 
             newRow["dblHeatFreedRateValue_Two"] = current.dblHeatFreedRateValue_Two;
-            // The spill plume choice is saved as 0 for NoSpillPlume, 1 for BalconyPlum and 2 for
+            // The spill plume choice is saved as 0 for AxisPlume, 1 for BalconyPlum and 2 for
             // every other value. Adding another enum member would save it as 2 as well, so the
             // column can no longer tell it apart from the existing third case.
-            if (current.currSpillPlume == Smoke.SpillPlume.NoSpillPlume)
+            if (current.currSpillPlume == Smoke.SpillPlume.AxisPlume)
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6144)] = 0;
             }

@@ -81,7 +81,7 @@ internal partial class yQg937P6qe0mmkyurN
 		rowNo++;
 		// Any category other than Natural is treated as mechanical exhaust by the else branch.
 		// There is no third path.
-		if (smoke.currSmokeCategory == Smoke.SmokeCategory.Natural)
+		if (smoke.currSmokeCategory == Smoke.SmokeCategory.NaturalSmoke)
 		{
 			// A value of 0 selects the window-area rows; any other value selects the full plume
 			// and vent-area calculation. Only one of these blocks is written for a natural-vent
@@ -114,7 +114,7 @@ internal partial class yQg937P6qe0mmkyurN
 				rowNo++;
 				// This repeats the outer category test, which is already true here, so the row is
 				// always added on this path.
-				if (smoke.currSmokeCategory == Smoke.SmokeCategory.Natural)
+				if (smoke.currSmokeCategory == Smoke.SmokeCategory.NaturalSmoke)
 				{
 					// Window area is shown with the given format string, while the smoke speed
 					// uses the default format. The printed area may therefore be rounded

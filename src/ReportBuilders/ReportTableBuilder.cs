@@ -53,7 +53,7 @@ namespace ReportBuilders
             i++;
             // Any category other than Natural takes the mechanical branch at the end. This
             // includes values added to the enum later.
-            if (b.currSmokeCategory == Smoke.SmokeCategory.Natural)
+            if (b.currSmokeCategory == Smoke.SmokeCategory.NaturalSmoke)
             {
                 // A value of 0 prints only the chosen window area, in two rows. Any other value
                 // prints the full natural-vent working from the heat release through to the outlet

@@ -68,9 +68,9 @@ namespace SmokeCalculation
             t1.Rows.Add(new object[] { index, l, order });
             index++;
 
-            // The interior category splits into natural and mechanical inlet reports. Every other
+            // The natural category splits into natural and mechanical inlet reports. Every other
             // category gets a single report that adds the design value row and the fan flow rows.
-            if (smk.currSmokeCategory == RALTERIX.DeskTopClass.Smoke.SmokeCategory.BuildingInterior)
+            if (smk.currSmokeCategory == RALTERIX.DeskTopClass.Smoke.SmokeCategory.NaturalSmoke)
             {
                 // Only 0 selects the natural inlet report. Any other value, including values other
                 // than 1, selects the mechanical one.
@@ -93,7 +93,7 @@ namespace SmokeCalculation
                     l = "【系统值】迎风面轴线上的最大烟流量：" + smk.dblSystemValue_Five.ToString("0.00") + "m3/s";
                     t1.Rows.Add(new object[] { index, l, order });
                     index++;
-                    if (smk.currSmokeCategory == RALTERIX.DeskTopClass.Smoke.SmokeCategory.BuildingInterior)
+                    if (smk.currSmokeCategory == RALTERIX.DeskTopClass.Smoke.SmokeCategory.NaturalSmoke)
                     {
                         l = "自然进风系统排烟量的大小取决于最大允许烟气速度和自然窗的面积：" +
                         smk.dblSystemValue_Five.ToString("0.00") + "=" +

@@ -215,7 +215,7 @@ namespace SmokeReport
 			// The category is tested twice. This first test picks the temperature-rise line and,
 			// outside the natural case, the flow lines. The second test picks the opening or
 			// outlet lines, which keeps the temperature line ahead of the sizing lines.
-			if (smoke.currSmokeCategory == Smoke.SmokeCategory.Natrual)
+			if (smoke.currSmokeCategory == Smoke.SmokeCategory.NaturalSmoke)
 			{
 				// The natural case prints dblSpillPlumeDeltaTemp_Natrual_Two here. The flow lines
 				// further down print dblSpillPlumeDeltaTemp_Two.
@@ -238,7 +238,7 @@ namespace SmokeReport
 				dt.Rows.Add(rowIndex, desc, groupIndex);
 				rowIndex++;
 			}
-			if (smoke.currSmokeCategory == Smoke.SmokeCategory.Natrual)
+			if (smoke.currSmokeCategory == Smoke.SmokeCategory.NaturalSmoke)
 			{
 				// Only 0 selects the window-size path. Any other value prints the coefficient and
 				// the inlet and outlet areas.

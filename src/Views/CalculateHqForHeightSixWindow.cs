@@ -100,10 +100,10 @@ namespace RALTERIX.Views
                 DoubleAllFuelFaceToBottomHeight_TextBox.Text = dblFuelFaceToBottomHeight_.ToString();
             }
             currSmokeCategory_ = currSmokeCategory;
-            // The minimum smoke layer is 20% of the height for FuelControldesign and 10%
-            // otherwise, never below 0.5 m. For example, a 4 m storey gives 0.8 m under fuel
-            // control, 0.4 m otherwise (raised to 0.5 m), and a 12 m space gives 2.4 m or 1.2 m.
-            if (currSmokeCategory_ == RALTERIX.DeskTopClass.Smoke.SmokeCategory.FuelControldesign)
+            // The minimum smoke layer is 20% of the height for natural exhaust and 10%
+            // otherwise, never below 0.5 m. For example, a 4 m storey gives 0.8 m under natural
+            // exhaust, 0.4 m otherwise (raised to 0.5 m), and a 12 m space gives 2.4 m or 1.2 m.
+            if (currSmokeCategory_ == RALTERIX.DeskTopClass.Smoke.SmokeCategory.NaturalSmoke)
             {
                 // While this constructor runs, each Text assignment above raises TextChanged.
                 // Because isSingleBuilding is only set at the end, the multi-storey recalculation
@@ -310,7 +310,7 @@ namespace RALTERIX.Views
                 TopLayerMinNoSmokeHeight_TextBox.Text = dblTopLayerMinNoSmokeHeight_.ToString();
             }
            
-            if (currSmokeCategory_ == RALTERIX.DeskTopClass.Smoke.SmokeCategory.FuelControldesign)
+            if (currSmokeCategory_ == RALTERIX.DeskTopClass.Smoke.SmokeCategory.NaturalSmoke)
             {
                 dblTopLayerMinSmokeHeight_ = dblTopLayerBuildingHeight_ * 0.2;
                 if (dblTopLayerMinSmokeHeight_ < 0.5)
@@ -736,7 +736,7 @@ namespace RALTERIX.Views
                 singleBuildingFuelFaceToSmokeHeight_TextBox.Text = dblSingleBuildingFuelFaceToSmokeHeight_.ToString();
             }
 
-            if (currSmokeCategory_ == RALTERIX.DeskTopClass.Smoke.SmokeCategory.FuelControldesign)
+            if (currSmokeCategory_ == RALTERIX.DeskTopClass.Smoke.SmokeCategory.NaturalSmoke)
             {
                 dblSingleBuildingMinSmokeHeight_ = nDblBuildingHeight * 0.2;
                 if (dblSingleBuildingMinSmokeHeight_ < 0.5)

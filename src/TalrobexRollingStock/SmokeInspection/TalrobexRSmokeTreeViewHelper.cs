@@ -162,7 +162,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             // An unknown root makes treeY null, and then found is null too, so nothing changes.
             if (found == null) return;
 
-            if (smk_category == SmokeCategory.RollingStockSmoke)
+            if (smk_category == SmokeCategory.NaturalSmoke)
             {
                 found.Icon = new System.Windows.Media.Imaging.BitmapImage(new Uri(@"Resources/newOwner2.png", UriKind.Relative));
             }
