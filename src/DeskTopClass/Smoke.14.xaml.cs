@@ -97,15 +97,15 @@ namespace RALTERIX.DeskTopClass
             double dblCalculateNatrualArea = 0.0;
 
             // The area comes from sqrt(numerator / (denominator1 - denominator2)) / outlet
-            // coefficient. The numerator and denominator2 share the same (plume flow / C)^2
-            // factor, and numerator and denominator1 share (inlet area * S)^2.
-            double dblNumerator = Math.Pow(dblAxisSpillPlumeFlow_Six / C, 2.0)
-                * Math.Pow(dblAirInletTotalArea_Six * S, 2.0) * Math.Pow(T + dblSpillPlumeDeltaTemp_Natrual_Six, 2.0);
+            // coefficient. The numerator and denominator2 share the same (plume flow / dblAirDensity)^2
+            // factor, and numerator and denominator1 share (inlet area * dblAirInletCoefficient)^2.
+            double dblNumerator = Math.Pow(dblAxisSpillPlumeFlow_Six / dblAirDensity, 2.0)
+                * Math.Pow(dblAirInletTotalArea_Six * dblAirInletCoefficient, 2.0) * Math.Pow(dblAmbientTemperature + dblSpillPlumeDeltaTemp_Natrual_Six, 2.0);
 
             // A zero smoke-layer height or a zero temperature rise makes this term zero, so the
             // difference below can only be zero or negative.
-            double dblDenominator1 = 2.0 * g * dblNatrualDownSmokyHeight_Six * dblSpillPlumeDeltaTemp_Natrual_Six * T * Math.Pow(dblAirInletTotalArea_Six * S, 2.0);
-            double dblDenominator2 = Math.Pow(dblAxisSpillPlumeFlow_Six / C, 2.0) * (dblSpillPlumeDeltaTemp_Natrual_Six + T) * T;
+            double dblDenominator1 = 2.0 * dblGravity * dblNatrualDownSmokyHeight_Six * dblSpillPlumeDeltaTemp_Natrual_Six * dblAmbientTemperature * Math.Pow(dblAirInletTotalArea_Six * dblAirInletCoefficient, 2.0);
+            double dblDenominator2 = Math.Pow(dblAxisSpillPlumeFlow_Six / dblAirDensity, 2.0) * (dblSpillPlumeDeltaTemp_Natrual_Six + dblAmbientTemperature) * dblAmbientTemperature;
 
             // The result is finite and real only when denominator1 is greater than denominator2. A
             // zero outlet coefficient, for example after the coefficient box is cleared, makes the
@@ -275,11 +275,11 @@ namespace RALTERIX.DeskTopClass
             double dblCalculateNatrualArea = 0.0;
 
             // The formula is the same as the sixth-floor version, using the seventh-floor fields.
-            double dblNumerator = Math.Pow(dblAxisSpillPlumeFlow_Seven / C, 2.0)
-                * Math.Pow(dblAirInletTotalArea_Seven * S, 2.0) * Math.Pow(T + dblSpillPlumeDeltaTemp_Natrual_Seven, 2.0);
+            double dblNumerator = Math.Pow(dblAxisSpillPlumeFlow_Seven / dblAirDensity, 2.0)
+                * Math.Pow(dblAirInletTotalArea_Seven * dblAirInletCoefficient, 2.0) * Math.Pow(dblAmbientTemperature + dblSpillPlumeDeltaTemp_Natrual_Seven, 2.0);
 
-            double dblDenominator1 = 2.0 * g * dblNatrualDownSmokyHeight_Seven * dblSpillPlumeDeltaTemp_Natrual_Seven * T * Math.Pow(dblAirInletTotalArea_Seven * S, 2.0);
-            double dblDenominator2 = Math.Pow(dblAxisSpillPlumeFlow_Seven / C, 2.0) * (dblSpillPlumeDeltaTemp_Natrual_Seven + T) * T;
+            double dblDenominator1 = 2.0 * dblGravity * dblNatrualDownSmokyHeight_Seven * dblSpillPlumeDeltaTemp_Natrual_Seven * dblAmbientTemperature * Math.Pow(dblAirInletTotalArea_Seven * dblAirInletCoefficient, 2.0);
+            double dblDenominator2 = Math.Pow(dblAxisSpillPlumeFlow_Seven / dblAirDensity, 2.0) * (dblSpillPlumeDeltaTemp_Natrual_Seven + dblAmbientTemperature) * dblAmbientTemperature;
 
             // The result is finite and real only when denominator1 is greater than denominator2. A
             // zero coefficient gives Infinity rather than an exception.

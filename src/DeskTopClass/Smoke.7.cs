@@ -651,7 +651,7 @@ namespace RALTERIX.DeskTopClass
         {
             // The dialog is given the _One fields, not the _Seven results computed in this region,
             // so the natural-vent sizing depends on those fields being set elsewhere.
-            RALTERIX.Views.NatrualSmokeWindow winNatrualSmoke = new RALTERIX.Views.NatrualSmokeWindow(dblAirInletTotalArea_One, dblAirCoefficient_One, dblSmokeOutletWindowCoefficient_One, dblDensityOutside_One, dblSpillPlumeDeltaTemp_Natrual_One, dblTemperatureInside_One, dblTemperatureOutside_One, dblNatrualDownSmokyHeight_One, dblAxisSpillPlumeFlow_One);
+            RALTERIX.Views.NatrualSmokeWindow winNatrualSmoke = new RALTERIX.Views.NatrualSmokeWindow(dblAirInletTotalArea_One, dblAirInletCoefficient, dblSmokeOutletWindowCoefficient_One, dblGravity, dblSpillPlumeDeltaTemp_Natrual_One, dblAmbientTemperature, dblAirDensity, dblNatrualDownSmokyHeight_One, dblAxisSpillPlumeFlow_One);
             winNatrualSmoke.NatrualSmokeWindowPassValues += new RALTERIX.Views.NatrualSmokeWindowPassValuesEventHandler(NatrualSmokeWindowSetFromOut);
 
             winNatrualSmoke.ShowDialog();
@@ -698,9 +698,9 @@ namespace RALTERIX.DeskTopClass
         public double CalculateNatrualArea_One()
         {
             double result;
-            double temp01 = Math.Pow((dblAxisSpillPlumeFlow_One / dblTemperatureOutside_One), 2) * Math.Pow((dblAirInletTotalArea_One * dblAirCoefficient_One), 2) * Math.Pow(dblTemperatureInside_One + dblSpillPlumeDeltaTemp_Natrual_One, 2);
-            double temp02 = 2 * dblDensityOutside_One * dblNatrualDownSmokyHeight_One * dblSpillPlumeDeltaTemp_Natrual_One * dblTemperatureInside_One * Math.Pow((dblAirInletTotalArea_One * dblAirCoefficient_One), 2);
-            double temp03 = Math.Pow((dblAxisSpillPlumeFlow_One / dblTemperatureOutside_One), 2) * (dblSpillPlumeDeltaTemp_Natrual_One + dblTemperatureInside_One) * dblTemperatureInside_One;
+            double temp01 = Math.Pow((dblAxisSpillPlumeFlow_One / dblAirDensity), 2) * Math.Pow((dblAirInletTotalArea_One * dblAirInletCoefficient), 2) * Math.Pow(dblAmbientTemperature + dblSpillPlumeDeltaTemp_Natrual_One, 2);
+            double temp02 = 2 * dblGravity * dblNatrualDownSmokyHeight_One * dblSpillPlumeDeltaTemp_Natrual_One * dblAmbientTemperature * Math.Pow((dblAirInletTotalArea_One * dblAirInletCoefficient), 2);
+            double temp03 = Math.Pow((dblAxisSpillPlumeFlow_One / dblAirDensity), 2) * (dblSpillPlumeDeltaTemp_Natrual_One + dblAmbientTemperature) * dblAmbientTemperature;
             // If temp02 is not larger than temp03, the square root gets a negative or infinite
             // argument and the result is NaN or Infinity; a zero outlet coefficient also gives
             // Infinity.

@@ -48,6 +48,13 @@ namespace RALTERIX.DeskTopClass
         /// </summary>
         public readonly double dblConstantG_Two, dblEnvironmentTemp_Two, dblCodeTableValue_Three, dblNatrualWindowArea_Three, dblCodeTableValue_Six;
 
+        /// <summary>
+        /// Constants of the natural vent area formula, GB 51251-2017 4.6.15: ambient temperature
+        /// T0 = 293.15 K, gas density at ambient temperature ρ0 = 1.2 kg/m³, gravity g = 9.8 m/s²
+        /// and air inlet flow coefficient C0 = 0.6.
+        /// </summary>
+        private const double dblAmbientTemperature = 293.15, dblAirDensity = 1.2, dblGravity = 9.8, dblAirInletCoefficient = 0.6;
+
         #region
 
         /// <summary>
