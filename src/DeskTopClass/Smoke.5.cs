@@ -88,7 +88,7 @@ namespace RALTERIX.DeskTopClass
             {
                 AboutSmokePosition_TextBlock.Visibility = Visibility.Visible;
                 AboutSmokePosition_ComboBox.Visibility = Visibility.Visible;
-                AboutSmokePosition_ComboBox.ItemsSource = listAtSurface;
+                AboutSmokePosition_ComboBox.ItemsSource = CurrentAsFourSpillPlumeList;
                 // Assigning SelectedIndex can raise AboutSmokePosition_ComboBox_SelectionChanged,
                 // which already calls ShowOrHidden. The index and name are then read again and
                 // ShowOrHidden runs once more, so the layout may be applied twice. That is
@@ -102,7 +102,7 @@ namespace RALTERIX.DeskTopClass
             {
                 AboutSmokePosition_TextBlock.Visibility = Visibility.Visible;
                 AboutSmokePosition_ComboBox.Visibility = Visibility.Visible;
-                AboutSmokePosition_ComboBox.ItemsSource = listOverhead;
+                AboutSmokePosition_ComboBox.ItemsSource = CurrentAsHeatReleaseRateComboBoxList;
                 AboutSmokePosition_ComboBox.SelectedIndex = 0;
                 intAboutSmokePositionSelectedIndex = AboutSmokePosition_ComboBox.SelectedIndex;
                 strAboutSmokePositionName = AboutSmokePosition_ComboBox.SelectedItem.ToString();
@@ -112,7 +112,7 @@ namespace RALTERIX.DeskTopClass
             {
                 AboutSmokePosition_TextBlock.Visibility = Visibility.Visible;
                 AboutSmokePosition_ComboBox.Visibility = Visibility.Visible;
-                AboutSmokePosition_ComboBox.ItemsSource = listDeepness;
+                AboutSmokePosition_ComboBox.ItemsSource = CurrentAsFourOptionComboBoxList;
                 AboutSmokePosition_ComboBox.SelectedIndex = 0;
                 intAboutSmokePositionSelectedIndex = AboutSmokePosition_ComboBox.SelectedIndex;
                 strAboutSmokePositionName = AboutSmokePosition_ComboBox.SelectedItem.ToString();
@@ -319,14 +319,14 @@ namespace RALTERIX.DeskTopClass
             //窗溢出大烟条文
             if (BuildingCodeSmoke_RichTextBox != null)
             {
-                // listCodeAtSurfaceNatural must hold at least two entries: [0] is for the building
+                // strThreeList must hold at least two entries: [0] is for the building
                 // code box and [1] for the smoke code box.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, listCodeAtSurfaceNatural[0]);
+                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strThreeList[0]);
             }
             //窗溢出大烟机械条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, listCodeAtSurfaceNatural[1]);
+                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strThreeList[1]);
             }
             #endregion
         }
@@ -408,14 +408,14 @@ namespace RALTERIX.DeskTopClass
             //梁面深入大烟条文
             if (BuildingCodeSmoke_RichTextBox != null)
             {
-                // listCodeDeepnessMachine must hold at least two entries, using the same [0] and
+                // strOneList must hold at least two entries, using the same [0] and
                 // [1] split as above.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, listCodeDeepnessMachine[0]);
+                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strOneList[0]);
             } 
             //梁面深入大烟机械条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, listCodeDeepnessMachine[1]);
+                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strOneList[1]);
             } 
             #endregion
         }
@@ -527,14 +527,14 @@ namespace RALTERIX.DeskTopClass
             //梁面深入大烟条文
             if (BuildingCodeSmoke_RichTextBox != null)
             {
-                // listCodeDeepnessNatural must hold at least two entries: [0] for the building
+                // strTwoList must hold at least two entries: [0] for the building
                 // code box and [1] for the smoke code box.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, listCodeDeepnessNatural[0]);
+                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strTwoList[0]);
             } 
             //梁面深入大烟可自然条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, listCodeDeepnessNatural[1]);
+                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strTwoList[1]);
             } 
             #endregion
         }

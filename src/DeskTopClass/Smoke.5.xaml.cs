@@ -13,6 +13,17 @@ namespace RALTERIX.DeskTopClass
     /// </summary>
     public partial class Smoke : UserControl 
     {
+        // 构造方法保存的组合框选项、规范表、广告和条文列表
+        private List<string> CurrentAsFourComboBoxList, CurrentAsFourSpillPlumeList, CurrentAsHeatReleaseRateComboBoxList,
+            CurrentAsFourOptionComboBoxList, CurrentAsFourBuildingCategoryComboBoxList;
+        private List<double> dblOfficeNoSpraySmokeFlowList, dblOfficeSpraySmokeFlowList, dblShopNoSpraySmokeFlowList,
+            dblShopSpraySmokeFlowList, dblFactoryNoSpraySmokeFlowList, dblFactorySpraySmokeFlowList, dblStoreNoSpraySmokeFlowList,
+            dblStoreSpraySmokeFlowList, dblOfficeHeatFreedRateList, dblShopHeatFreedRateList, dblFactoryHeatFreedRateList,
+            dblStoreHeatFreedRateList, dblGarageHeatFreedRateList, dblFirepRiseCoefficientList;
+        private List<string> strSmokeADList, strSmokeADURLList,
+            strOneList, strTwoList, strThreeList, strFourList, strFiveList, strSixList, strSevenList;
+        private List<int> intSmokeADBackGroundList, intSmokeADForeGroundList, intSmokeADFontSizeList;
+
         /// <summary>
         /// 构造方法
         /// </summary>

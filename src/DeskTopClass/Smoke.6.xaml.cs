@@ -96,11 +96,11 @@ namespace RALTERIX.DeskTopClass
 			{
 				// Code clause text comes from this step's array. Index 0 goes to the building code
 				// box and index 1 to the smoke code box, so each array needs at least two entries.
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, arrCodeContent_Four[0]);
+				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strFourList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, arrCodeContent_Four[1]);
+				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strFourList[1]);
 			}
 		}
 
@@ -187,11 +187,11 @@ namespace RALTERIX.DeskTopClass
 			CodeTwo_Group.Header = "(5.5.8.3.3条)根据场所所处位置通风道宽向：(5.5.6.5.1)";
 			if (BuildingCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, arrCodeContent_Five[0]);
+				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strFiveList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, arrCodeContent_Five[1]);
+				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strFiveList[1]);
 			}
 		}
 
@@ -271,11 +271,11 @@ namespace RALTERIX.DeskTopClass
 			CodeTwo_Group.Header = "(5.5.8.3.3条)根据场所所处位置通风道宽向：(5.5.6.5.1)";
 			if (BuildingCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, arrCodeContent_Six[0]);
+				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strSixList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, arrCodeContent_Six[1]);
+				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strSixList[1]);
 			}
 		}
 
@@ -349,11 +349,11 @@ namespace RALTERIX.DeskTopClass
 			CodeTwo_Group.Header = "(5.5.7.3条)根据场所所处位置通风道宽向：(5.5.6.5.2)";
 			if (BuildingCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, arrCodeContent_Seven[0]);
+				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strSevenList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, arrCodeContent_Seven[1]);
+				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strSevenList[1]);
 			}
 		}
 

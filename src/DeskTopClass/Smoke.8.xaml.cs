@@ -178,39 +178,39 @@ private double GetCodeTableValueByHeight_Two()
 						// without a lower limit.
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = UIQCP84DF3[1] - (UIQCP84DF3[1] - UIQCP84DF3[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblOfficeNoSpraySmokeFlowList[1] - (dblOfficeNoSpraySmokeFlowList[1] - dblOfficeNoSpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = UIQCP84DF3[2] - (UIQCP84DF3[2] - UIQCP84DF3[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblOfficeNoSpraySmokeFlowList[2] - (dblOfficeNoSpraySmokeFlowList[2] - dblOfficeNoSpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = UIQCP84DF3[3] - (UIQCP84DF3[3] - UIQCP84DF3[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblOfficeNoSpraySmokeFlowList[3] - (dblOfficeNoSpraySmokeFlowList[3] - dblOfficeNoSpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
 							// Above 9 the value is held at slot 3.
-							b = UIQCP84DF3[3];
+							b = dblOfficeNoSpraySmokeFlowList[3];
 						}
 					}
 					else
 					{
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = GyCCS0qIcH[1] - (GyCCS0qIcH[1] - GyCCS0qIcH[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblOfficeSpraySmokeFlowList[1] - (dblOfficeSpraySmokeFlowList[1] - dblOfficeSpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = GyCCS0qIcH[2] - (GyCCS0qIcH[2] - GyCCS0qIcH[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblOfficeSpraySmokeFlowList[2] - (dblOfficeSpraySmokeFlowList[2] - dblOfficeSpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = GyCCS0qIcH[3] - (GyCCS0qIcH[3] - GyCCS0qIcH[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblOfficeSpraySmokeFlowList[3] - (dblOfficeSpraySmokeFlowList[3] - dblOfficeSpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
-							b = GyCCS0qIcH[3];
+							b = dblOfficeSpraySmokeFlowList[3];
 						}
 					}
 					break;
@@ -219,38 +219,38 @@ private double GetCodeTableValueByHeight_Two()
 					{
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = t2rCJGUtph[1] - (t2rCJGUtph[1] - t2rCJGUtph[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblShopNoSpraySmokeFlowList[1] - (dblShopNoSpraySmokeFlowList[1] - dblShopNoSpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = t2rCJGUtph[2] - (t2rCJGUtph[2] - t2rCJGUtph[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblShopNoSpraySmokeFlowList[2] - (dblShopNoSpraySmokeFlowList[2] - dblShopNoSpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = t2rCJGUtph[3] - (t2rCJGUtph[3] - t2rCJGUtph[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblShopNoSpraySmokeFlowList[3] - (dblShopNoSpraySmokeFlowList[3] - dblShopNoSpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
-							b = t2rCJGUtph[3];
+							b = dblShopNoSpraySmokeFlowList[3];
 						}
 					}
 					else
 					{
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = tJCC4OQeD6[1] - (tJCC4OQeD6[1] - tJCC4OQeD6[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblShopSpraySmokeFlowList[1] - (dblShopSpraySmokeFlowList[1] - dblShopSpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = tJCC4OQeD6[2] - (tJCC4OQeD6[2] - tJCC4OQeD6[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblShopSpraySmokeFlowList[2] - (dblShopSpraySmokeFlowList[2] - dblShopSpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = tJCC4OQeD6[3] - (tJCC4OQeD6[3] - tJCC4OQeD6[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblShopSpraySmokeFlowList[3] - (dblShopSpraySmokeFlowList[3] - dblShopSpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
-							b = tJCC4OQeD6[3];
+							b = dblShopSpraySmokeFlowList[3];
 						}
 					}
 					break;
@@ -259,38 +259,38 @@ private double GetCodeTableValueByHeight_Two()
 					{
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = nctCTgF3rb[1] - (nctCTgF3rb[1] - nctCTgF3rb[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblFactoryNoSpraySmokeFlowList[1] - (dblFactoryNoSpraySmokeFlowList[1] - dblFactoryNoSpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = nctCTgF3rb[2] - (nctCTgF3rb[2] - nctCTgF3rb[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblFactoryNoSpraySmokeFlowList[2] - (dblFactoryNoSpraySmokeFlowList[2] - dblFactoryNoSpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = nctCTgF3rb[3] - (nctCTgF3rb[3] - nctCTgF3rb[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblFactoryNoSpraySmokeFlowList[3] - (dblFactoryNoSpraySmokeFlowList[3] - dblFactoryNoSpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
-							b = nctCTgF3rb[3];
+							b = dblFactoryNoSpraySmokeFlowList[3];
 						}
 					}
 					else
 					{
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = qMoCC9xhle[1] - (qMoCC9xhle[1] - qMoCC9xhle[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblFactorySpraySmokeFlowList[1] - (dblFactorySpraySmokeFlowList[1] - dblFactorySpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = qMoCC9xhle[2] - (qMoCC9xhle[2] - qMoCC9xhle[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblFactorySpraySmokeFlowList[2] - (dblFactorySpraySmokeFlowList[2] - dblFactorySpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = qMoCC9xhle[3] - (qMoCC9xhle[3] - qMoCC9xhle[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblFactorySpraySmokeFlowList[3] - (dblFactorySpraySmokeFlowList[3] - dblFactorySpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
-							b = qMoCC9xhle[3];
+							b = dblFactorySpraySmokeFlowList[3];
 						}
 					}
 					break;
@@ -299,38 +299,38 @@ private double GetCodeTableValueByHeight_Two()
 					{
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = SiFCQtEOee[1] - (SiFCQtEOee[1] - SiFCQtEOee[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblStoreNoSpraySmokeFlowList[1] - (dblStoreNoSpraySmokeFlowList[1] - dblStoreNoSpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = SiFCQtEOee[2] - (SiFCQtEOee[2] - SiFCQtEOee[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblStoreNoSpraySmokeFlowList[2] - (dblStoreNoSpraySmokeFlowList[2] - dblStoreNoSpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = SiFCQtEOee[3] - (SiFCQtEOee[3] - SiFCQtEOee[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblStoreNoSpraySmokeFlowList[3] - (dblStoreNoSpraySmokeFlowList[3] - dblStoreNoSpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
-							b = SiFCQtEOee[3];
+							b = dblStoreNoSpraySmokeFlowList[3];
 						}
 					}
 					else
 					{
 						if (dblBuildingHeight_Two <= 7.0)
 						{
-							b = KDgChnWY9b[1] - (KDgChnWY9b[1] - KDgChnWY9b[0]) * (7.0 - dblBuildingHeight_Two);
+							b = dblStoreSpraySmokeFlowList[1] - (dblStoreSpraySmokeFlowList[1] - dblStoreSpraySmokeFlowList[0]) * (7.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 8.0)
 						{
-							b = KDgChnWY9b[2] - (KDgChnWY9b[2] - KDgChnWY9b[1]) * (8.0 - dblBuildingHeight_Two);
+							b = dblStoreSpraySmokeFlowList[2] - (dblStoreSpraySmokeFlowList[2] - dblStoreSpraySmokeFlowList[1]) * (8.0 - dblBuildingHeight_Two);
 						}
 						else if (dblBuildingHeight_Two <= 9.0)
 						{
-							b = KDgChnWY9b[3] - (KDgChnWY9b[3] - KDgChnWY9b[2]) * (9.0 - dblBuildingHeight_Two);
+							b = dblStoreSpraySmokeFlowList[3] - (dblStoreSpraySmokeFlowList[3] - dblStoreSpraySmokeFlowList[2]) * (9.0 - dblBuildingHeight_Two);
 						}
 						else
 						{
-							b = KDgChnWY9b[3];
+							b = dblStoreSpraySmokeFlowList[3];
 						}
 					}
 					break;
@@ -355,22 +355,22 @@ private double GetSmokeVelocityCodeTableValue_Two()
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = UIQCP84DF3[4];
+							b = dblOfficeNoSpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = UIQCP84DF3[5];
+							b = dblOfficeNoSpraySmokeFlowList[5];
 						}
 					}
 					else
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = GyCCS0qIcH[4];
+							b = dblOfficeSpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = GyCCS0qIcH[5];
+							b = dblOfficeSpraySmokeFlowList[5];
 						}
 					}
 					break;
@@ -379,22 +379,22 @@ private double GetSmokeVelocityCodeTableValue_Two()
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = t2rCJGUtph[4];
+							b = dblShopNoSpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = t2rCJGUtph[5];
+							b = dblShopNoSpraySmokeFlowList[5];
 						}
 					}
 					else
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = tJCC4OQeD6[4];
+							b = dblShopSpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = tJCC4OQeD6[5];
+							b = dblShopSpraySmokeFlowList[5];
 						}
 					}
 					break;
@@ -403,22 +403,22 @@ private double GetSmokeVelocityCodeTableValue_Two()
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = nctCTgF3rb[4];
+							b = dblFactoryNoSpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = nctCTgF3rb[5];
+							b = dblFactoryNoSpraySmokeFlowList[5];
 						}
 					}
 					else
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = qMoCC9xhle[4];
+							b = dblFactorySpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = qMoCC9xhle[5];
+							b = dblFactorySpraySmokeFlowList[5];
 						}
 					}
 					break;
@@ -427,22 +427,22 @@ private double GetSmokeVelocityCodeTableValue_Two()
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = SiFCQtEOee[4];
+							b = dblStoreNoSpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = SiFCQtEOee[5];
+							b = dblStoreNoSpraySmokeFlowList[5];
 						}
 					}
 					else
 					{
 						if (currNatrualWindowPosition_Two == NatrualWindowPosition.Side)
 						{
-							b = KDgChnWY9b[4];
+							b = dblStoreSpraySmokeFlowList[4];
 						}
 						else
 						{
-							b = KDgChnWY9b[5];
+							b = dblStoreSpraySmokeFlowList[5];
 						}
 					}
 					break;
@@ -458,7 +458,7 @@ private void HeatFreedRate_Two_Button_Click(object sender, RoutedEventArgs e)
 
             // Hands the current zone two values to the dialog so it opens with the previous
             // choices already filled in.
-            HeatFreedRateWindow heatFreedRateWindow = new HeatFreedRateWindow(intFireCategorySelectedIndex_Two, OjeC635gvt, dblFireRiseCoefficient_Two, dblFireRiseTime_Two, dblHeatFreedRateCalculateValue_Two, stdHeatFreedRate, dblHeatFreedRateValue_Two);
+            HeatFreedRateWindow heatFreedRateWindow = new HeatFreedRateWindow(intFireCategorySelectedIndex_Two, dblFirepRiseCoefficientList, dblFireRiseCoefficient_Two, dblFireRiseTime_Two, dblHeatFreedRateCalculateValue_Two, stdHeatFreedRate, dblHeatFreedRateValue_Two);
             heatFreedRateWindow.HeatFreedRateWindowPassValues += new HeatFreedRateWindowPassValuesEventHandle(HeatFreedRateWindow_PassValues_Two);
             // ShowDialog blocks until the dialog closes. The pass values handler has then already
             // updated dblHeatFreedRateValue_Two, so the text box below shows the new value. If the
@@ -497,51 +497,51 @@ public double GetHeatFreedRateFromCodeTable(int intBuildingCategroy, HasSpray cu
                 case 0:
                     if (currHasSpray == HasSpray.NoSpray)
                     {
-                        codeTableValue = inDCIisDDt[0];
+                        codeTableValue = dblOfficeHeatFreedRateList[0];
                     }
                     else
                     {
-                        codeTableValue = inDCIisDDt[1];
+                        codeTableValue = dblOfficeHeatFreedRateList[1];
                     }
                     break;
                 case 1:
                     if (currHasSpray == HasSpray.NoSpray)
                     {
-                        codeTableValue = zUdC5by4J7[0];
+                        codeTableValue = dblShopHeatFreedRateList[0];
                     }
                     else
                     {
-                        codeTableValue = zUdC5by4J7[1];
+                        codeTableValue = dblShopHeatFreedRateList[1];
                     }
                     break;
                 case 2:
                     if (currHasSpray == HasSpray.NoSpray)
                     {
-                        codeTableValue = UHJCjopVWQ[0];
+                        codeTableValue = dblFactoryHeatFreedRateList[0];
                     }
                     else
                     {
-                        codeTableValue = UHJCjopVWQ[1];
+                        codeTableValue = dblFactoryHeatFreedRateList[1];
                     }
                     break;
                 case 3:
                     if (currHasSpray == HasSpray.NoSpray)
                     {
-                        codeTableValue = uAyCWYsOkp[0];
+                        codeTableValue = dblStoreHeatFreedRateList[0];
                     }
                     else
                     {
-                        codeTableValue = uAyCWYsOkp[1];
+                        codeTableValue = dblStoreHeatFreedRateList[1];
                     }
                     break;
                 case 4:
                     if (currHasSpray == HasSpray.NoSpray)
                     {
-                        codeTableValue = EfrCkQ0r0m[0];
+                        codeTableValue = dblGarageHeatFreedRateList[0];
                     }
                     else
                     {
-                        codeTableValue = EfrCkQ0r0m[1];
+                        codeTableValue = dblGarageHeatFreedRateList[1];
                     }
                     break;
             }

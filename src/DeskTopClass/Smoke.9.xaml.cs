@@ -147,9 +147,9 @@ namespace RALTERIX.DeskTopClass
         #region 打开帮助文件
         private void OpenHelpFileOne_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            // Each help button opens a fixed index of helpFilePaths (0, 1 and 2) with its
+            // Each help button opens a fixed index of strSmokeADURLList (0, 1 and 2) with its
             // associated application. Any failure is shown to the user instead of propagating.
-            string path = helpFilePaths[0];
+            string path = strSmokeADURLList[0];
             try
             {
                 Process.Start(path);
@@ -162,7 +162,7 @@ namespace RALTERIX.DeskTopClass
 
         private void OpenHelpFileTwo_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            string path = helpFilePaths[1];
+            string path = strSmokeADURLList[1];
             try
             {
                 Process.Start(path);
@@ -175,7 +175,7 @@ namespace RALTERIX.DeskTopClass
 
         private void OpenHelpFileThree_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            string path = helpFilePaths[2];
+            string path = strSmokeADURLList[2];
             try
             {
                 Process.Start(path);
