@@ -88,7 +88,7 @@ namespace RALTERIX.DeskTopClass
             {
                 AboutSmokePosition_TextBlock.Visibility = Visibility.Visible;
                 AboutSmokePosition_ComboBox.Visibility = Visibility.Visible;
-                AboutSmokePosition_ComboBox.ItemsSource = listAtSurface;
+                AboutSmokePosition_ComboBox.ItemsSource = CurrentAsFourSpillPlumeList;
                 // Assigning SelectedIndex can raise AboutSmokePosition_ComboBox_SelectionChanged,
                 // which already calls ShowOrHidden. The index and name are then read again and
                 // ShowOrHidden runs once more, so the layout may be applied twice. That is
@@ -102,7 +102,7 @@ namespace RALTERIX.DeskTopClass
             {
                 AboutSmokePosition_TextBlock.Visibility = Visibility.Visible;
                 AboutSmokePosition_ComboBox.Visibility = Visibility.Visible;
-                AboutSmokePosition_ComboBox.ItemsSource = listOverhead;
+                AboutSmokePosition_ComboBox.ItemsSource = CurrentAsHeatReleaseRateComboBoxList;
                 AboutSmokePosition_ComboBox.SelectedIndex = 0;
                 intAboutSmokePositionSelectedIndex = AboutSmokePosition_ComboBox.SelectedIndex;
                 strAboutSmokePositionName = AboutSmokePosition_ComboBox.SelectedItem.ToString();
@@ -112,7 +112,7 @@ namespace RALTERIX.DeskTopClass
             {
                 AboutSmokePosition_TextBlock.Visibility = Visibility.Visible;
                 AboutSmokePosition_ComboBox.Visibility = Visibility.Visible;
-                AboutSmokePosition_ComboBox.ItemsSource = listDeepness;
+                AboutSmokePosition_ComboBox.ItemsSource = CurrentAsFourOptionComboBoxList;
                 AboutSmokePosition_ComboBox.SelectedIndex = 0;
                 intAboutSmokePositionSelectedIndex = AboutSmokePosition_ComboBox.SelectedIndex;
                 strAboutSmokePositionName = AboutSmokePosition_ComboBox.SelectedItem.ToString();
@@ -208,9 +208,9 @@ namespace RALTERIX.DeskTopClass
                     }
                     UpdateSpillPlumeDeltaTemp_Two();
                     dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
-                    // The extra outlet-flow pass runs only for the NativeRow category. The two
+                    // The extra outlet-flow pass runs only for the natural category. The two
                     // flow values below are recomputed for every category.
-                    if (currSmokeCategory == EnumSmokeCategory.NativeRow)
+                    if (currSmokeCategory == SmokeCategory.NaturalSmoke)
                     {
                         CalculateOneOutletMaxFlowRate_deep_machinery_Two();
                     }
@@ -261,11 +261,11 @@ namespace RALTERIX.DeskTopClass
             NatrualWindowCalculate_Two_Group.Visibility = Visibility.Hidden;
             CalculateParameter_Three_Group.Visibility = Visibility.Visible;
             CalculateResult_Three_Group.Visibility = Visibility.Visible;
-            // For the NativeRow category, a manual natural-window calculation shows the
+            // For the natural category, a manual natural-window calculation shows the
             // window-area text in place of the outlet-flow group. Any other calculation mode shows
             // the flow group and hides the area text. The flow group header also changes between
             // the natural and non-natural wording.
-            if (currSmokeCategory == EnumSmokeCategory.NativeRow)
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 //根据是人工还是烟羽机测量
                 if (intIsNatrualWindowCalculate_Three == (int)IsNatrualWindowCalculate.Manual)
@@ -319,14 +319,14 @@ namespace RALTERIX.DeskTopClass
             //窗溢出大烟条文
             if (BuildingCodeSmoke_RichTextBox != null)
             {
-                // listCodeAtSurfaceNatural must hold at least two entries: [0] is for the building
+                // strThreeList must hold at least two entries: [0] is for the building
                 // code box and [1] for the smoke code box.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, listCodeAtSurfaceNatural[0]);
+                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strThreeList[0]);
             }
             //窗溢出大烟机械条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, listCodeAtSurfaceNatural[1]);
+                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strThreeList[1]);
             }
             #endregion
         }
@@ -336,14 +336,14 @@ namespace RALTERIX.DeskTopClass
         /// <summary>
         /// Layout for the beam-deep position with mechanical exhaust, or natural exhaust without
         /// vents. Only panel set One is shown. The per-area smoke flow inputs are visible only
-        /// outside the NativeRow category.
+        /// outside the natural category.
         /// </summary>
         private void CloseSelectedSmoke_Machine_Deppest()
         {
             #region 参数计算组界面
             CalculateParameter_One_Group.Visibility = Visibility.Visible;
             CalculateResult_One_Group.Visibility = Visibility.Visible;
-            if (currSmokeCategory == EnumSmokeCategory.NativeRow)//自然
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke)//自然
             {
                 //根据是人工还是烟羽机测量
                 if (intIsNatrualWindowCalculate_One == (int)IsNatrualWindowCalculate.Manual)
@@ -408,14 +408,14 @@ namespace RALTERIX.DeskTopClass
             //梁面深入大烟条文
             if (BuildingCodeSmoke_RichTextBox != null)
             {
-                // listCodeDeepnessMachine must hold at least two entries, using the same [0] and
+                // strOneList must hold at least two entries, using the same [0] and
                 // [1] split as above.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, listCodeDeepnessMachine[0]);
+                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strOneList[0]);
             } 
             //梁面深入大烟机械条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, listCodeDeepnessMachine[1]);
+                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strOneList[1]);
             } 
             #endregion
         }
@@ -424,7 +424,7 @@ namespace RALTERIX.DeskTopClass
         #region 需要【梁面深入】【自然排烟设自然通风口，有防烟垂壁、隔墙时】
         /// <summary>
         /// Layout for the beam-deep position with natural vents, using panel set Two. In the
-        /// NativeRow category the manual or calculated mode decides which of AD3 and the
+        /// natural category the manual or calculated mode decides which of AD3 and the
         /// window-calculation group is shown. The two radio buttons are set to match that mode, and
         /// the design-value display is hidden.
         /// </summary>
@@ -436,7 +436,7 @@ namespace RALTERIX.DeskTopClass
             OneOutletMaxFlowRate_One_Group.Visibility = Visibility.Hidden;
             CalculateParameter_Two_Group.Visibility = Visibility.Visible;
             CalculateResult_Two_Group.Visibility = Visibility.Visible;
-            if (currSmokeCategory == EnumSmokeCategory.NativeRow)
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 OneOutletMaxFlowRate_Two_Group.Visibility = Visibility.Hidden;
 
@@ -527,14 +527,14 @@ namespace RALTERIX.DeskTopClass
             //梁面深入大烟条文
             if (BuildingCodeSmoke_RichTextBox != null)
             {
-                // listCodeDeepnessNatural must hold at least two entries: [0] for the building
+                // strTwoList must hold at least two entries: [0] for the building
                 // code box and [1] for the smoke code box.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, listCodeDeepnessNatural[0]);
+                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strTwoList[0]);
             } 
             //梁面深入大烟可自然条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, listCodeDeepnessNatural[1]);
+                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strTwoList[1]);
             } 
             #endregion
         }

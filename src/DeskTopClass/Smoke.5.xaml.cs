@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using RALTERIX.DeskTopPublic.MsgBox;
 using System.Windows.Markup;
 using System.Windows.Media;
 using System.Runtime.CompilerServices;
-using RALTERIX.DeskTopPublic.Tips;
-using RALTERIX.DeskTopPublic.WPF;
-using RALTERIX.DeskTopPublic.Word;
-using RALTERIX.DeskTopClass.SystemModle;
-using RALTERIX.DeskTopPublic;
 
 namespace RALTERIX.DeskTopClass
 {
@@ -19,6 +13,17 @@ namespace RALTERIX.DeskTopClass
     /// </summary>
     public partial class Smoke : UserControl 
     {
+        // 构造方法保存的组合框选项、规范表、广告和条文列表
+        private List<string> CurrentAsFourComboBoxList, CurrentAsFourSpillPlumeList, CurrentAsHeatReleaseRateComboBoxList,
+            CurrentAsFourOptionComboBoxList, CurrentAsFourBuildingCategoryComboBoxList;
+        private List<double> dblOfficeNoSpraySmokeFlowList, dblOfficeSpraySmokeFlowList, dblShopNoSpraySmokeFlowList,
+            dblShopSpraySmokeFlowList, dblFactoryNoSpraySmokeFlowList, dblFactorySpraySmokeFlowList, dblStoreNoSpraySmokeFlowList,
+            dblStoreSpraySmokeFlowList, dblOfficeHeatFreedRateList, dblShopHeatFreedRateList, dblFactoryHeatFreedRateList,
+            dblStoreHeatFreedRateList, dblGarageHeatFreedRateList, dblFirepRiseCoefficientList;
+        private List<string> strSmokeADList, strSmokeADURLList,
+            strOneList, strTwoList, strThreeList, strFourList, strFiveList, strSixList, strSevenList;
+        private List<int> intSmokeADBackGroundList, intSmokeADForeGroundList, intSmokeADFontSizeList;
+
         /// <summary>
         /// 构造方法
         /// </summary>
@@ -128,7 +133,7 @@ namespace RALTERIX.DeskTopClass
             // currSmokeCategory is not set anywhere in this constructor, so the branch depends on
             // the value the field held before construction. Both branches call ShowOrHidden, so
             // the visibility pass always runs once.
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 //默认自然排烟系统
                 this.NaturalSmoke_RadioBtn.IsChecked = true;
@@ -225,7 +230,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding_One = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // The top-layer minimum smoke thickness is 1 for natural smoke and 0.5 for
                 // mechanical smoke. It is chosen once from the category at construction time, and
@@ -336,7 +341,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // Same rule as the first tab: 1 for natural smoke, 0.5 for mechanical smoke, fixed
                 // at construction.
@@ -604,7 +609,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding_Five = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // Same natural/mechanical rule: 1 or 0.5, decided once here.
                 this.dblTopLayerMinSmokeHeight_Five = 1;
@@ -718,7 +723,7 @@ namespace RALTERIX.DeskTopClass
             //根据防火规范规定只考虑火灾一层的情况
             this.isSingleBuilding_Six = true;
             //最小烟气层厚度不一样
-            if (this.currSmokeCategory == CurrentAsFourSmokeCategory.NaturalSmoke)
+            if (this.currSmokeCategory == SmokeCategory.NaturalSmoke)
             {
                 // Same natural/mechanical rule: 1 or 0.5, decided once here.
                 this.dblTopLayerMinSmokeHeight_Six = 1;
