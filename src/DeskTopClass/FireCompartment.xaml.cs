@@ -4,12 +4,10 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using RALTERIX.BaseWindow;
-using RALTERIX.DataOperate;
 using RALTERIX.Views;
 using RALTERIX.DesktopOperate;
-using RALTERIX.Calacute;
 using RALTERIX.BaseClass;
+using ElbeRio;
 
 namespace RALTERIX.DeskTopClass
 {
@@ -167,14 +165,14 @@ namespace RALTERIX.DeskTopClass
                     {
                         // 将带有CheckBox的烟气分区的名称的列表保存 
                         System.Collections.Generic.List<string> strSelectedSmokeAreaNameList = null;
-                        strSelectedSmokeAreaNameList = StackPanelOperate.GetSelectedFireCompartmentNameFromStackPanel(FireCompartment_StackPanel);
+                        strSelectedSmokeAreaNameList = Checkbox_Methods.RetrieveAllSelected(FireCompartment_StackPanel);
 
                         // 如果防火分区下所有的烟气分区的列表中也有嵌套checkbox
                         if (strSelectedSmokeAreaNameList.Count > 0)
                         {
                             int intSelectedSmokeAreaIndex = 0;
                             // Each selected zone is moved one step, in the order
-                            // GetSelectedFireCompartmentNameFromStackPanel returns them.
+                            // Checkbox_Methods.RetrieveAllSelected returns them.
                             foreach (string strTheSelectedSmokeArea in strSelectedSmokeAreaNameList)
                             {
 
@@ -199,12 +197,12 @@ namespace RALTERIX.DeskTopClass
                                     SmokeAreaNameList[intSelectedSmokeAreaIndex] = strTemp;
 
                                     // 以查找到的所有烟气分区的列表设置防火分区中的结构
-                                    StackPanelOperate.ClearStackPanel(FireCompartment_StackPanel);
-                                    StackPanelOperate.SetFireCompartmentStackPanel(FireCompartment_StackPanel, SmokeAreaNameList);
+                                    Checkbox_Methods.GlearCheckboxes(FireCompartment_StackPanel);
+                                    Checkbox_Methods.AddCheckBlocks(FireCompartment_StackPanel, SmokeAreaNameList);
                                     // Rebuilding the panel loses the check state, so the moved
                                     // zone is checked again at its new position. This keeps it
                                     // selected when Down is pressed again.
-                                    CheckBox c = StackPanelOperate.FindCheckBoxFromStackPanel(FireCompartment_StackPanel, SmokeAreaNameList[intSelectedSmokeAreaIndex + 1]);
+                                    CheckBox c = Checkbox_Methods.FindCheckBox(FireCompartment_StackPanel, SmokeAreaNameList[intSelectedSmokeAreaIndex + 1]);
                                     c.IsChecked = true;
 
                                     
@@ -527,7 +525,7 @@ namespace RALTERIX.DeskTopClass
                 {
                     // 将带有CheckBox的烟气分区的名称的列表保存 
                     System.Collections.Generic.List<string> strSelectedSmokeAreaNameList = null;
-                    strSelectedSmokeAreaNameList = StackPanelOperate.GetSelectedFireCompartmentNameFromStackPanel(FireCompartment_StackPanel);
+                    strSelectedSmokeAreaNameList = Checkbox_Methods.RetrieveAllSelected(FireCompartment_StackPanel);
 
                     // 如果防火分区下所有的烟气分区的列表中也有嵌套checkbox
                     if (strSelectedSmokeAreaNameList.Count > 0)
@@ -558,11 +556,11 @@ namespace RALTERIX.DeskTopClass
                                 SmokeAreaNameList[intSelectedSmokeAreaIndex] = strTemp;
 
                                 // 以查找到的所有烟气分区的列表设置防火分区中的结构
-                                StackPanelOperate.ClearStackPanel(FireCompartment_StackPanel);
-                                StackPanelOperate.SetFireCompartmentStackPanel(FireCompartment_StackPanel, SmokeAreaNameList);
+                                Checkbox_Methods.GlearCheckboxes(FireCompartment_StackPanel);
+                                Checkbox_Methods.AddCheckBlocks(FireCompartment_StackPanel, SmokeAreaNameList);
                                 // The rebuilt panel has no check state, so the moved zone is
                                 // checked again at its new position.
-                                CheckBox c = StackPanelOperate.FindCheckBoxFromStackPanel(FireCompartment_StackPanel, SmokeAreaNameList[intSelectedSmokeAreaIndex - 1]);
+                                CheckBox c = Checkbox_Methods.FindCheckBox(FireCompartment_StackPanel, SmokeAreaNameList[intSelectedSmokeAreaIndex - 1]);
                                 c.IsChecked = true;
 
 
@@ -617,7 +615,7 @@ namespace RALTERIX.DeskTopClass
         {
             // 将防火分区下含有CheckBox的烟气分区名的列表保存
             System.Collections.Generic.List<string> strSelectedSmokeAreaNameList = null;
-            strSelectedSmokeAreaNameList = StackPanelOperate.GetSelectedFireCompartmentNameFromStackPanel(FireCompartment_StackPanel);
+            strSelectedSmokeAreaNameList = Checkbox_Methods.RetrieveAllSelected(FireCompartment_StackPanel);
 
             // 如果防火分区下的列表中带有烟气分区的名称，即该防火分区选择了其相应的烟气分区
             if (strSelectedSmokeAreaNameList.Count > 0)
@@ -645,8 +643,8 @@ namespace RALTERIX.DeskTopClass
 
 
                 // 以查找到的所有烟气分区的列表重置防火分区中的结构
-                StackPanelOperate.ClearStackPanel(FireCompartment_StackPanel);
-                StackPanelOperate.SetFireCompartmentStackPanel(FireCompartment_StackPanel, SmokeAreaNameList);
+                Checkbox_Methods.GlearCheckboxes(FireCompartment_StackPanel);
+                Checkbox_Methods.AddCheckBlocks(FireCompartment_StackPanel, SmokeAreaNameList);
 
                 // 将相应的与选择相邻烟气分区有关的状态重置
                 NeighbourSmokeArea_ComboBox.ItemsSource = ToBuildNeighbourSmokeAreaNameList;
@@ -699,8 +697,8 @@ namespace RALTERIX.DeskTopClass
                 ssw.FirstSmokeAreaList.Sort();
 
                 // 以修改的烟气分区的列表设置防烟系统结构
-                StackPanelOperate.ClearStackPanel(ssw.StartSmokeArea_StackPanel);
-                StackPanelOperate.SetFireCompartmentStackPanel(ssw.StartSmokeArea_StackPanel, ssw.FirstSmokeAreaList);
+                Checkbox_Methods.GlearCheckboxes(ssw.StartSmokeArea_StackPanel);
+                Checkbox_Methods.AddCheckBlocks(ssw.StartSmokeArea_StackPanel, ssw.FirstSmokeAreaList);
 
                 #endregion
 

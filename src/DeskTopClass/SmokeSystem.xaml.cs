@@ -1,5 +1,7 @@
 using RALTERIX.DesktopOperate;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 using RALTERIX.Views_SmokeSystem;
+using ElbeRio;
 using System;
 using System.Collections.Generic;
 using System.Windows;
@@ -106,7 +108,7 @@ namespace RALTERIX.DeskTopClass
             // Names are collected from every system tab in the parent TabControl. If the distinct
             // count is smaller, the new name matches another system's name, and the box is reset
             // to the default name.
-            List<string> Strings = UserInterfaceOperate.SmokeSystemOperate.GetTotalSmokeSystemName(TabControlParent);
+            List<string> Strings = TabControlOperate.GetAllTabHeaders(TabControlParent);
             List<string> DistinctStrings = Strings.Distinct().ToList<string>();
             if (DistinctStrings.Count != Strings.Count)
             {
@@ -141,12 +143,12 @@ namespace RALTERIX.DeskTopClass
         {
             //构TreeViewItem
             //1、构造FireCompartment_Tree
-            bool Flag = UserInterfaceOperate.EntireSystemOperate.AddTreeViewItem(FireCompartment_Tree, strSmokeSystemName, strFireCompartmentName);
-            // The compartment tab is created only when AddTreeViewItem returns false, so tree
+            bool Flag = TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(FireCompartment_Tree, strSmokeSystemName, strFireCompartmentName, 0);
+            // The compartment tab is created only when AddTvItemCheckExist returns false, so tree
             // nodes and tabs are added as a pair.
             if (Flag == false)
             {
-                UserInterfaceOperate.SmokeSystemOperate.CreateFireCompartmentTabItem(FireCompartment_TabControl, strFireCompartmentName,
+                TabControlOperate.AddFireCompartmentTabItem(FireCompartment_TabControl, strFireCompartmentName,
                 AllSmokeAreaFlowDc, AllSmokeAreaHeightDc);
             }
         }
@@ -288,7 +290,7 @@ namespace RALTERIX.DeskTopClass
             try
             {
 
-                string strCurrentItem = UserInterfaceOperate.EntireSystemOperate.GetSelectedTreeViewItemHeaderText(FireCompartment_Tree, strSmokeSystemName);
+                string strCurrentItem = TalrobexRSmokeTreeViewHelper.GetSelectedChildText(FireCompartment_Tree, strSmokeSystemName);
 
                 if (strCurrentItem == null)
                 {
@@ -317,16 +319,16 @@ namespace RALTERIX.DeskTopClass
 
                 // All child nodes under the system root are removed and added again in list order.
                 // Only the tree is reordered; tab order is not changed here.
-                UserInterfaceOperate.EntireSystemOperate.DeleteTreeViewItemByParentHeaderText(FireCompartment_Tree, strSmokeSystemName);
+                TalrobexRSmokeTreeViewHelper.TvRemoveAllNodes(FireCompartment_Tree, strSmokeSystemName);
 
                 foreach (var item in strFireCompartmentNameList)
                 {
-                    UserInterfaceOperate.EntireSystemOperate.AddTreeViewItem(FireCompartment_Tree, strSmokeSystemName, item);
+                    TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(FireCompartment_Tree, strSmokeSystemName, item, 0);
                 }
 
                 // The moved node is selected again, because rebuilding the tree drops the previous
                 // selection.
-                UserInterfaceOperate.EntireSystemOperate.SelectTreeViewItemByHeaderText(FireCompartment_Tree, strCurrentItem);
+                TalrobexRSmokeTreeViewHelper.SelectTvItem(FireCompartment_Tree, strCurrentItem);
             }
             catch (Exception ex)
             {
@@ -343,7 +345,7 @@ namespace RALTERIX.DeskTopClass
         {
             try
             {
-                string strCurrentItem = UserInterfaceOperate.EntireSystemOperate.GetSelectedTreeViewItemHeaderText(FireCompartment_Tree, strSmokeSystemName);
+                string strCurrentItem = TalrobexRSmokeTreeViewHelper.GetSelectedChildText(FireCompartment_Tree, strSmokeSystemName);
 
                 if (strCurrentItem == null)
                 {
@@ -371,14 +373,14 @@ namespace RALTERIX.DeskTopClass
 
                 // The tree is rebuilt the same way as in the move-up handler, and then the moved
                 // node is reselected.
-                UserInterfaceOperate.EntireSystemOperate.DeleteTreeViewItemByParentHeaderText(FireCompartment_Tree, strSmokeSystemName);
+                TalrobexRSmokeTreeViewHelper.TvRemoveAllNodes(FireCompartment_Tree, strSmokeSystemName);
 
                 foreach (var item in strFireCompartmentNameList)
                 {
-                    UserInterfaceOperate.EntireSystemOperate.AddTreeViewItem(FireCompartment_Tree, strSmokeSystemName, item);
+                    TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(FireCompartment_Tree, strSmokeSystemName, item, 0);
                 }
 
-                UserInterfaceOperate.EntireSystemOperate.SelectTreeViewItemByHeaderText(FireCompartment_Tree, strCurrentItem);
+                TalrobexRSmokeTreeViewHelper.SelectTvItem(FireCompartment_Tree, strCurrentItem);
             }
 
 
@@ -401,7 +403,7 @@ namespace RALTERIX.DeskTopClass
                 // both leave everything as it is.
                 if (FireCompartment_TabControl.Items.Count > 0)
                 {
-                    TabItem currTabItem = UserInterfaceOperate.SmokeSystemOperate.GetSelectedTabItem(FireCompartment_TabControl);
+                    TabItem currTabItem = TabControlOperate.GetSelectedTabItem(FireCompartment_TabControl);
                     string message = "确定要删除当前防火分区" + currTabItem.Header.ToString() + "及其排烟区域吗？";
                     MessageBoxResult result = MessageBox.Show(message, "消息提示", MessageBoxButton.YesNoCancel, MessageBoxImage.Information);
                     if (result == MessageBoxResult.Yes)
@@ -410,7 +412,7 @@ namespace RALTERIX.DeskTopClass
                         Views.SmokeSystemWindow smokeSystemWindow = DesktopOperate.SmokeSystemOperate.GetSmokeSystemWindowFromSmokeSystem(this);
 
                         // The smoke areas of the deleted compartment go back into the window's
-                        // pool of start areas. The pool is sorted, and the start-area combo boxes
+                        // pool of start areas. The pool is sorted, and the start-area check boxes
                         // are rebuilt from it.
                         foreach (var item in currFireCompartment.SmokeAreaNameList)
                         {
@@ -418,19 +420,19 @@ namespace RALTERIX.DeskTopClass
                         }
                         smokeSystemWindow.FirstSmokeAreaList.Sort();
 
-                        UserInterfaceOperate.ComboBoxOperate.ClearAllComboBoxItem(smokeSystemWindow.StartSmokeArea_StackPanel);
-                        UserInterfaceOperate.ComboBoxOperate.AddStartSmokeAreaComboBox(smokeSystemWindow.StartSmokeArea_StackPanel, smokeSystemWindow.FirstSmokeAreaList);
+                        Checkbox_Methods.GlearCheckboxes(smokeSystemWindow.StartSmokeArea_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(smokeSystemWindow.StartSmokeArea_StackPanel, smokeSystemWindow.FirstSmokeAreaList);
 
                         // The header is read before the tab is removed. The same name is then used
                         // to remove the list entry and the tree node.
                         string strHeaderText = currTabItem.Header.ToString();
                         this.strFireCompartmentNameList.Remove(strHeaderText);
                         FireCompartment_TabControl.Items.Remove(currTabItem);
-                        UserInterfaceOperate.EntireSystemOperate.DeleteFireCompartmentTreeNode(this.FireCompartment_Tree, strHeaderText);
+                        TalrobexRSmokeTreeViewHelper.RemoveTvItem(this.FireCompartment_Tree, strHeaderText);
                         // The system flow is recalculated after the removal, so it reflects only
                         // the compartments that remain.
                         Calculate_SmokeSystemFlow(this);
-                        currTabItem = UserInterfaceOperate.SmokeSystemOperate.GetSelectedTabItem(FireCompartment_TabControl);
+                        currTabItem = TabControlOperate.GetSelectedTabItem(FireCompartment_TabControl);
                         currFireCompartment = currTabItem.Content as FireCompartment;
                     }
                 }
@@ -471,7 +473,7 @@ namespace RALTERIX.DeskTopClass
 
 
                 //检测重命名是否是当前Tab，若是当前Tab则还需要修改Tab的header
-                TabItem currTabItem = UserInterfaceOperate.SmokeSystemOperate.GetSelectedTabItem(FireCompartment_TabControl);
+                TabItem currTabItem = TabControlOperate.GetSelectedTabItem(FireCompartment_TabControl);
                 FireCompartment currFireCompartment = currTabItem.Content as FireCompartment;
                 string strFireCompartmentNameCache = currFireCompartment.strFireCompartmentName;
                 // The field is preset to the current name, so closing the dialog without a new

@@ -839,7 +839,7 @@ namespace RALTERIX.DesktopOperate
             smokeSystem.strSmokeSystemName = strName;
             // The fire compartment tree is built from strName before the sheet is placed in the
             // tab.
-            SmokeSystemTreeOperate.BuildFireCompartmentTreeByOpenDataSet(smokeSystem.FireCompartment_Tree, strName);
+            RALTERIX.TalrobexRollingStock.SmokeInspection.TalrobexRSmokeTreeViewHelper.AddTvRootCategory(smokeSystem.FireCompartment_Tree, strName);
             smokeSystem.SmokeSystemName_TextBox.Text = strName;
             tabItem.Content = smokeSystem;
         }

@@ -2,8 +2,9 @@ using RALTERIX.BaseClass;
 using RALTERIX.DataSet;
 using RALTERIX.DeskTopClass;
 using RALTERIX.DesktopOperate;
-using RALTERIX.SmokeBinarytreeClass;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 using RALTERIX.Views_SmokeSystem;
+using ElbeRio;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
@@ -195,7 +196,7 @@ namespace RALTERIX.Views
             FirstSmokeAreaList.Sort();
             // The left panel is filled only after the list is sorted, so the check boxes appear in
             // name order.
-            StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+            Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
             //获取用户在初始化中的设置的界面效果
 
@@ -220,7 +221,7 @@ namespace RALTERIX.Views
 
             foreach (string systemName in InitSmokeSystemNameList)
             {
-                SmokeSystem_TabControl.Build_SmokeSystem(systemName,
+                TabControlOperate.AddSmokeSystemTabItem(SmokeSystem_TabControl, systemName,
                                                          _AllMachineSmokeAreaFlowDc,
                                                          _AllMachineSmokeAreaHeightDc);
 
@@ -239,13 +240,13 @@ namespace RALTERIX.Views
 
                 foreach (string compartmentName in InitFireCompartmentNameList)
                 {
-                    TabItem nowItem = SmokeSystem_TabControl.Find_TabItem(systemName);//找防烟系统
+                    TabItem nowItem = TabControlOperate.GetTabItemByHeader(SmokeSystem_TabControl, systemName);//找防烟系统
                     SmokeSystem smokeSystem = nowItem.Content as SmokeSystem;
 
                     smokeSystem.strFireCompartmentNameList.Add(compartmentName);
-                    smokeSystem.FireCompartment_Tree.BuildTreeViewSubItem(smokeSystem.strSmokeSystemName, compartmentName);
+                    TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(smokeSystem.FireCompartment_Tree, smokeSystem.strSmokeSystemName, compartmentName, 0);
 
-                    smokeSystem.FireCompartment_TabControl.Build_FireCompartment(compartmentName,
+                    TabControlOperate.AddFireCompartmentTabItem(smokeSystem.FireCompartment_TabControl, compartmentName,
                          _AllMachineSmokeAreaFlowDc,
                          _AllMachineSmokeAreaHeightDc);
 
@@ -274,7 +275,7 @@ namespace RALTERIX.Views
                         }
                     }
 
-                    TabItem nowFCItem = smokeSystem.FireCompartment_TabControl.Find_TabItem(compartmentName);//找防火分区
+                    TabItem nowFCItem = TabControlOperate.GetTabItemByHeader(smokeSystem.FireCompartment_TabControl, compartmentName);//找防火分区
                     FireCompartment fireCompartment = nowFCItem.Content as FireCompartment;
 
                     fireCompartment.SmokeAreaNameList = SmokeAreaNameList;
@@ -297,8 +298,8 @@ namespace RALTERIX.Views
                     fireCompartment.NeighbourSmokeArea_ComboBox.SelectedIndex = fireCompartment.intNeighbourSmokeAreaComboBoxSelectedIndex;
                     fireCompartment.GroupBox_Show.Visibility = Visibility.Hidden;
 
-                    fireCompartment.FireCompartment_StackPanel.Clear_CheckBox();
-                    fireCompartment.FireCompartment_StackPanel.PushCheckBox(fireCompartment.SmokeAreaNameList);
+                    Checkbox_Methods.GlearCheckboxes(fireCompartment.FireCompartment_StackPanel);
+                    Checkbox_Methods.AddCheckBlocks(fireCompartment.FireCompartment_StackPanel, fireCompartment.SmokeAreaNameList);
 
                     // This visits each unordered pair of areas in the compartment once. Three
                     // areas give the pairs (0,1), (0,2), (1,2). For a pair stored in either order,
@@ -356,13 +357,13 @@ namespace RALTERIX.Views
         /// </summary>
         private void Child_BuildTreeViewNode()
         {
-            // Build_SmokeSystem runs only when Check_SmokeSystem returns true. Otherwise the
+            // AddSmokeSystemTabItem runs only when IsHeaderNameUnique returns true. Otherwise the
             // message is shown and no tab is added.
-            bool isExist = SmokeSystem_TabControl.Check_SmokeSystem(strSmokeSystemName);
+            bool isExist = TabControlOperate.IsHeaderNameUnique(SmokeSystem_TabControl, strSmokeSystemName);
 
             if (isExist)
             {
-                SmokeSystem_TabControl.Build_SmokeSystem(strSmokeSystemName,
+                TabControlOperate.AddSmokeSystemTabItem(SmokeSystem_TabControl, strSmokeSystemName,
                                                          _AllMachineSmokeAreaFlowDc,
                                                          _AllMachineSmokeAreaHeightDc);
             }
@@ -419,18 +420,18 @@ namespace RALTERIX.Views
         /// </summary>
         private void Child_FireCompartmentWindow()
         {
-            TabItem smokeSystemTabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+            TabItem smokeSystemTabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
 
             SmokeSystem smokeSystem = smokeSystemTabItem.Content as SmokeSystem;
             // The name is added to the list before the tree reports whether it exists. A tab is
-            // built only when BuildTreeViewSubItem returns false.
+            // built only when AddTvItemCheckExist returns false.
             smokeSystem.strFireCompartmentNameList.Add(strFireCompartmentName);
 
-            bool isExist = smokeSystem.FireCompartment_Tree.BuildTreeViewSubItem(smokeSystem.strSmokeSystemName,
-                                                                                 strFireCompartmentName);
+            bool isExist = TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(smokeSystem.FireCompartment_Tree, smokeSystem.strSmokeSystemName,
+                                                                                 strFireCompartmentName, 0);
             if (!isExist)
             {
-                smokeSystem.FireCompartment_TabControl.Build_FireCompartment(strFireCompartmentName,
+                TabControlOperate.AddFireCompartmentTabItem(smokeSystem.FireCompartment_TabControl, strFireCompartmentName,
                                                                              _AllMachineSmokeAreaFlowDc,
                                                                              _AllMachineSmokeAreaHeightDc);
             }
@@ -464,7 +465,7 @@ namespace RALTERIX.Views
                     return;
                 }
 
-                FireCompartment fireCompartment = SmokeSystem_TabControl.Find_FireCompartment();
+                FireCompartment fireCompartment = TabControlOperate.GetSelectedFireCompartment(SmokeSystem_TabControl);
                 if (fireCompartment == null)
                 {
                     MessageBox.Show("您还没有创建任何防火分区，无法执行该操作！");
@@ -478,7 +479,7 @@ namespace RALTERIX.Views
                     && fireCompartment != null)
                 {
                     List<string> AllCheckedBoxNameList = new List<string>();
-                    AllCheckedBoxNameList = StartSmokeArea_StackPanel.FindCheckedBoxName();
+                    AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(StartSmokeArea_StackPanel);
 
                     if (AllCheckedBoxNameList.Count > 0)
                     {
@@ -489,8 +490,8 @@ namespace RALTERIX.Views
                         thisSmokeAreaNameList = FirstSmokeAreaList.Except(AllCheckedBoxNameList).ToList();
                         FirstSmokeAreaList = thisSmokeAreaNameList;
                         FirstSmokeAreaList.Sort();
-                        StartSmokeArea_StackPanel.Clear_CheckBox();
-                        StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                        Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                         thisSmokeAreaNameList = new List<string>();
                         // Union drops duplicates, so adding an area already in the compartment
@@ -509,8 +510,8 @@ namespace RALTERIX.Views
                             }
                         }
 
-                        fireCompartment.FireCompartment_StackPanel.Clear_CheckBox();
-                        fireCompartment.FireCompartment_StackPanel.PushCheckBox(fireCompartment.SmokeAreaNameList);
+                        Checkbox_Methods.GlearCheckboxes(fireCompartment.FireCompartment_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(fireCompartment.FireCompartment_StackPanel, fireCompartment.SmokeAreaNameList);
 
                         fireCompartment.NeighbourSmokeArea_ComboBox.ItemsSource = fireCompartment.ToBuildNeighbourSmokeAreaNameList;
                         // Unlike the removal path, the earlier neighbour selection index is kept.
@@ -540,7 +541,7 @@ namespace RALTERIX.Views
 
                         fireCompartment.FireCompartmentSmokeFlow_TextBox.Text = fireCompartment.dblFireCompartmentSmokeFlow.ToString();
 
-                        SmokeSystem smokeSystem = fireCompartment.GetSmokeSystemByFireCompartment();
+                        SmokeSystem smokeSystem = FireCompartmentOperate.GetSmokeSystemByFireCompartment(fireCompartment);
                         smokeSystem.Calculate_SmokeSystemFlow(smokeSystem);
                     }
                 }
@@ -564,13 +565,13 @@ namespace RALTERIX.Views
 
             try
             {
-                FireCompartment fireCompartment = SmokeSystem_TabControl.Find_FireCompartment();
+                FireCompartment fireCompartment = TabControlOperate.GetSelectedFireCompartment(SmokeSystem_TabControl);
                 if (fireCompartment != null
                     && fireCompartment.FireCompartment_StackPanel != null
                     && fireCompartment.FireCompartment_StackPanel.Children.Count > 0)
                 {
                     List<string> AllCheckedBoxNameList = new List<string>();
-                    AllCheckedBoxNameList = fireCompartment.FireCompartment_StackPanel.FindCheckedBoxName();
+                    AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(fireCompartment.FireCompartment_StackPanel);
 
                     if (AllCheckedBoxNameList.Count > 0)
                     {
@@ -591,8 +592,8 @@ namespace RALTERIX.Views
                             }
                         }
 
-                        fireCompartment.FireCompartment_StackPanel.Clear_CheckBox();
-                        fireCompartment.FireCompartment_StackPanel.PushCheckBox(fireCompartment.SmokeAreaNameList);
+                        Checkbox_Methods.GlearCheckboxes(fireCompartment.FireCompartment_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(fireCompartment.FireCompartment_StackPanel, fireCompartment.SmokeAreaNameList);
 
                         fireCompartment.NeighbourSmokeArea_ComboBox.ItemsSource = fireCompartment.ToBuildNeighbourSmokeAreaNameList;
                         // Removing areas resets the neighbour selection to none, because the old
@@ -636,8 +637,8 @@ namespace RALTERIX.Views
                         thisSmokeAreaNameList = FirstSmokeAreaList.Union(AllCheckedBoxNameList).ToList();
                         FirstSmokeAreaList = thisSmokeAreaNameList;
                         FirstSmokeAreaList.Sort();
-                        StartSmokeArea_StackPanel.Clear_CheckBox();
-                        StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                        Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                         fireCompartment.dblFireCompartmentSmokeFlow = fireCompartment.
                             Calculate_FireComportment(fireCompartment.SmokeAreaNameList,
@@ -645,7 +646,7 @@ namespace RALTERIX.Views
 
                         fireCompartment.FireCompartmentSmokeFlow_TextBox.Text = fireCompartment.dblFireCompartmentSmokeFlow.ToString();
 
-                        SmokeSystem smokeSystem = fireCompartment.GetSmokeSystemByFireCompartment();
+                        SmokeSystem smokeSystem = FireCompartmentOperate.GetSmokeSystemByFireCompartment(fireCompartment);
                         smokeSystem.Calculate_SmokeSystemFlow(smokeSystem);
                     }
                 }
@@ -666,7 +667,7 @@ namespace RALTERIX.Views
             {
                 if (SmokeSystem_TabControl.Items.Count > 0)
                 {
-                    TabItem nowTabitem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                    TabItem nowTabitem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
 
                     string logInfor = "您确定要删除防烟系统：" + nowTabitem.Header.ToString() + "中的防烟分区吗？";
                     MessageBoxResult mr = MessageBox.Show(logInfor, "确认框", MessageBoxButton.YesNoCancel, MessageBoxImage.Asterisk);
@@ -694,8 +695,8 @@ namespace RALTERIX.Views
                             }
                         }
                         FirstSmokeAreaList.Sort();
-                        StartSmokeArea_StackPanel.Clear_CheckBox();
-                        StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                        Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                         SmokeSystem_TabControl.Items.Remove(nowTabitem);
                     }
@@ -723,12 +724,12 @@ namespace RALTERIX.Views
             {
                 if (SmokeSystem_TabControl.Items.Count > 0)
                 {
-                    TabItem smokesystemItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                    TabItem smokesystemItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
                     SmokeSystem smokeSystem = smokesystemItem.Content as SmokeSystem;
 
                     if (smokeSystem.FireCompartment_TabControl.Items.Count > 0)
                     {
-                        TabItem nowTabitem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                        TabItem nowTabitem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                         FireCompartment fireCompartment = nowTabitem.Content as FireCompartment;
 
                         string logInfor = "您确定要删除防火分区：" + nowTabitem.Header.ToString() + "中的防烟分区吗？";
@@ -747,18 +748,18 @@ namespace RALTERIX.Views
 
                             smokeSystem.FireCompartment_TabControl.Items.Remove(nowTabitem);
 
-                            smokeSystem.FireCompartment_Tree.DeleteTreeViewSubItem(compartmentName);
+                            TalrobexRSmokeTreeViewHelper.RemoveTvItem(smokeSystem.FireCompartment_Tree, compartmentName);
 
                             smokeSystem.strFireCompartmentNameList.Remove(compartmentName);
 
                             FirstSmokeAreaList.Sort();
-                            StartSmokeArea_StackPanel.Clear_CheckBox();
-                            StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                            Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                            Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                             // The system flow is recomputed after the removal. The flow box then
                             // shows whichever compartment is selected afterwards.
                             smokeSystem.Calculate_SmokeSystemFlow(smokeSystem);
-                            nowTabitem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                            nowTabitem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                             fireCompartment = nowTabitem.Content as FireCompartment;
                             if (fireCompartment != null)
                             {
@@ -795,18 +796,18 @@ namespace RALTERIX.Views
             DataTable dt = dataset.Tables["AfterSmokeSystemDataTable"];
             List<string> BeSmokeSystemNameList = new List<string>();
 
-            BeSmokeSystemNameList = SmokeSystem_TabControl.findAllSmokeSystemName();
+            BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
             foreach (string SmokeSystemname in BeSmokeSystemNameList)
             {
-                TabItem SmokeSystemItem = SmokeSystem_TabControl.Find_TabItem(SmokeSystemname);
+                TabItem SmokeSystemItem = TabControlOperate.GetTabItemByHeader(SmokeSystem_TabControl, SmokeSystemname);
                 SmokeSystem smokeSystem = SmokeSystemItem.Content as SmokeSystem;
 
                 foreach (string str in smokeSystem.strFireCompartmentNameList)
                 {
                     // Compartments are found by the names in strFireCompartmentNameList. That list
                     // must match the tab headers, which is why a rename updates it too.
-                    TabItem compartmentItem = smokeSystem.FireCompartment_TabControl.Find_TabItem(str);
+                    TabItem compartmentItem = TabControlOperate.GetTabItemByHeader(smokeSystem.FireCompartment_TabControl, str);
                     FireCompartment fireCompartment = compartmentItem.Content as FireCompartment;
 
                     // An empty compartment is still written, as one row with an empty area name
@@ -849,16 +850,16 @@ namespace RALTERIX.Views
             DataTable dt = dataset.Tables["AfterSmokeAreaNeighbourDataTable"];
             List<string> BeSmokeSystemNameList = new List<string>();
 
-            BeSmokeSystemNameList = SmokeSystem_TabControl.findAllSmokeSystemName();
+            BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
             foreach (string SmokeSystemname in BeSmokeSystemNameList)
             {
-                TabItem SmokeSystemItem = SmokeSystem_TabControl.Find_TabItem(SmokeSystemname);
+                TabItem SmokeSystemItem = TabControlOperate.GetTabItemByHeader(SmokeSystem_TabControl, SmokeSystemname);
                 SmokeSystem smokeSystem = SmokeSystemItem.Content as SmokeSystem;
 
                 foreach (string str in smokeSystem.strFireCompartmentNameList)
                 {
-                    TabItem compartmentItem = smokeSystem.FireCompartment_TabControl.Find_TabItem(str);
+                    TabItem compartmentItem = TabControlOperate.GetTabItemByHeader(smokeSystem.FireCompartment_TabControl, str);
                     FireCompartment fireCompartment = compartmentItem.Content as FireCompartment;
 
                     foreach (NeighbourArea nA in fireCompartment.NeighbourSmokeAreaList)
@@ -899,7 +900,7 @@ namespace RALTERIX.Views
         {
             try
             {
-                TabItem smokeSystemTabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                TabItem smokeSystemTabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
                 if (smokeSystemTabItem != null)
                 {
                     SmokeSystem smokeSystem = smokeSystemTabItem.Content as SmokeSystem;
@@ -941,13 +942,13 @@ namespace RALTERIX.Views
 
             try
             {
-                TabItem smokeSystemTabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                TabItem smokeSystemTabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
                 if (smokeSystemTabItem != null)
                 {
                     SmokeSystem smokeSystem = smokeSystemTabItem.Content as SmokeSystem;
                     if (smokeSystem != null)
                     {
-                        TabItem fireComportmentTabItem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                        TabItem fireComportmentTabItem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                         FireCompartment fireComportment = fireComportmentTabItem.Content as FireCompartment;
 
 
@@ -997,7 +998,7 @@ namespace RALTERIX.Views
         {
             // This fires for the nested tab controls as well, because SelectionChanged bubbles.
             // The boxes show the flows of the current system and its selected compartment.
-            TabItem smokesystemtabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+            TabItem smokesystemtabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
             if(smokesystemtabItem != null)
             {
                 object systemContent = smokesystemtabItem.Content;
@@ -1012,13 +1013,13 @@ namespace RALTERIX.Views
                     SmokeSystemFlow_TextBox.Text = smokeSystem.dblSmokeSystemFlow.ToString();
 
                     List<string> FireCompartmentList = new List<string>();
-                    FireCompartmentList = smokeSystem.FireCompartment_Tree.GetCurrentTreeViewSubItem();
+                    FireCompartmentList = TalrobexRSmokeTreeViewHelper.GetTvRootChildText(smokeSystem.FireCompartment_Tree);
 
                     // The compartment flow box is updated only when the system's tree has
                     // compartment items.
                     if(FireCompartmentList != null && FireCompartmentList.Count>0)
                     {
-                        TabItem fireCompartmenttabItem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                        TabItem fireCompartmenttabItem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                         if (fireCompartmenttabItem != null)
                         {
                             object compartmentContent = fireCompartmenttabItem.Content;

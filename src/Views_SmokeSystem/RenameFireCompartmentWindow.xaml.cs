@@ -3,9 +3,7 @@ namespace RALTERIX.Views_SmokeSystem
     using System;
     using System.Windows;
     using System.Windows.Controls;
-
-
-    using WPF.Common;
+    using RALTERIX.TalrobexRollingStock.SmokeInspection;
 
     /// <summary>
     /// RenameFireCompartmentWindow.xaml 的交互逻辑
@@ -66,7 +64,7 @@ namespace RALTERIX.Views_SmokeSystem
             Boolean flag;
             // If the name exists, the window stays open with the box cleared so another name can
             // be entered.
-            flag = WPF.TreeViews.cMainTreeView.checkFireCompartmentExist(tree, _strNewFireCompartmentName);
+            flag = TalrobexRSmokeTreeViewHelper.CheckTvItemAlreadyExist(tree, _strNewFireCompartmentName);
             if (flag)
             {
                 MessageBox.Show("机房名称已存在!");
@@ -95,7 +93,7 @@ namespace RALTERIX.Views_SmokeSystem
             theTabItem.Header = _strNewFireCompartmentName;//更改TabItems header名
 
             //处理TreeView
-            WPF.TreeViews.cMainTreeView.renameFireCompartment(tree, theTreeTextOld, _strNewFireCompartmentName);
+            TalrobexRSmokeTreeViewHelper.RenameTvItem(tree, theTreeTextOld, _strNewFireCompartmentName);
 
             //窗口切换
 
