@@ -4,6 +4,7 @@ using System.Data;
 using RALTERIX.BaseClass;
 using System.Linq;
 using RALTERIX.DataSet;
+using RALTERIX.Obfuscation;
 namespace RALTERIX.DesktopOperate
 {
     /// <summary>
@@ -44,7 +45,7 @@ namespace RALTERIX.DesktopOperate
             {
                 // Only the first row with this area name is removed, because of the break. Any
                 // duplicate rows with the same name stay in the table.
-                if (SmokeSystemDataTable.Rows[i]["SmokeAreaName"].ToString().Equals(strSmokeAreaName))
+                if (SmokeSystemDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32690)].ToString().Equals(strSmokeAreaName))
                 {
                     SmokeSystemDataTable.Rows.Remove(SmokeSystemDataTable.Rows[i]);
                     break;
@@ -61,8 +62,8 @@ namespace RALTERIX.DesktopOperate
                 {
                     // A pair is removed when the area appears on either side, so no neighbour pair
                     // keeps a reference to the deleted area.
-                    if (NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaOne"].ToString().Equals(strSmokeAreaName)
-                        || NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaTwo"].ToString().Equals(strSmokeAreaName))
+                    if (NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32854)].ToString().Equals(strSmokeAreaName)
+                        || NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32890)].ToString().Equals(strSmokeAreaName))
                     {
                         NeighbourSmokeAreaDataTable.Rows.Remove(NeighbourSmokeAreaDataTable.Rows[i]);
                         flag = true;
@@ -86,9 +87,9 @@ namespace RALTERIX.DesktopOperate
             for (int i = 0; i < SmokeSystemDataTable.Rows.Count; i++)
             {
                 // Only the first matching area row is renamed, because of the break.
-                if (SmokeSystemDataTable.Rows[i]["SmokeAreaName"].ToString().Equals(strSmokeAreaName))
+                if (SmokeSystemDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32690)].ToString().Equals(strSmokeAreaName))
                 {
-                    SmokeSystemDataTable.Rows[i]["SmokeAreaName"] = strNewSmokeAreaName;
+                    SmokeSystemDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32690)] = strNewSmokeAreaName;
                     break;
                 }
             }
@@ -97,13 +98,13 @@ namespace RALTERIX.DesktopOperate
             {
                 // Both columns are checked on every row, with no break, so every neighbour pair
                 // naming the old area is renamed. This keeps the two tables consistent.
-                if (NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaOne"].ToString().Equals(strSmokeAreaName))
+                if (NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32854)].ToString().Equals(strSmokeAreaName))
                 {
-                    NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaOne"] = strNewSmokeAreaName;
+                    NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32854)] = strNewSmokeAreaName;
                 }
-                if (NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaTwo"].ToString().Equals(strSmokeAreaName))
+                if (NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32890)].ToString().Equals(strSmokeAreaName))
                 {
-                    NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaTwo"] = strNewSmokeAreaName;
+                    NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32890)] = strNewSmokeAreaName;
                 }
             }
 
@@ -136,7 +137,7 @@ namespace RALTERIX.DesktopOperate
                 // current set is dropped.
                 for (int i = 0; i < SmokeSystemDataTable.Rows.Count; i++)
                 {
-                    if (!currSmokeSystemSmokeAreaNameLists.Contains(SmokeSystemDataTable.Rows[i]["SmokeAreaName"].ToString()))
+                    if (!currSmokeSystemSmokeAreaNameLists.Contains(SmokeSystemDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32690)].ToString()))
                     {
                         SmokeSystemDataTable.Rows.Remove(SmokeSystemDataTable.Rows[i]);
                         flag = true;
@@ -153,7 +154,7 @@ namespace RALTERIX.DesktopOperate
                 {
                     // A pair is dropped if either side no longer exists. This keeps
                     // SmokeSystemCalculate from looking up a missing key.
-                    if (!currSmokeSystemSmokeAreaNameLists.Contains(NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaOne"].ToString()) || !currSmokeSystemSmokeAreaNameLists.Contains(NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaTwo"].ToString()))
+                    if (!currSmokeSystemSmokeAreaNameLists.Contains(NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32854)].ToString()) || !currSmokeSystemSmokeAreaNameLists.Contains(NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32890)].ToString()))
                     {
                         NeighbourSmokeAreaDataTable.Rows.Remove(NeighbourSmokeAreaDataTable.Rows[i]);
                         flag = true;
@@ -185,7 +186,7 @@ namespace RALTERIX.DesktopOperate
                     // the indexer throws KeyNotFoundException. Pairs where either area's height is
                     // above 6 are removed from the table itself, so they count neither here nor in
                     // the report.
-                    if (AllMachineSmokeAreaHeight[NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaOne"].ToString()] > 6 || AllMachineSmokeAreaHeight[NeighbourSmokeAreaDataTable.Rows[i]["strSmokeAreaTwo"].ToString()] > 6)
+                    if (AllMachineSmokeAreaHeight[NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32854)].ToString()] > 6 || AllMachineSmokeAreaHeight[NeighbourSmokeAreaDataTable.Rows[i][Base64Strings.MainWindowStrings.GetStrings(32890)].ToString()] > 6)
                     {
                         NeighbourSmokeAreaDataTable.Rows.Remove(NeighbourSmokeAreaDataTable.Rows[i]);
                         flag = true;
@@ -198,7 +199,7 @@ namespace RALTERIX.DesktopOperate
             List<string> currSmokeSystemNameLists = new List<string>();
             foreach (DataRow row in SmokeSystemDataTable.Rows)
             {
-                currSmokeSystemNameLists.Add(row["strSmokeSystemName"].ToString());
+                currSmokeSystemNameLists.Add(row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString());
             }
             // The distinct system names decide which groups are computed, one pass per system.
             currSmokeSystemNameLists = currSmokeSystemNameLists.Distinct().ToList();
@@ -214,9 +215,9 @@ namespace RALTERIX.DesktopOperate
                 //找到烟控系统下的防烟分区
                 foreach (DataRow row in SmokeSystemDataTable.Rows)
                 {
-                    if (row["strSmokeSystemName"].ToString().Equals(currSmokeSystemName))
+                    if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName))
                     {
-                        currSmokeSystemInSmokeAreaPartitionNameLists.Add(row["SmokeAreaPartitionName"].ToString());
+                        currSmokeSystemInSmokeAreaPartitionNameLists.Add(row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString());
                     }
                 }
                 currSmokeSystemInSmokeAreaPartitionNameLists = currSmokeSystemInSmokeAreaPartitionNameLists.Distinct().ToList();
@@ -230,9 +231,9 @@ namespace RALTERIX.DesktopOperate
                     {
                         // A partition name is matched together with its system name, so partitions
                         // with the same name in different systems are computed separately.
-                        if (row["SmokeAreaPartitionName"].ToString().Equals(currSmokeAreaPartitionName) && row["strSmokeSystemName"].ToString().Equals(currSmokeSystemName))
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString().Equals(currSmokeAreaPartitionName) && row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName))
                         {
-                            realValue.Add(row["SmokeAreaName"].ToString());
+                            realValue.Add(row[Base64Strings.MainWindowStrings.GetStrings(32690)].ToString());
                         }
                     }
                     //防烟分区份烟量
@@ -240,9 +241,9 @@ namespace RALTERIX.DesktopOperate
                     //设置防烟分区下各烟区份烟量
                     foreach (DataRow row in SmokeSystemDataTable.Rows)
                     {
-                        if (row["SmokeAreaPartitionName"].ToString().Equals(currSmokeAreaPartitionName) && row["strSmokeSystemName"].ToString().Equals(currSmokeSystemName))
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString().Equals(currSmokeAreaPartitionName) && row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName))
                         {
-                            row["SmokeAreaQFSet"] = fUnits;
+                            row[Base64Strings.MainWindowStrings.GetStrings(32720)] = fUnits;
 
                         }
                     }
@@ -263,11 +264,11 @@ namespace RALTERIX.DesktopOperate
                 //设置烟控系统设计烟量
                 foreach (DataRow row in SmokeSystemDataTable.Rows)
                 {
-                    if (row["strSmokeSystemName"].ToString().Equals(currSmokeSystemName))
+                    if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName))
                     {
-                        // Every row of the system receives the same fMaxvalue. The report reads it
+                        // Every row of the system receives the same system flow. The report reads it
                         // back from the first matching row.
-                        row["fMaxvalue"] = maxValue;
+                        row[Base64Strings.MainWindowStrings.GetStrings(32614)] = maxValue;
                     }
                 }
             }
@@ -309,15 +310,15 @@ namespace RALTERIX.DesktopOperate
             List<NeighbourArea> neighbourAreaLists = new List<NeighbourArea>();
             foreach (DataRow row in NeighbourSmokeAreaDataTable.Rows)
             {
-                string currSmokeAreaOne = row["strSmokeAreaOne"].ToString();
-                string currSmokeAreaTwo = row["strSmokeAreaTwo"].ToString();
+                string currSmokeAreaOne = row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString();
+                string currSmokeAreaTwo = row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString();
                 // Each table row is compared against every unordered pair of names in the list, in
                 // either column order. Each stored pair is recorded in list order, i before j.
                 for (int i = 0; i < currSmokeAreaPartitionNames.Count - 1; i++)
                 {
                     for (int j = i + 1; j < currSmokeAreaPartitionNames.Count; j++)
                     {
-                        if (((row["strSmokeAreaOne"].ToString().Equals(currSmokeAreaPartitionNames[i])) && (row["strSmokeAreaTwo"].ToString().Equals(currSmokeAreaPartitionNames[j]))) || ((row["strSmokeAreaOne"].ToString().Equals(currSmokeAreaPartitionNames[j])) && (row["strSmokeAreaTwo"].ToString().Equals(currSmokeAreaPartitionNames[i]))))
+                        if (((row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString().Equals(currSmokeAreaPartitionNames[i])) && (row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString().Equals(currSmokeAreaPartitionNames[j]))) || ((row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString().Equals(currSmokeAreaPartitionNames[j])) && (row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString().Equals(currSmokeAreaPartitionNames[i]))))
                         {
                             NeighbourArea currNeighbourArea = new NeighbourArea();
                             currNeighbourArea.strAreaOne = currSmokeAreaPartitionNames[i];
@@ -393,11 +394,11 @@ namespace RALTERIX.DesktopOperate
             foreach (DataRow row in SmokeSystemDataTable.Rows)
             {
                 // The value is taken from the first row of this system, which relies on
-                // SmokeSystemCalculate having written the same fMaxvalue to all of its rows. If no
+                // SmokeSystemCalculate having written the same system flow to all of its rows. If no
                 // row matches, 0 is shown.
-                if (row["strSmokeSystemName"].ToString().Equals(currSmokeSystemName))
+                if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName))
                 {
-                    maxVlaue = Convert.ToDouble(row["fMaxvalue"]);
+                    maxVlaue = Convert.ToDouble(row[Base64Strings.MainWindowStrings.GetStrings(32614)]);
                     break;
                 }
             }
@@ -414,9 +415,9 @@ namespace RALTERIX.DesktopOperate
             List<double> allSmokeAreaPartitionMaxValues = new List<double>();
             foreach (DataRow row in SmokeSystemDataTable.Rows)
             {
-                if (row["strSmokeSystemName"].ToString().Equals(currSmokeSystemName))
+                if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName))
                 {
-                    allCurrSystemSmokeAreaPartitionLists.Add(row["SmokeAreaPartitionName"].ToString());
+                    allCurrSystemSmokeAreaPartitionLists.Add(row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString());
                 }
             }
             allCurrSystemSmokeAreaPartitionLists = allCurrSystemSmokeAreaPartitionLists.Distinct().ToList();
@@ -428,9 +429,9 @@ namespace RALTERIX.DesktopOperate
                 List<string> allSmokeAreas = new List<string>();
                 foreach (DataRow row in SmokeSystemDataTable.Rows)
                 {
-                    if (row["strSmokeSystemName"].ToString().Equals(currSmokeSystemName) && row["SmokeAreaPartitionName"].ToString().Equals(currSmokeAreaPartitionName))
+                    if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName) && row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString().Equals(currSmokeAreaPartitionName))
                     {
-                        allSmokeAreas.Add(row["SmokeAreaName"].ToString());
+                        allSmokeAreas.Add(row[Base64Strings.MainWindowStrings.GetStrings(32690)].ToString());
                     }
                 }
 
@@ -443,15 +444,15 @@ namespace RALTERIX.DesktopOperate
                 List<NeighbourArea> neighbourAreaLists = new List<NeighbourArea>();
                 foreach (DataRow row in NeighbourSmokeAreaDataTable.Rows)
                 {
-                    string currSmokeAreaOne = row["strSmokeAreaOne"].ToString();
-                    string currSmokeAreaTwo = row["strSmokeAreaTwo"].ToString();
+                    string currSmokeAreaOne = row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString();
+                    string currSmokeAreaTwo = row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString();
                     // Same pair search as in getMoreSmokeAreaValue, but it reads the neighbour
                     // table as passed in. Pairs are kept in list order, i before j.
                     for (int i = 0; i < allSmokeAreas.Count - 1; i++)
                     {
                         for (int j = i + 1; j < allSmokeAreas.Count; j++)
                         {
-                            if (((row["strSmokeAreaOne"].ToString().Equals(allSmokeAreas[i])) && (row["strSmokeAreaTwo"].ToString().Equals(allSmokeAreas[j]))) || ((row["strSmokeAreaOne"].ToString().Equals(allSmokeAreas[j])) && (row["strSmokeAreaTwo"].ToString().Equals(allSmokeAreas[i]))))
+                            if (((row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString().Equals(allSmokeAreas[i])) && (row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString().Equals(allSmokeAreas[j]))) || ((row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString().Equals(allSmokeAreas[j])) && (row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString().Equals(allSmokeAreas[i]))))
                             {
                                 NeighbourArea currNeighbourArea = new NeighbourArea();
                                 currNeighbourArea.strAreaOne = allSmokeAreas[i];

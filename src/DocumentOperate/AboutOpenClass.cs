@@ -36,8 +36,8 @@ namespace RALTERIX.DocumentOperate
                 {
                     return false;
                 }
-                SmokeSystemDataTable = OpenDataSet.Tables["smokeSystem"];
-                NeighbourSmokeAreaDataTable = OpenDataSet.Tables["neighbourSmokeArea"];
+                SmokeSystemDataTable = OpenDataSet.Tables[RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(4104)];
+                NeighbourSmokeAreaDataTable = OpenDataSet.Tables[RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(4148)];
                 var baseParamterDataTable = OpenDataSet.Tables["baseParameter"];
                 var systemDeviceDataTable = OpenDataSet.Tables["systemDevice"];
 
@@ -106,8 +106,8 @@ namespace RALTERIX.DocumentOperate
                 return false;
             }
 
-            SmokeSystemDataTable = OpenDataSet.Tables["smokeSystem"];
-            NeighbourSmokeAreaDataTable = OpenDataSet.Tables["neighbourSmokeArea"];
+            SmokeSystemDataTable = OpenDataSet.Tables[RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(4104)];
+            NeighbourSmokeAreaDataTable = OpenDataSet.Tables[RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(4148)];
             var systemDeviceDataTable = OpenDataSet.Tables["systemDevice"];
             var baseParamterDataTable = OpenDataSet.Tables["baseParameter"];
 

@@ -2,6 +2,7 @@ using RALTERIX.BaseClass;
 using RALTERIX.DataSet;
 using RALTERIX.DeskTopClass;
 using RALTERIX.DesktopOperate;
+using RALTERIX.Obfuscation;
 using RALTERIX.TalrobexRollingStock.SmokeInspection;
 using RALTERIX.Views_SmokeSystem;
 using ElbeRio;
@@ -145,7 +146,7 @@ namespace RALTERIX.Views
             dataset = new ForSaveDataSet();
             // The dataset lookup is overwritten on the next line, so the table from the caller is
             // the one in use.
-            InitSmokeSystemDataTable = dataset.Tables["AfterSmokeSystemDataTable"];
+            InitSmokeSystemDataTable = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
             InitSmokeSystemDataTable = SmokeSystemDataTable;
 
             AllNeighbourSmokeAreaList = new List<NeighbourArea>();
@@ -155,8 +156,8 @@ namespace RALTERIX.Views
             foreach (DataRow row in NeighbourSmokeAreaDataTable.Rows)
             {
                 nA = new NeighbourArea();
-                nA.strAreaOne = row["AreaOne"].ToString();
-                nA.strAreaTwo = row["AreaTwo"].ToString();
+                nA.strAreaOne = row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString();
+                nA.strAreaTwo = row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString();
                 AllNeighbourSmokeAreaList.Add(nA);
             }
 
@@ -185,7 +186,7 @@ namespace RALTERIX.Views
             UserSmokeAreaList = new List<string>();
             foreach (DataRow row in InitSmokeSystemDataTable.Rows)
             {
-                UserSmokeAreaList.Add(row["SmokeArea"].ToString());
+                UserSmokeAreaList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32690)].ToString());
             }
 
             //获取用户在初始化中没有设置好了的防烟分区（无归属）
@@ -213,7 +214,7 @@ namespace RALTERIX.Views
             List<string> InitSmokeSystemNameList = new List<string>();
             foreach (DataRow row in b.Rows)
             {
-                InitSmokeSystemNameList.Add(row["SmokeSystem"].ToString());
+                InitSmokeSystemNameList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString());
             }
             // Distinct keeps the first-seen order, so the system tabs are built in the order the
             // rows come.
@@ -229,9 +230,9 @@ namespace RALTERIX.Views
 
                 foreach (DataRow row in b.Rows)
                 {
-                    if (row["SmokeSystem"].ToString() == systemName)
+                    if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName)
                     {
-                        InitFireCompartmentNameList.Add(row["FireCompartment"].ToString());
+                        InitFireCompartmentNameList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString());
                     }
                 }
                 // Each compartment is built once per system, even though the table holds one row
@@ -256,20 +257,20 @@ namespace RALTERIX.Views
 
                     foreach (DataRow row in b.Rows)
                     {
-                        if (row["SmokeSystem"].ToString() == systemName
-                            && row["FireCompartment"].ToString() == compartmentName)
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName
+                            && row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString() == compartmentName)
                         {
-                            SmokeAreaNameList.Add(row["SmokeArea"].ToString());
+                            SmokeAreaNameList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32690)].ToString());
                         }
                     }
 
                     foreach (DataRow row in b.Rows)
                     {
-                        if (row["SmokeSystem"].ToString() == systemName)
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName)
                         {
                             // Every row of a system carries the same system flow as written by
                             // CreateDataSet, so the first match is enough.
-                            smokeSystem.dblSmokeSystemFlow = System.Convert.ToDouble(row["SmokeSystemFlow"]);
+                            smokeSystem.dblSmokeSystemFlow = System.Convert.ToDouble(row[Base64Strings.MainWindowStrings.GetStrings(32614)]);
                             smokeSystem.SmokeSystemFlow_TextBox.Text = smokeSystem.dblSmokeSystemFlow.ToString();
                             break;
                         }
@@ -324,12 +325,12 @@ namespace RALTERIX.Views
 
                     foreach (DataRow row in b.Rows)
                     {
-                        if (row["SmokeSystem"].ToString() == systemName
-                            && row["FireCompartment"].ToString() == compartmentName)
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName
+                            && row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString() == compartmentName)
                         {
                             // The compartment flow is read from the first row of this system and
                             // compartment. All of its rows hold the same value.
-                            fireCompartment.dblFireCompartmentSmokeFlow = System.Convert.ToDouble(row["FireCompartmentFlow"]);
+                            fireCompartment.dblFireCompartmentSmokeFlow = System.Convert.ToDouble(row[Base64Strings.MainWindowStrings.GetStrings(32720)]);
                             fireCompartment.FireCompartmentSmokeFlow_TextBox.Text = fireCompartment.dblFireCompartmentSmokeFlow.ToString();
                             break;
                         }
@@ -793,7 +794,7 @@ namespace RALTERIX.Views
         {
             // Rows are appended to the dataset's table. One row is written per smoke area, and
             // each row repeats its system and compartment flows.
-            DataTable dt = dataset.Tables["AfterSmokeSystemDataTable"];
+            DataTable dt = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
             List<string> BeSmokeSystemNameList = new List<string>();
 
             BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
@@ -815,11 +816,11 @@ namespace RALTERIX.Views
                     if (fireCompartment.SmokeAreaNameList.Count == 0)
                     {
                         DataRow emptyRow = dt.NewRow();
-                        emptyRow["SmokeSystem"] = SmokeSystemname;
-                        emptyRow["SmokeSystemFlow"] = 0d;
-                        emptyRow["FireCompartment"] = str;
-                        emptyRow["SmokeArea"] = "";
-                        emptyRow["FireCompartmentFlow"] = 0d;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32580)] = SmokeSystemname;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32614)] = 0d;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32648)] = str;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32690)] = "";
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32720)] = 0d;
                         dt.Rows.Add(emptyRow);
                     }
                     else
@@ -827,11 +828,11 @@ namespace RALTERIX.Views
                         foreach (string areaName in fireCompartment.SmokeAreaNameList)
                         {
                             DataRow areaRow = dt.NewRow();
-                            areaRow["SmokeSystem"] = SmokeSystemname;
-                            areaRow["SmokeSystemFlow"] = smokeSystem.dblSmokeSystemFlow;
-                            areaRow["FireCompartment"] = str;
-                            areaRow["SmokeArea"] = areaName;
-                            areaRow["FireCompartmentFlow"] = fireCompartment.dblFireCompartmentSmokeFlow;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32580)] = SmokeSystemname;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32614)] = smokeSystem.dblSmokeSystemFlow;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32648)] = str;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32690)] = areaName;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32720)] = fireCompartment.dblFireCompartmentSmokeFlow;
                             dt.Rows.Add(areaRow);
                         }
                     }
@@ -847,7 +848,7 @@ namespace RALTERIX.Views
         {
             // One row is written per stored adjacency pair of each compartment. Pairs are taken
             // from the compartments, not from the table that was loaded.
-            DataTable dt = dataset.Tables["AfterSmokeAreaNeighbourDataTable"];
+            DataTable dt = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4148)];
             List<string> BeSmokeSystemNameList = new List<string>();
 
             BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
@@ -865,8 +866,8 @@ namespace RALTERIX.Views
                     foreach (NeighbourArea nA in fireCompartment.NeighbourSmokeAreaList)
                     {
                         DataRow neighbourRow = dt.NewRow();
-                        neighbourRow["AreaOne"] = nA.strAreaOne;
-                        neighbourRow["AreaTwo"] = nA.strAreaTwo;
+                        neighbourRow[Base64Strings.MainWindowStrings.GetStrings(32854)] = nA.strAreaOne;
+                        neighbourRow[Base64Strings.MainWindowStrings.GetStrings(32890)] = nA.strAreaTwo;
                         dt.Rows.Add(neighbourRow);
                     }
                 }
