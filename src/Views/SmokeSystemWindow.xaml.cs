@@ -1135,6 +1135,7 @@ namespace RALTERIX.Views
         {
             // Closing by the title bar still reports the lock state to the caller.
             SmokeSystemWindowPassBool(isClickOK);
+            timer.Stop();
         }
 
         /// <summary>
