@@ -145,9 +145,11 @@ namespace RALTERIX.DeskTopClass
             //1、构造FireCompartment_Tree
             bool Flag = TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(FireCompartment_Tree, strSmokeSystemName, strFireCompartmentName, 0);
             // The compartment tab is created only when AddTvItemCheckExist returns false, so tree
-            // nodes and tabs are added as a pair.
+            // nodes and tabs are added as a pair; the name joins the list that the move handlers
+            // rebuild the tree from and that the window saves.
             if (Flag == false)
             {
+                strFireCompartmentNameList.Add(strFireCompartmentName);
                 TabControlOperate.AddFireCompartmentTabItem(FireCompartment_TabControl, strFireCompartmentName,
                 AllSmokeAreaFlowDc, AllSmokeAreaHeightDc);
             }

@@ -959,6 +959,9 @@ namespace RALTERIX.Views
                                                fireComportment.strFireCompartmentName);
                         renameFireCompartmentWindow.RenameFireCompartmentWindowPassValues += new RenameFireCompartmentWindowPassValuesEventHandle(GetNewFireCompartmentName);
 
+                        // Preset to the current name, so closing the dialog without a new name
+                        // leaves the list as it is.
+                        strNewFireCompartmentName = nowFireCompartmentName;
                         renameFireCompartmentWindow.ShowDialog();
                         // strNewFireCompartmentName changes only if the rename dialog raised its
                         // event. When the name changed, every matching entry in the system's name
