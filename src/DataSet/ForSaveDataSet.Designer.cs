@@ -114,10 +114,10 @@ namespace RALTERIX.DataSet {
             //防烟分区表与相邻防烟分区表（MainWindow 保存，AboutOpenClass 读取）
             table = base.Tables.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(4104));
             table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32580));
-            table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32614));
+            table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32614), typeof(double));
             table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32648));
             table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32690));
-            table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32720));
+            table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32720), typeof(double));
             table = base.Tables.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(4148));
             table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32854));
             table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32890));
@@ -156,16 +156,6 @@ namespace RALTERIX.DataSet {
             table.Columns.Add("dblGetOverForce", typeof(double));
             table.Columns.Add("dblDoorMaxDeltaPress", typeof(double));
             table.Columns.Add("isOK", typeof(bool));
-            //烟控系统窗口的结果表（SmokeSystemWindow）
-            table = base.Tables.Add("AfterSmokeSystemDataTable");
-            table.Columns.Add("SmokeSystem", typeof(string));
-            table.Columns.Add("SmokeSystemFlow", typeof(double));
-            table.Columns.Add("FireCompartment", typeof(string));
-            table.Columns.Add("SmokeArea", typeof(string));
-            table.Columns.Add("FireCompartmentFlow", typeof(double));
-            table = base.Tables.Add("AfterSmokeAreaNeighbourDataTable");
-            table.Columns.Add("AreaOne", typeof(string));
-            table.Columns.Add("AreaTwo", typeof(string));
         }
 
         /// <summary>

@@ -2,8 +2,10 @@ using RALTERIX.BaseClass;
 using RALTERIX.DataSet;
 using RALTERIX.DeskTopClass;
 using RALTERIX.DesktopOperate;
-using RALTERIX.SmokeBinarytreeClass;
+using RALTERIX.Obfuscation;
+using RALTERIX.TalrobexRollingStock.SmokeInspection;
 using RALTERIX.Views_SmokeSystem;
+using ElbeRio;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
@@ -144,7 +146,7 @@ namespace RALTERIX.Views
             dataset = new ForSaveDataSet();
             // The dataset lookup is overwritten on the next line, so the table from the caller is
             // the one in use.
-            InitSmokeSystemDataTable = dataset.Tables["AfterSmokeSystemDataTable"];
+            InitSmokeSystemDataTable = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
             InitSmokeSystemDataTable = SmokeSystemDataTable;
 
             AllNeighbourSmokeAreaList = new List<NeighbourArea>();
@@ -154,8 +156,8 @@ namespace RALTERIX.Views
             foreach (DataRow row in NeighbourSmokeAreaDataTable.Rows)
             {
                 nA = new NeighbourArea();
-                nA.strAreaOne = row["AreaOne"].ToString();
-                nA.strAreaTwo = row["AreaTwo"].ToString();
+                nA.strAreaOne = row[Base64Strings.MainWindowStrings.GetStrings(32854)].ToString();
+                nA.strAreaTwo = row[Base64Strings.MainWindowStrings.GetStrings(32890)].ToString();
                 AllNeighbourSmokeAreaList.Add(nA);
             }
 
@@ -184,7 +186,7 @@ namespace RALTERIX.Views
             UserSmokeAreaList = new List<string>();
             foreach (DataRow row in InitSmokeSystemDataTable.Rows)
             {
-                UserSmokeAreaList.Add(row["SmokeArea"].ToString());
+                UserSmokeAreaList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32690)].ToString());
             }
 
             //获取用户在初始化中没有设置好了的防烟分区（无归属）
@@ -195,7 +197,7 @@ namespace RALTERIX.Views
             FirstSmokeAreaList.Sort();
             // The left panel is filled only after the list is sorted, so the check boxes appear in
             // name order.
-            StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+            Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
             //获取用户在初始化中的设置的界面效果
 
@@ -212,7 +214,7 @@ namespace RALTERIX.Views
             List<string> InitSmokeSystemNameList = new List<string>();
             foreach (DataRow row in b.Rows)
             {
-                InitSmokeSystemNameList.Add(row["SmokeSystem"].ToString());
+                InitSmokeSystemNameList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString());
             }
             // Distinct keeps the first-seen order, so the system tabs are built in the order the
             // rows come.
@@ -220,7 +222,7 @@ namespace RALTERIX.Views
 
             foreach (string systemName in InitSmokeSystemNameList)
             {
-                SmokeSystem_TabControl.Build_SmokeSystem(systemName,
+                TabControlOperate.AddSmokeSystemTabItem(SmokeSystem_TabControl, systemName,
                                                          _AllMachineSmokeAreaFlowDc,
                                                          _AllMachineSmokeAreaHeightDc);
 
@@ -228,9 +230,9 @@ namespace RALTERIX.Views
 
                 foreach (DataRow row in b.Rows)
                 {
-                    if (row["SmokeSystem"].ToString() == systemName)
+                    if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName)
                     {
-                        InitFireCompartmentNameList.Add(row["FireCompartment"].ToString());
+                        InitFireCompartmentNameList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString());
                     }
                 }
                 // Each compartment is built once per system, even though the table holds one row
@@ -239,13 +241,13 @@ namespace RALTERIX.Views
 
                 foreach (string compartmentName in InitFireCompartmentNameList)
                 {
-                    TabItem nowItem = SmokeSystem_TabControl.Find_TabItem(systemName);//找防烟系统
+                    TabItem nowItem = TabControlOperate.GetTabItemByHeader(SmokeSystem_TabControl, systemName);//找防烟系统
                     SmokeSystem smokeSystem = nowItem.Content as SmokeSystem;
 
                     smokeSystem.strFireCompartmentNameList.Add(compartmentName);
-                    smokeSystem.FireCompartment_Tree.BuildTreeViewSubItem(smokeSystem.strSmokeSystemName, compartmentName);
+                    TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(smokeSystem.FireCompartment_Tree, smokeSystem.strSmokeSystemName, compartmentName, 0);
 
-                    smokeSystem.FireCompartment_TabControl.Build_FireCompartment(compartmentName,
+                    TabControlOperate.AddFireCompartmentTabItem(smokeSystem.FireCompartment_TabControl, compartmentName,
                          _AllMachineSmokeAreaFlowDc,
                          _AllMachineSmokeAreaHeightDc);
 
@@ -255,26 +257,26 @@ namespace RALTERIX.Views
 
                     foreach (DataRow row in b.Rows)
                     {
-                        if (row["SmokeSystem"].ToString() == systemName
-                            && row["FireCompartment"].ToString() == compartmentName)
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName
+                            && row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString() == compartmentName)
                         {
-                            SmokeAreaNameList.Add(row["SmokeArea"].ToString());
+                            SmokeAreaNameList.Add(row[Base64Strings.MainWindowStrings.GetStrings(32690)].ToString());
                         }
                     }
 
                     foreach (DataRow row in b.Rows)
                     {
-                        if (row["SmokeSystem"].ToString() == systemName)
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName)
                         {
                             // Every row of a system carries the same system flow as written by
                             // CreateDataSet, so the first match is enough.
-                            smokeSystem.dblSmokeSystemFlow = System.Convert.ToDouble(row["SmokeSystemFlow"]);
+                            smokeSystem.dblSmokeSystemFlow = System.Convert.ToDouble(row[Base64Strings.MainWindowStrings.GetStrings(32614)]);
                             smokeSystem.SmokeSystemFlow_TextBox.Text = smokeSystem.dblSmokeSystemFlow.ToString();
                             break;
                         }
                     }
 
-                    TabItem nowFCItem = smokeSystem.FireCompartment_TabControl.Find_TabItem(compartmentName);//找防火分区
+                    TabItem nowFCItem = TabControlOperate.GetTabItemByHeader(smokeSystem.FireCompartment_TabControl, compartmentName);//找防火分区
                     FireCompartment fireCompartment = nowFCItem.Content as FireCompartment;
 
                     fireCompartment.SmokeAreaNameList = SmokeAreaNameList;
@@ -297,8 +299,8 @@ namespace RALTERIX.Views
                     fireCompartment.NeighbourSmokeArea_ComboBox.SelectedIndex = fireCompartment.intNeighbourSmokeAreaComboBoxSelectedIndex;
                     fireCompartment.GroupBox_Show.Visibility = Visibility.Hidden;
 
-                    fireCompartment.FireCompartment_StackPanel.Clear_CheckBox();
-                    fireCompartment.FireCompartment_StackPanel.PushCheckBox(fireCompartment.SmokeAreaNameList);
+                    Checkbox_Methods.GlearCheckboxes(fireCompartment.FireCompartment_StackPanel);
+                    Checkbox_Methods.AddCheckBlocks(fireCompartment.FireCompartment_StackPanel, fireCompartment.SmokeAreaNameList);
 
                     // This visits each unordered pair of areas in the compartment once. Three
                     // areas give the pairs (0,1), (0,2), (1,2). For a pair stored in either order,
@@ -323,12 +325,12 @@ namespace RALTERIX.Views
 
                     foreach (DataRow row in b.Rows)
                     {
-                        if (row["SmokeSystem"].ToString() == systemName
-                            && row["FireCompartment"].ToString() == compartmentName)
+                        if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString() == systemName
+                            && row[Base64Strings.MainWindowStrings.GetStrings(32648)].ToString() == compartmentName)
                         {
                             // The compartment flow is read from the first row of this system and
                             // compartment. All of its rows hold the same value.
-                            fireCompartment.dblFireCompartmentSmokeFlow = System.Convert.ToDouble(row["FireCompartmentFlow"]);
+                            fireCompartment.dblFireCompartmentSmokeFlow = System.Convert.ToDouble(row[Base64Strings.MainWindowStrings.GetStrings(32720)]);
                             fireCompartment.FireCompartmentSmokeFlow_TextBox.Text = fireCompartment.dblFireCompartmentSmokeFlow.ToString();
                             break;
                         }
@@ -356,13 +358,13 @@ namespace RALTERIX.Views
         /// </summary>
         private void Child_BuildTreeViewNode()
         {
-            // Build_SmokeSystem runs only when Check_SmokeSystem returns true. Otherwise the
+            // AddSmokeSystemTabItem runs only when IsHeaderNameUnique returns true. Otherwise the
             // message is shown and no tab is added.
-            bool isExist = SmokeSystem_TabControl.Check_SmokeSystem(strSmokeSystemName);
+            bool isExist = TabControlOperate.IsHeaderNameUnique(SmokeSystem_TabControl, strSmokeSystemName);
 
             if (isExist)
             {
-                SmokeSystem_TabControl.Build_SmokeSystem(strSmokeSystemName,
+                TabControlOperate.AddSmokeSystemTabItem(SmokeSystem_TabControl, strSmokeSystemName,
                                                          _AllMachineSmokeAreaFlowDc,
                                                          _AllMachineSmokeAreaHeightDc);
             }
@@ -419,18 +421,18 @@ namespace RALTERIX.Views
         /// </summary>
         private void Child_FireCompartmentWindow()
         {
-            TabItem smokeSystemTabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+            TabItem smokeSystemTabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
 
             SmokeSystem smokeSystem = smokeSystemTabItem.Content as SmokeSystem;
             // The name is added to the list before the tree reports whether it exists. A tab is
-            // built only when BuildTreeViewSubItem returns false.
+            // built only when AddTvItemCheckExist returns false.
             smokeSystem.strFireCompartmentNameList.Add(strFireCompartmentName);
 
-            bool isExist = smokeSystem.FireCompartment_Tree.BuildTreeViewSubItem(smokeSystem.strSmokeSystemName,
-                                                                                 strFireCompartmentName);
+            bool isExist = TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(smokeSystem.FireCompartment_Tree, smokeSystem.strSmokeSystemName,
+                                                                                 strFireCompartmentName, 0);
             if (!isExist)
             {
-                smokeSystem.FireCompartment_TabControl.Build_FireCompartment(strFireCompartmentName,
+                TabControlOperate.AddFireCompartmentTabItem(smokeSystem.FireCompartment_TabControl, strFireCompartmentName,
                                                                              _AllMachineSmokeAreaFlowDc,
                                                                              _AllMachineSmokeAreaHeightDc);
             }
@@ -464,7 +466,7 @@ namespace RALTERIX.Views
                     return;
                 }
 
-                FireCompartment fireCompartment = SmokeSystem_TabControl.Find_FireCompartment();
+                FireCompartment fireCompartment = TabControlOperate.GetSelectedFireCompartment(SmokeSystem_TabControl);
                 if (fireCompartment == null)
                 {
                     MessageBox.Show("您还没有创建任何防火分区，无法执行该操作！");
@@ -478,7 +480,7 @@ namespace RALTERIX.Views
                     && fireCompartment != null)
                 {
                     List<string> AllCheckedBoxNameList = new List<string>();
-                    AllCheckedBoxNameList = StartSmokeArea_StackPanel.FindCheckedBoxName();
+                    AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(StartSmokeArea_StackPanel);
 
                     if (AllCheckedBoxNameList.Count > 0)
                     {
@@ -489,8 +491,8 @@ namespace RALTERIX.Views
                         thisSmokeAreaNameList = FirstSmokeAreaList.Except(AllCheckedBoxNameList).ToList();
                         FirstSmokeAreaList = thisSmokeAreaNameList;
                         FirstSmokeAreaList.Sort();
-                        StartSmokeArea_StackPanel.Clear_CheckBox();
-                        StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                        Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                         thisSmokeAreaNameList = new List<string>();
                         // Union drops duplicates, so adding an area already in the compartment
@@ -509,8 +511,8 @@ namespace RALTERIX.Views
                             }
                         }
 
-                        fireCompartment.FireCompartment_StackPanel.Clear_CheckBox();
-                        fireCompartment.FireCompartment_StackPanel.PushCheckBox(fireCompartment.SmokeAreaNameList);
+                        Checkbox_Methods.GlearCheckboxes(fireCompartment.FireCompartment_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(fireCompartment.FireCompartment_StackPanel, fireCompartment.SmokeAreaNameList);
 
                         fireCompartment.NeighbourSmokeArea_ComboBox.ItemsSource = fireCompartment.ToBuildNeighbourSmokeAreaNameList;
                         // Unlike the removal path, the earlier neighbour selection index is kept.
@@ -540,7 +542,7 @@ namespace RALTERIX.Views
 
                         fireCompartment.FireCompartmentSmokeFlow_TextBox.Text = fireCompartment.dblFireCompartmentSmokeFlow.ToString();
 
-                        SmokeSystem smokeSystem = fireCompartment.GetSmokeSystemByFireCompartment();
+                        SmokeSystem smokeSystem = FireCompartmentOperate.GetSmokeSystemByFireCompartment(fireCompartment);
                         smokeSystem.Calculate_SmokeSystemFlow(smokeSystem);
                     }
                 }
@@ -564,13 +566,13 @@ namespace RALTERIX.Views
 
             try
             {
-                FireCompartment fireCompartment = SmokeSystem_TabControl.Find_FireCompartment();
+                FireCompartment fireCompartment = TabControlOperate.GetSelectedFireCompartment(SmokeSystem_TabControl);
                 if (fireCompartment != null
                     && fireCompartment.FireCompartment_StackPanel != null
                     && fireCompartment.FireCompartment_StackPanel.Children.Count > 0)
                 {
                     List<string> AllCheckedBoxNameList = new List<string>();
-                    AllCheckedBoxNameList = fireCompartment.FireCompartment_StackPanel.FindCheckedBoxName();
+                    AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(fireCompartment.FireCompartment_StackPanel);
 
                     if (AllCheckedBoxNameList.Count > 0)
                     {
@@ -591,8 +593,8 @@ namespace RALTERIX.Views
                             }
                         }
 
-                        fireCompartment.FireCompartment_StackPanel.Clear_CheckBox();
-                        fireCompartment.FireCompartment_StackPanel.PushCheckBox(fireCompartment.SmokeAreaNameList);
+                        Checkbox_Methods.GlearCheckboxes(fireCompartment.FireCompartment_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(fireCompartment.FireCompartment_StackPanel, fireCompartment.SmokeAreaNameList);
 
                         fireCompartment.NeighbourSmokeArea_ComboBox.ItemsSource = fireCompartment.ToBuildNeighbourSmokeAreaNameList;
                         // Removing areas resets the neighbour selection to none, because the old
@@ -636,8 +638,8 @@ namespace RALTERIX.Views
                         thisSmokeAreaNameList = FirstSmokeAreaList.Union(AllCheckedBoxNameList).ToList();
                         FirstSmokeAreaList = thisSmokeAreaNameList;
                         FirstSmokeAreaList.Sort();
-                        StartSmokeArea_StackPanel.Clear_CheckBox();
-                        StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                        Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                         fireCompartment.dblFireCompartmentSmokeFlow = fireCompartment.
                             Calculate_FireComportment(fireCompartment.SmokeAreaNameList,
@@ -645,7 +647,7 @@ namespace RALTERIX.Views
 
                         fireCompartment.FireCompartmentSmokeFlow_TextBox.Text = fireCompartment.dblFireCompartmentSmokeFlow.ToString();
 
-                        SmokeSystem smokeSystem = fireCompartment.GetSmokeSystemByFireCompartment();
+                        SmokeSystem smokeSystem = FireCompartmentOperate.GetSmokeSystemByFireCompartment(fireCompartment);
                         smokeSystem.Calculate_SmokeSystemFlow(smokeSystem);
                     }
                 }
@@ -666,7 +668,7 @@ namespace RALTERIX.Views
             {
                 if (SmokeSystem_TabControl.Items.Count > 0)
                 {
-                    TabItem nowTabitem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                    TabItem nowTabitem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
 
                     string logInfor = "您确定要删除防烟系统：" + nowTabitem.Header.ToString() + "中的防烟分区吗？";
                     MessageBoxResult mr = MessageBox.Show(logInfor, "确认框", MessageBoxButton.YesNoCancel, MessageBoxImage.Asterisk);
@@ -694,8 +696,8 @@ namespace RALTERIX.Views
                             }
                         }
                         FirstSmokeAreaList.Sort();
-                        StartSmokeArea_StackPanel.Clear_CheckBox();
-                        StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                        Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                        Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                         SmokeSystem_TabControl.Items.Remove(nowTabitem);
                     }
@@ -723,12 +725,12 @@ namespace RALTERIX.Views
             {
                 if (SmokeSystem_TabControl.Items.Count > 0)
                 {
-                    TabItem smokesystemItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                    TabItem smokesystemItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
                     SmokeSystem smokeSystem = smokesystemItem.Content as SmokeSystem;
 
                     if (smokeSystem.FireCompartment_TabControl.Items.Count > 0)
                     {
-                        TabItem nowTabitem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                        TabItem nowTabitem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                         FireCompartment fireCompartment = nowTabitem.Content as FireCompartment;
 
                         string logInfor = "您确定要删除防火分区：" + nowTabitem.Header.ToString() + "中的防烟分区吗？";
@@ -747,18 +749,18 @@ namespace RALTERIX.Views
 
                             smokeSystem.FireCompartment_TabControl.Items.Remove(nowTabitem);
 
-                            smokeSystem.FireCompartment_Tree.DeleteTreeViewSubItem(compartmentName);
+                            TalrobexRSmokeTreeViewHelper.RemoveTvItem(smokeSystem.FireCompartment_Tree, compartmentName);
 
                             smokeSystem.strFireCompartmentNameList.Remove(compartmentName);
 
                             FirstSmokeAreaList.Sort();
-                            StartSmokeArea_StackPanel.Clear_CheckBox();
-                            StartSmokeArea_StackPanel.PushCheckBox(FirstSmokeAreaList);
+                            Checkbox_Methods.GlearCheckboxes(StartSmokeArea_StackPanel);
+                            Checkbox_Methods.AddCheckBlocks(StartSmokeArea_StackPanel, FirstSmokeAreaList);
 
                             // The system flow is recomputed after the removal. The flow box then
                             // shows whichever compartment is selected afterwards.
                             smokeSystem.Calculate_SmokeSystemFlow(smokeSystem);
-                            nowTabitem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                            nowTabitem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                             fireCompartment = nowTabitem.Content as FireCompartment;
                             if (fireCompartment != null)
                             {
@@ -792,21 +794,21 @@ namespace RALTERIX.Views
         {
             // Rows are appended to the dataset's table. One row is written per smoke area, and
             // each row repeats its system and compartment flows.
-            DataTable dt = dataset.Tables["AfterSmokeSystemDataTable"];
+            DataTable dt = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
             List<string> BeSmokeSystemNameList = new List<string>();
 
-            BeSmokeSystemNameList = SmokeSystem_TabControl.findAllSmokeSystemName();
+            BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
             foreach (string SmokeSystemname in BeSmokeSystemNameList)
             {
-                TabItem SmokeSystemItem = SmokeSystem_TabControl.Find_TabItem(SmokeSystemname);
+                TabItem SmokeSystemItem = TabControlOperate.GetTabItemByHeader(SmokeSystem_TabControl, SmokeSystemname);
                 SmokeSystem smokeSystem = SmokeSystemItem.Content as SmokeSystem;
 
                 foreach (string str in smokeSystem.strFireCompartmentNameList)
                 {
                     // Compartments are found by the names in strFireCompartmentNameList. That list
                     // must match the tab headers, which is why a rename updates it too.
-                    TabItem compartmentItem = smokeSystem.FireCompartment_TabControl.Find_TabItem(str);
+                    TabItem compartmentItem = TabControlOperate.GetTabItemByHeader(smokeSystem.FireCompartment_TabControl, str);
                     FireCompartment fireCompartment = compartmentItem.Content as FireCompartment;
 
                     // An empty compartment is still written, as one row with an empty area name
@@ -814,11 +816,11 @@ namespace RALTERIX.Views
                     if (fireCompartment.SmokeAreaNameList.Count == 0)
                     {
                         DataRow emptyRow = dt.NewRow();
-                        emptyRow["SmokeSystem"] = SmokeSystemname;
-                        emptyRow["SmokeSystemFlow"] = 0d;
-                        emptyRow["FireCompartment"] = str;
-                        emptyRow["SmokeArea"] = "";
-                        emptyRow["FireCompartmentFlow"] = 0d;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32580)] = SmokeSystemname;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32614)] = 0d;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32648)] = str;
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32690)] = "";
+                        emptyRow[Base64Strings.MainWindowStrings.GetStrings(32720)] = 0d;
                         dt.Rows.Add(emptyRow);
                     }
                     else
@@ -826,11 +828,11 @@ namespace RALTERIX.Views
                         foreach (string areaName in fireCompartment.SmokeAreaNameList)
                         {
                             DataRow areaRow = dt.NewRow();
-                            areaRow["SmokeSystem"] = SmokeSystemname;
-                            areaRow["SmokeSystemFlow"] = smokeSystem.dblSmokeSystemFlow;
-                            areaRow["FireCompartment"] = str;
-                            areaRow["SmokeArea"] = areaName;
-                            areaRow["FireCompartmentFlow"] = fireCompartment.dblFireCompartmentSmokeFlow;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32580)] = SmokeSystemname;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32614)] = smokeSystem.dblSmokeSystemFlow;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32648)] = str;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32690)] = areaName;
+                            areaRow[Base64Strings.MainWindowStrings.GetStrings(32720)] = fireCompartment.dblFireCompartmentSmokeFlow;
                             dt.Rows.Add(areaRow);
                         }
                     }
@@ -846,26 +848,26 @@ namespace RALTERIX.Views
         {
             // One row is written per stored adjacency pair of each compartment. Pairs are taken
             // from the compartments, not from the table that was loaded.
-            DataTable dt = dataset.Tables["AfterSmokeAreaNeighbourDataTable"];
+            DataTable dt = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4148)];
             List<string> BeSmokeSystemNameList = new List<string>();
 
-            BeSmokeSystemNameList = SmokeSystem_TabControl.findAllSmokeSystemName();
+            BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
             foreach (string SmokeSystemname in BeSmokeSystemNameList)
             {
-                TabItem SmokeSystemItem = SmokeSystem_TabControl.Find_TabItem(SmokeSystemname);
+                TabItem SmokeSystemItem = TabControlOperate.GetTabItemByHeader(SmokeSystem_TabControl, SmokeSystemname);
                 SmokeSystem smokeSystem = SmokeSystemItem.Content as SmokeSystem;
 
                 foreach (string str in smokeSystem.strFireCompartmentNameList)
                 {
-                    TabItem compartmentItem = smokeSystem.FireCompartment_TabControl.Find_TabItem(str);
+                    TabItem compartmentItem = TabControlOperate.GetTabItemByHeader(smokeSystem.FireCompartment_TabControl, str);
                     FireCompartment fireCompartment = compartmentItem.Content as FireCompartment;
 
                     foreach (NeighbourArea nA in fireCompartment.NeighbourSmokeAreaList)
                     {
                         DataRow neighbourRow = dt.NewRow();
-                        neighbourRow["AreaOne"] = nA.strAreaOne;
-                        neighbourRow["AreaTwo"] = nA.strAreaTwo;
+                        neighbourRow[Base64Strings.MainWindowStrings.GetStrings(32854)] = nA.strAreaOne;
+                        neighbourRow[Base64Strings.MainWindowStrings.GetStrings(32890)] = nA.strAreaTwo;
                         dt.Rows.Add(neighbourRow);
                     }
                 }
@@ -899,7 +901,7 @@ namespace RALTERIX.Views
         {
             try
             {
-                TabItem smokeSystemTabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                TabItem smokeSystemTabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
                 if (smokeSystemTabItem != null)
                 {
                     SmokeSystem smokeSystem = smokeSystemTabItem.Content as SmokeSystem;
@@ -941,13 +943,13 @@ namespace RALTERIX.Views
 
             try
             {
-                TabItem smokeSystemTabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+                TabItem smokeSystemTabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
                 if (smokeSystemTabItem != null)
                 {
                     SmokeSystem smokeSystem = smokeSystemTabItem.Content as SmokeSystem;
                     if (smokeSystem != null)
                     {
-                        TabItem fireComportmentTabItem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                        TabItem fireComportmentTabItem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                         FireCompartment fireComportment = fireComportmentTabItem.Content as FireCompartment;
 
 
@@ -957,6 +959,9 @@ namespace RALTERIX.Views
                                                fireComportment.strFireCompartmentName);
                         renameFireCompartmentWindow.RenameFireCompartmentWindowPassValues += new RenameFireCompartmentWindowPassValuesEventHandle(GetNewFireCompartmentName);
 
+                        // Preset to the current name, so closing the dialog without a new name
+                        // leaves the list as it is.
+                        strNewFireCompartmentName = nowFireCompartmentName;
                         renameFireCompartmentWindow.ShowDialog();
                         // strNewFireCompartmentName changes only if the rename dialog raised its
                         // event. When the name changed, every matching entry in the system's name
@@ -997,7 +1002,7 @@ namespace RALTERIX.Views
         {
             // This fires for the nested tab controls as well, because SelectionChanged bubbles.
             // The boxes show the flows of the current system and its selected compartment.
-            TabItem smokesystemtabItem = SmokeSystem_TabControl.Find_NowSelected_TabItem();
+            TabItem smokesystemtabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
             if(smokesystemtabItem != null)
             {
                 object systemContent = smokesystemtabItem.Content;
@@ -1012,13 +1017,13 @@ namespace RALTERIX.Views
                     SmokeSystemFlow_TextBox.Text = smokeSystem.dblSmokeSystemFlow.ToString();
 
                     List<string> FireCompartmentList = new List<string>();
-                    FireCompartmentList = smokeSystem.FireCompartment_Tree.GetCurrentTreeViewSubItem();
+                    FireCompartmentList = TalrobexRSmokeTreeViewHelper.GetTvRootChildText(smokeSystem.FireCompartment_Tree);
 
                     // The compartment flow box is updated only when the system's tree has
                     // compartment items.
                     if(FireCompartmentList != null && FireCompartmentList.Count>0)
                     {
-                        TabItem fireCompartmenttabItem = smokeSystem.FireCompartment_TabControl.Find_NowSelected_TabItem();
+                        TabItem fireCompartmenttabItem = TabControlOperate.GetSelectedTabItem(smokeSystem.FireCompartment_TabControl);
                         if (fireCompartmenttabItem != null)
                         {
                             object compartmentContent = fireCompartmenttabItem.Content;
@@ -1133,6 +1138,7 @@ namespace RALTERIX.Views
         {
             // Closing by the title bar still reports the lock state to the caller.
             SmokeSystemWindowPassBool(isClickOK);
+            timer.Stop();
         }
 
         /// <summary>
