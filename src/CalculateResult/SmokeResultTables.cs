@@ -6,7 +6,7 @@ namespace RALTERIX.CalculateResult
     partial class SmokeResultTables
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-private static System.Data.DataTable BuildTable_Three(RALTERIX.DeskTopClass.Smoke b,int d)
+internal static System.Data.DataTable BuildTable_Three(RALTERIX.DeskTopClass.Smoke b,int d)
         {
             // A new DataSet is created on every call, so the returned table belongs to that fresh
             // set and rows from earlier calls never carry over.

@@ -14,7 +14,7 @@ namespace RALTERIX.DeskTopForm
         /// read from smoke here; no value is computed except the ×1000 scaling below.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static DataTable GetCornerResultTable(Smoke smoke, int resultType)
+        internal static DataTable GetCornerResultTable(Smoke smoke, int resultType)
         {
             DataSet1 dataSet = new DataSet1();
             DataTable table = dataSet.DataTable2;

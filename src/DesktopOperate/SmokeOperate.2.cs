@@ -3,9 +3,9 @@ using RALTERIX.DataSet;
 using System.Data;
 using System.Runtime.CompilerServices;
 
-namespace JYklqVlSyLCZh7cdr6
+namespace RALTERIX.DesktopOperate
 {
-    partial class yQg937P6qe0mmkyurN
+    partial class SmokeOperate
     {
 
         /// <summary>
@@ -15,7 +15,7 @@ namespace JYklqVlSyLCZh7cdr6
         /// table with two rows.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DataTable MOn6XvRuGv(RALTERIX.DeskTopClass.Smoke current ,int id)
+        public static DataTable GetOneSmokeDataTable(RALTERIX.DeskTopClass.Smoke current ,int id)
         {
             // A new dataset on every call keeps rows from different saves apart; reusing one
             // instance would pile rows up in the same table.
@@ -32,12 +32,12 @@ namespace JYklqVlSyLCZh7cdr6
             // The caller's id goes into the row unchanged; this method does not check it for zero,
             // negative or duplicate values.
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4316)] = id;
-            newRow["strName"] = current.strName;
-            newRow["intSmokePositionSelectedIndex"] = current.intSmokePositionSelectedIndex;
-            newRow["strSmokePositionName"] = current.strSmokePositionName;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724)] = current.strName;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4742)] = current.intSmokePositionSelectedIndex;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4804)] = current.strSmokePositionName;
 
-            newRow["intAboutSmokePositionSelectedIndex"] = current.intAboutSmokePositionSelectedIndex;
-            newRow["strAboutSmokePositionName"] = current.strAboutSmokePositionName;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4848)] = current.intAboutSmokePositionSelectedIndex;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4920)] = current.strAboutSmokePositionName;
 
             // The smoke category is saved as an integer flag: MachineSmoke becomes 0 and any other
             // category becomes 1. Any code that reads the row back must use the same mapping, and
@@ -50,14 +50,14 @@ namespace JYklqVlSyLCZh7cdr6
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4974)] = 1;
             }
-            // The column name and the property name are spelled differently, so match each pair by
-            // hand when renaming either one.
-            newRow["dblSmokeArea_One"] = current.dblSomkeArea_One;
-            newRow["dblBuildingHeight_One"] = current.dblBuildingHeight_One;
-            newRow["dblDesignNoSmokeHeight_One"] = current.dblDesignNoSmokeHeight_One;
-            newRow["dblSmokeFlowEachArea_One"] = current.dblSmokeFlowEachArea_One;
-            newRow["isCalculateHeatFreedRate_One"] = current.isCalculateHeatFreedRate_One;
-            newRow["intBuildingCategroySelctedIndex_One"] = current.intBuildingCategroySelctedIndex_One;
+            // Every column is named by the same string-table id the open code (SmokeOperate.3)
+            // reads the field back from, so a save opens again field for field.
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5018)] = current.dblSomkeArea_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5054)] = current.dblBuildingHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5100)] = current.dblDesignNoSmokeHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5156)] = current.dblSmokeFlowEachArea_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7888)] = current.isCalculateHeatFreedRate_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7948)] = current.intBuildingCategroySelctedIndex_One;
             // Sprinkler presence for method One is saved as 0 for NoSpray and 1 for anything else.
             // Methods Two to Seven below use the same 0/1 encoding, each in its own column.
             if(current.currHasSpray_One == Smoke.HasSpray.NoSpray)
@@ -71,40 +71,40 @@ namespace JYklqVlSyLCZh7cdr6
 
             // Both the entered heat release value and the calculated one are saved, together with
             // the isCalculate flag for the method, so either value can be restored later.
-            newRow["dblHeatFreedRateValue_One"] = current.dblHeatFreedRateValue_One;
-            newRow["intFireCategorySelectedIndex_One"] = current.intFireCategorySelectedIndex_One;
-            newRow["strFireCategoryName_One"] = current.strFireCategoryName_One;
-            newRow["dblFireRiseCoefficient_One"] = current.dblFireRiseCoefficient_One;
-            newRow["dblFireRiseTime_One"] = current.dblFireRiseTime_One;
-            newRow["dblHeatFreedRateCalculateValue_One"] = current.dblHeatFreedRateCalculateValue_One;
-            newRow["dblOutletDownSmokeHeight_One"] = current.dblOutletDownSmokeHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8064)] = current.dblHeatFreedRateValue_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8118)] = current.intFireCategorySelectedIndex_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8186)] = current.strFireCategoryName_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8236)] = current.dblFireRiseCoefficient_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8292)] = current.dblFireRiseTime_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8334)] = current.dblHeatFreedRateCalculateValue_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8406)] = current.dblOutletDownSmokeHeight_One;
 
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11736)] = current.dblAirInletTotalArea_One;
-            newRow["dblSmokeOutletWindowCoefficient_One"] = current.dblSmokeOutletWindowCoefficient_One;
-            newRow["dblNatrualDownSmokyHeight_One"] = current.dblNatrualDownSmokyHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11788)] = current.dblSmokeOutletWindowCoefficient_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11862)] = current.dblNatrualDownSmokyHeight_One;
 
-            newRow["dblSmokeOutletTotalArea_One"] = current.dblSmokeOutletTotalArea_One;
-            newRow["intIsNatrualWindowCalculate_One"] = current.intIsNatrualWindowCalculate_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11924)] = current.dblSmokeOutletTotalArea_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11982)] = current.intIsNatrualWindowCalculate_One;
 
-            newRow["dblSingle_DoubleBuildingHeight_One"] = current.dblSingle_DoubleBuildingHeight_One;
-            newRow["dblDeltaHeight_One"] = current.dblDeltaHeight_One;
-            newRow["dblTopLayerBuildingHeight_One"] = current.dblTopLayerBuildingHeight_One;
-            newRow["dblTopLayerDesignNoSmokeHeight_One"] = current.dblTopLayerDesignNoSmokeHeight_One;
-            newRow["dblFuelFaceToBottomHeight_One"] = current.dblFuelFaceToBottomHeight_One;
-            newRow["dblSingleBuildingFuelFaceToBottomHeight_One"] = current.dblSingleBuildingFuelFaceToBottomHeight_One;
-            newRow["dblSingleBuildingDesignNoSmokeHeight_One"] = current.dblSingleBuildingDesignNoSmokeHeight_One;
-            newRow["isSingleBuilding_One"] = current.isSingleBuilding_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13980)] = current.dblSingle_DoubleBuildingHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14052)] = current.dblDeltaHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14092)] = current.dblTopLayerBuildingHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14154)] = current.dblTopLayerDesignNoSmokeHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14226)] = current.dblFuelFaceToBottomHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14288)] = current.dblSingleBuildingFuelFaceToBottomHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14378)] = current.dblSingleBuildingDesignNoSmokeHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14462)] = current.isSingleBuilding_One;
 
-            newRow["dblMinNoSmokeHeight_One"] = current.dblMinNoSmokeHeight_One;
-            newRow["dblMinSmokeHeight_One"] = current.dblMinSmokeHeight_One;
-            newRow["dblDesignSmokeHeight_One"] = current.dblDesignSmokeHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15574)] = current.dblMinNoSmokeHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15624)] = current.dblMinSmokeHeight_One;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15670)] = current.dblDesignSmokeHeight_One;
 
 
 
             // Method Two has no smoke flow per area column and, unlike method One, also saves the
             // building category name next to its index.
-            newRow["intBuildingCategroySelctedIndex_Two"] = current.intBuildingCategroySelctedIndex_Two;
-            newRow["strBuildingCategroyName_Two"] = current.strBuildingCategroyName_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5208)] = current.intBuildingCategroySelctedIndex_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5332)] = current.strBuildingCategroyName_Two;
             if(current.currHasSpray_Two == Smoke.HasSpray.NoSpray)
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5390)] = 0;
@@ -113,31 +113,30 @@ namespace JYklqVlSyLCZh7cdr6
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5390)] = 1;
             }
-            newRow["dblSmokeArea_Two"] = current.dblSmokeArea_Two;
-            newRow["dblBuildingHeight_Two"] = current.dblBuildingHeight_Two;
-            newRow["dblMinNoSmokeHeight_Two"] = current.dblMinNoSmokeHeight_Two;
-            newRow["dblDesignNoSmokeHeight_Two"] = current.dblDesignNoSmokeHeight_Two;
-            newRow["dblDesignSmokeHeight_Two"] = current.dblDesignSmokeHeight_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5432)] = current.dblSmokeArea_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5468)] = current.dblBuildingHeight_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5514)] = current.dblMinNoSmokeHeight_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5564)] = current.dblDesignNoSmokeHeight_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5878)] = current.dblDesignSmokeHeight_Two;
 
-            // These single/double-layer fields are read from properties with no _Two suffix, while
-            // the column names in the next lines do carry _Two. Keep this pairing when renaming,
-            // because methods One, Five and Six use suffixed properties for the same data.
-            newRow["dblSingle_DoubleBuildingHeight"] = current.dblSingle_DoubleBuildingHeight;
-            newRow["dblDeltaHeight"] = current.dblDeltaHeight;
-            newRow["dblTopLayerBuildingHeight_Two"] = current.dblTopLayerBuildingHeight;
-            newRow["dblTopLayerDesignNoSmokeHeight_Two"] = current.dblTopLayerDesignNoSmokeHeight;
+            // These single/double-layer fields of method Two are properties with no _Two suffix,
+            // while methods One, Five and Six use suffixed properties for the same data.
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5620)] = current.dblSingle_DoubleBuildingHeight;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7512)] = current.dblDeltaHeight;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7544)] = current.dblTopLayerBuildingHeight;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7656)] = current.dblTopLayerDesignNoSmokeHeight;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7834)] = current.dblFuelFaceToBottomHeight;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5684)] = current.dblSingleBuildingFuelFaceToBottomHeight;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5766)] = current.dblSingleBuildingDesignNoSmokeHeight;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5842)] = current.isSingleBuilding;
-            newRow["isCalculateHeatFreedRate_Two"] = current.isCalculateHeatFreedRate_Two;
-            newRow["intFireCategorySelectedIndex_Two"] = current.intFireCategorySelectedIndex_Two;
-            newRow["strFireCategoryName_Two"] = current.strFireCategoryName_Two;
-            newRow["dblFireRiseCoefficient_Two"] = current.dblFireRiseCoefficient_Two;
-            newRow["dblFireRiseTime_Two"] = current.dblFireRiseTime_Two;
-            newRow["dblHeatFreedRateCalculateValue_Two"] = current.dblHeatFreedRateCalculateValue_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8466)] = current.isCalculateHeatFreedRate_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5930)] = current.intFireCategorySelectedIndex_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5998)] = current.strFireCategoryName_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8526)] = current.dblFireRiseCoefficient_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6048)] = current.dblFireRiseTime_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8582)] = current.dblHeatFreedRateCalculateValue_Two;
 
-            newRow["dblHeatFreedRateValue_Two"] = current.dblHeatFreedRateValue_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6090)] = current.dblHeatFreedRateValue_Two;
             // The spill plume choice is saved as 0 for AxisPlume, 1 for BalconyPlum and 2 for
             // every other value. Adding another enum member would save it as 2 as well, so the
             // column can no longer tell it apart from the existing third case.
@@ -175,17 +174,17 @@ namespace JYklqVlSyLCZh7cdr6
             }
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6656)] = current.dblOutletDownSmokeHeight_Two;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12048)] = current.dblAirInletTotalArea_Two;
-            newRow["dblSmokeOutletWindowCoefficient_Two"] = current.dblSmokeOutletWindowCoefficient_Two;
-            newRow["dblNatrualDownSmokyHeight_Two"] = current.dblNatrualDownSmokyHeight_Two;
-            newRow["dblSmokeOutletTotalArea_Two"] = current.dblSmokeOutletTotalArea_Two;
-            newRow["intIsNatrualWindowCalculate_Two"] = current.intIsNatrualWindowCalculate_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12100)] = current.dblSmokeOutletWindowCoefficient_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12174)] = current.dblNatrualDownSmokyHeight_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12236)] = current.dblSmokeOutletTotalArea_Two;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12294)] = current.intIsNatrualWindowCalculate_Two;
 
             // Method Three saves no smoke area column; its block starts at the building height.
-            newRow["dblBuildingHeight_Three"] = current.dblBuildingHeight_Three;
-            newRow["dblMinNoSmokeHeight_Three"] = current.dblMinNoSmokeHeight_Three;
-            newRow["dblDesignNoSmokeHeight_Three"] = current.dblDesignNoSmokeHeight_Three;
-            newRow["isCalculateHeatFreedRate_Three"] = current.isCalculateHeatFreedRate_Three;
-            newRow["intBuildingCategroySelctedIndex_Three"] = current.intBuildingCategroySelctedIndex_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6716)] = current.dblBuildingHeight_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6826)] = current.dblMinNoSmokeHeight_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6766)] = current.dblDesignNoSmokeHeight_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8654)] = current.isCalculateHeatFreedRate_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8718)] = current.intBuildingCategroySelctedIndex_Three;
             if (current.currHasSpray_Three == Smoke.HasSpray.NoSpray)
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8796)] = 0;
@@ -195,27 +194,27 @@ namespace JYklqVlSyLCZh7cdr6
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8796)] = 1;
             }
 
-            newRow["dblHeatFreedRateValue_Three"] = current.dblHeatFreedRateValue_Three;
-            newRow["intFireCategorySelectedIndex_Three"] = current.intFireCategorySelectedIndex_Three;
-            newRow["strFireCategoryName_Three"] = current.strFireCategoryName_Three;
-            newRow["dblFireRiseCoefficient_Three"] = current.dblFireRiseCoefficient_Three;
-            newRow["dblFireRiseTime_Three"] = current.dblFireRiseTime_Three;
-            newRow["dblHeatFreedRateCalculateValue_Three"] = current.dblHeatFreedRateCalculateValue_Three;
-            newRow["dblOutletDownSmokeHeight_Three"] = current.dblOutletDownSmokeHeight_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8842)] = current.dblHeatFreedRateValue_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8900)] = current.intFireCategorySelectedIndex_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(8972)] = current.strFireCategoryName_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9026)] = current.dblFireRiseCoefficient_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9086)] = current.dblFireRiseTime_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9132)] = current.dblHeatFreedRateCalculateValue_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9208)] = current.dblOutletDownSmokeHeight_Three;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12360)] = current.dblAirInletTotalArea_Three;
-            newRow["dblSmokeOutletWindowCoefficient_Three"] = current.dblSmokeOutletWindowCoefficient_Three;
-            newRow["dblNatrualDownSmokyHeight_Three"] = current.dblNatrualDownSmokyHeight_Three;
-            newRow["dblSmokeOutletTotalArea_Three"] = current.dblSmokeOutletTotalArea_Three;
-            newRow["intIsNatrualWindowCalculate_Three"] = current.intIsNatrualWindowCalculate_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12416)] = current.dblSmokeOutletWindowCoefficient_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12494)] = current.dblNatrualDownSmokyHeight_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12560)] = current.dblSmokeOutletTotalArea_Three;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12622)] = current.intIsNatrualWindowCalculate_Three;
 
             // Method Four adds a smoke flow per area column, the same as method One.
-            newRow["dblSmokeArea_Four"] = current.dblSmokeArea_Four;
-            newRow["dblBuildingHeight_Four"] = current.dblBuildingHeight_Four;
-            newRow["dblMinNoSmokeHeight_Four"] = current.dblMinNoSmokeHeight_Four;
-            newRow["dblDesignNoSmokeHeight_Four"] = current.dblDesignNoSmokeHeight_Four;
-            newRow["dblSmokeFlowEachArea_Four"] = current.dblSmokeFlowEachArea_Four;
-            newRow["isCalculateHeatFreedRate_Four"] = current.isCalculateHeatFreedRate_Four;
-            newRow["intBuildingCategroySelctedIndex_Four"] = current.intBuildingCategroySelctedIndex_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6880)] = current.dblSmokeArea_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6918)] = current.dblBuildingHeight_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6966)] = current.dblMinNoSmokeHeight_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7018)] = current.dblDesignNoSmokeHeight_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7076)] = current.dblSmokeFlowEachArea_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9272)] = current.isCalculateHeatFreedRate_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9334)] = current.intBuildingCategroySelctedIndex_Four;
             if (current.currHasSpray_Four == Smoke.HasSpray.NoSpray)
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9410)] = 0;
@@ -225,29 +224,29 @@ namespace JYklqVlSyLCZh7cdr6
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9410)] = 1;
             }
 
-            newRow["dblHeatFreedRateValue_Four"] = current.dblHeatFreedRateValue_Four;
-            newRow["intFireCategorySelectedIndex_Four"] = current.intFireCategorySelectedIndex_Four;
-            newRow["strFireCategoryName_Four"] = current.strFireCategoryName_Four;
-            newRow["dblFireRiseCoefficient_Four"] = current.dblFireRiseCoefficient_Four;
-            newRow["dblFireRiseTime_Four"] = current.dblFireRiseTime_Four;
-            newRow["dblHeatFreedRateCalculateValue_Four"] = current.dblHeatFreedRateCalculateValue_Four;
-            newRow["dblOutletDownSmokeHeight_Four"] = current.dblOutletDownSmokeHeight_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9454)] = current.dblHeatFreedRateValue_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9510)] = current.intFireCategorySelectedIndex_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9580)] = current.strFireCategoryName_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9632)] = current.dblFireRiseCoefficient_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9690)] = current.dblFireRiseTime_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9734)] = current.dblHeatFreedRateCalculateValue_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9808)] = current.dblOutletDownSmokeHeight_Four;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12692)] = current.dblAirInletTotalArea_Four;
-            newRow["dblSmokeOutletWindowCoefficient_Four"] = current.dblSmokeOutletWindowCoefficient_Four;
-            newRow["dblNatrualDownSmokyHeight_Four"] = current.dblNatrualDownSmokyHeight_Four;
-            newRow["dblSmokeOutletTotalArea_Four"] = current.dblSmokeOutletTotalArea_Four;
-            newRow["intIsNatrualWindowCalculate_Four"] = current.intIsNatrualWindowCalculate_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12746)] = current.dblSmokeOutletWindowCoefficient_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12822)] = current.dblNatrualDownSmokyHeight_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12886)] = current.dblSmokeOutletTotalArea_Four;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(12946)] = current.intIsNatrualWindowCalculate_Four;
 
 
             // Methods Five and Six save a natural maximum smoke speed column. Method Five also
             // saves a maximum smoke flow for the surrounding area, and neither of them has a smoke
             // area column.
-            newRow["dblAroundMaxSmokeFlow_Five"] = current.dblAroundMaxSmokeFlow_Five;
-            newRow["dblBuildingHeight_Five"] = current.dblBuildingHeight_Five;
-            newRow["dblDesignNoSmokeHeight_Five"] = current.dblDesignNoSmokeHeight_Five;
-            newRow["dblNatrualMaxSmokeSpeed_Five"] = current.dblNatrualMaxSmokeSpeed_Five;
-            newRow["isCalculateHeatFreedRate_Five"] = current.isCalculateHeatFreedRate_Five;
-            newRow["intBuildingCategroySelctedIndex_Five"] = current.intBuildingCategroySelctedIndex_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7130)] = current.dblAroundMaxSmokeFlow_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7186)] = current.dblBuildingHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7234)] = current.dblDesignNoSmokeHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7292)] = current.dblNatrualMaxSmokeSpeed_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9870)] = current.isCalculateHeatFreedRate_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(9932)] = current.intBuildingCategroySelctedIndex_Five;
             if (current.currHasSpray_Five == Smoke.HasSpray.NoSpray)
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10008)] = 0;
@@ -257,41 +256,41 @@ namespace JYklqVlSyLCZh7cdr6
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10008)] = 1;
             }
 
-            newRow["dblHeatFreedRateValue_Five"] = current.dblHeatFreedRateValue_Five;
-            newRow["intFireCategorySelectedIndex_Five"] = current.intFireCategorySelectedIndex_Five;
-            newRow["strFireCategoryName_Five"] = current.strFireCategoryName_Five;
-            newRow["dblFireRiseCoefficient_Five"] = current.dblFireRiseCoefficient_Five;
-            newRow["dblFireRiseTime_Five"] = current.dblFireRiseTime_Five;
-            newRow["dblHeatFreedRateCalculateValue_Five"] = current.dblHeatFreedRateCalculateValue_Five;
-            newRow["dblOutletDownSmokeHeight_Five"] = current.dblOutletDownSmokeHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10052)] = current.dblHeatFreedRateValue_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10108)] = current.intFireCategorySelectedIndex_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10178)] = current.strFireCategoryName_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10230)] = current.dblFireRiseCoefficient_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10288)] = current.dblFireRiseTime_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10332)] = current.dblHeatFreedRateCalculateValue_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10406)] = current.dblOutletDownSmokeHeight_Five;
 
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13014)] = current.dblAirInletTotalArea_Five;
-            newRow["dblSmokeOutletWindowCoefficient_Five"] = current.dblSmokeOutletWindowCoefficient_Five;
-            newRow["dblNatrualDownSmokyHeight_Five"] = current.dblNatrualDownSmokyHeight_Five;
-            newRow["dblSmokeOutletTotalArea_Five"] = current.dblSmokeOutletTotalArea_Five;
-            newRow["intIsNatrualWindowCalculate_Five"] = current.intIsNatrualWindowCalculate_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13068)] = current.dblSmokeOutletWindowCoefficient_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13144)] = current.dblNatrualDownSmokyHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13208)] = current.dblSmokeOutletTotalArea_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13268)] = current.intIsNatrualWindowCalculate_Five;
 
 
             // This single/double-layer block mirrors the one in method One, but here each column
             // is filled from its matching _Five property.
-            newRow["dblSingle_DoubleBuildingHeight_Five"] = current.dblSingle_DoubleBuildingHeight_Five;
-            newRow["dblDeltaHeight_Five"] = current.dblDeltaHeight_Five;
-            newRow["dblTopLayerBuildingHeight_Five"] = current.dblTopLayerBuildingHeight_Five;
-            newRow["dblTopLayerDesignNoSmokeHeight_Five"] = current.dblTopLayerDesignNoSmokeHeight_Five;
-            newRow["dblFuelFaceToBottomHeight_Five"] = current.dblFuelFaceToBottomHeight_Five;
-            newRow["dblSingleBuildingFuelFaceToBottomHeight_Five"] = current.dblSingleBuildingFuelFaceToBottomHeight_Five;
-            newRow["dblSingleBuildingDesignNoSmokeHeight_Five"] = current.dblSingleBuildingDesignNoSmokeHeight_Five;
-            newRow["isSingleBuilding_Five"] = current.isSingleBuilding_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14506)] = current.dblSingle_DoubleBuildingHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14580)] = current.dblDeltaHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14622)] = current.dblTopLayerBuildingHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14686)] = current.dblTopLayerDesignNoSmokeHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14760)] = current.dblFuelFaceToBottomHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14824)] = current.dblSingleBuildingFuelFaceToBottomHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(14916)] = current.dblSingleBuildingDesignNoSmokeHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15002)] = current.isSingleBuilding_Five;
 
-            newRow["dblMinNoSmokeHeight_Five"] = current.dblMinNoSmokeHeight_Five;
-            newRow["dblMinSmokeHeight_Five"] = current.dblMinSmokeHeight_Five;
-            newRow["dblDesignSmokeHeight_Five"] = current.dblDesignSmokeHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15722)] = current.dblMinNoSmokeHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15774)] = current.dblMinSmokeHeight_Five;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15822)] = current.dblDesignSmokeHeight_Five;
 
-            newRow["dblBuildingHeight_Six"] = current.dblBuildingHeight_Six;
-            newRow["dblDesignNoSmokeHeight_Six"] = current.dblDesignNoSmokeHeight_Six;
-            newRow["dblNatrualMaxSmokeSpeed_Six"] = current.dblNatrualMaxSmokeSpeed_Six;
-            newRow["isCalculateHeatFreedRate_Six"] = current.isCalculateHeatFreedRate_Six;
-            newRow["intBuildingCategroySelctedIndex_Six"] = current.intBuildingCategroySelctedIndex_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7352)] = current.dblBuildingHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7398)] = current.dblDesignNoSmokeHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(7454)] = current.dblNatrualMaxSmokeSpeed_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10468)] = current.isCalculateHeatFreedRate_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10528)] = current.intBuildingCategroySelctedIndex_Six;
             if (current.currHasSpray_Six == Smoke.HasSpray.NoSpray)
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10602)] = 0;
@@ -301,41 +300,41 @@ namespace JYklqVlSyLCZh7cdr6
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10602)] = 1;
             }
 
-            newRow["dblHeatFreedRateValue_Six"] = current.dblHeatFreedRateValue_Six;
-            newRow["intFireCategorySelectedIndex_Six"] = current.intFireCategorySelectedIndex_Six;
-            newRow["strFireCategoryName_Six"] = current.strFireCategoryName_Six;
-            newRow["dblFireRiseCoefficient_Six"] = current.dblFireRiseCoefficient_Six;
-            newRow["dblFireRiseTime_Six"] = current.dblFireRiseTime_Six;
-            newRow["dblHeatFreedRateCalculateValue_Six"] = current.dblHeatFreedRateCalculateValue_Six;
-            newRow["dblOutletDownSmokeHeight_Six"] = current.dblOutletDownSmokeHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10644)] = current.dblHeatFreedRateValue_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10698)] = current.intFireCategorySelectedIndex_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10766)] = current.strFireCategoryName_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10816)] = current.dblFireRiseCoefficient_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10872)] = current.dblFireRiseTime_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10914)] = current.dblHeatFreedRateCalculateValue_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(10986)] = current.dblOutletDownSmokeHeight_Six;
 
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13336)] = current.dblAirInletTotalArea_Six;
-            newRow["dblSmokeOutletWindowCoefficient_Six"] = current.dblSmokeOutletWindowCoefficient_Six;
-            newRow["dblNatrualDownSmokyHeight_Six"] = current.dblNatrualDownSmokyHeight_Six;
-            newRow["dblSmokeOutletTotalArea_Six"] = current.dblSmokeOutletTotalArea_Six;
-            newRow["intIsNatrualWindowCalculate_Six"] = current.intIsNatrualWindowCalculate_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13388)] = current.dblSmokeOutletWindowCoefficient_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13462)] = current.dblNatrualDownSmokyHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13524)] = current.dblSmokeOutletTotalArea_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13582)] = current.intIsNatrualWindowCalculate_Six;
 
 
-            newRow["dblSingle_DoubleBuildingHeight_Six"] = current.dblSingle_DoubleBuildingHeight_Six;
-            newRow["dblDeltaHeight_Six"] = current.dblDeltaHeight_Six;
-            newRow["dblTopLayerBuildingHeight_Six"] = current.dblTopLayerBuildingHeight_Six;
-            newRow["dblTopLayerDesignNoSmokeHeight_Six"] = current.dblTopLayerDesignNoSmokeHeight_Six;
-            newRow["dblFuelFaceToBottomHeight_Six"] = current.dblFuelFaceToBottomHeight_Six;
-            newRow["dblSingleBuildingFuelFaceToBottomHeight_Six"] = current.dblSingleBuildingFuelFaceToBottomHeight_Six;
-            newRow["dblSingleBuildingDesignNoSmokeHeight_Six"] = current.dblSingleBuildingDesignNoSmokeHeight_Six;
-            newRow["isSingleBuilding_Six"] = current.isSingleBuilding_Six;
-            newRow["dblMinNoSmokeHeight_Six"] = current.dblMinNoSmokeHeight_Six;
-            newRow["dblMinSmokeHeight_Six"] = current.dblMinSmokeHeight_Six;
-            newRow["dblDesignSmokeHeight_Six"] = current.dblDesignSmokeHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15048)] = current.dblSingle_DoubleBuildingHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15120)] = current.dblDeltaHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15160)] = current.dblTopLayerBuildingHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15222)] = current.dblTopLayerDesignNoSmokeHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15294)] = current.dblFuelFaceToBottomHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15356)] = current.dblSingleBuildingFuelFaceToBottomHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15446)] = current.dblSingleBuildingDesignNoSmokeHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15530)] = current.isSingleBuilding_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15876)] = current.dblMinNoSmokeHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15926)] = current.dblMinSmokeHeight_Six;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(15972)] = current.dblDesignSmokeHeight_Six;
 
 
 
             // Method Seven has no building category index column and no single/double-layer block,
             // so it writes fewer columns than the other methods.
-            newRow["dblSmokeArea_Seven"] = current.dblSmokeArea_Seven;
-            newRow["dblBuildingHeight_Seven"] = current.dblBuildingHeight_Seven;
-            newRow["dblDesignNoSmokeHeight_Seven"] = current.dblDesignNoSmokeHeight_Seven;
-            newRow["isCalculateHeatFreedRate_Seven"] = current.isCalculateHeatFreedRate_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11110)] = current.dblSmokeArea_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11150)] = current.dblBuildingHeight_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11200)] = current.dblDesignNoSmokeHeight_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11046)] = current.isCalculateHeatFreedRate_Seven;
             if (current.currHasSpray_Seven == Smoke.HasSpray.NoSpray)
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11260)] = 0;
@@ -344,18 +343,18 @@ namespace JYklqVlSyLCZh7cdr6
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11260)] = 1;
             }
-            newRow["dblHeatFreedRateValue_Seven"] = current.dblHeatFreedRateValue_Seven;
-            newRow["intFireCategorySelectedIndex_Seven"] = current.intFireCategorySelectedIndex_Seven;
-            newRow["strFireCategoryName_Seven"] = current.strFireCategoryName_Seven;
-            newRow["dblFireRiseCoefficient_Seven"] = current.dblFireRiseCoefficient_Seven;
-            newRow["dblFireRiseTime_Seven"] = current.dblFireRiseTime_Seven;
-            newRow["dblHeatFreedRateCalculateValue_Seven"] = current.dblHeatFreedRateCalculateValue_Seven;
-            newRow["dblOutletDownSmokeHeight_Seven"] = current.dblOutletDownSmokeHeight_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11306)] = current.dblHeatFreedRateValue_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11364)] = current.intFireCategorySelectedIndex_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11436)] = current.strFireCategoryName_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11490)] = current.dblFireRiseCoefficient_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11550)] = current.dblFireRiseTime_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11596)] = current.dblHeatFreedRateCalculateValue_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(11672)] = current.dblOutletDownSmokeHeight_Seven;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13648)] = current.dblAirInletTotalArea_Seven;
-            newRow["dblSmokeOutletWindowCoefficient_Seven"] = current.dblSmokeOutletWindowCoefficient_Seven;
-            newRow["dblNatrualDownSmokyHeight_Seven"] = current.dblNatrualDownSmokyHeight_Seven;
-            newRow["dblSmokeOutletTotalArea_Seven"] = current.dblSmokeOutletTotalArea_Seven;
-            newRow["intIsNatrualWindowCalculate_Seven"] = current.intIsNatrualWindowCalculate_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13704)] = current.dblSmokeOutletWindowCoefficient_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13782)] = current.dblNatrualDownSmokyHeight_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13848)] = current.dblSmokeOutletTotalArea_Seven;
+            newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(13910)] = current.intIsNatrualWindowCalculate_Seven;
             // The row is added only after every column has been set. If any assignment above
             // throws, the method ends before this line, and the table it would have returned has
             // no rows.

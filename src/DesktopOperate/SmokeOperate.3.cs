@@ -4,16 +4,16 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 
-namespace JYklqVlSyLCZh7cdr6
+namespace RALTERIX.DesktopOperate
 {
-    internal partial class yQg937P6qe0mmkyurN
+    internal partial class SmokeOperate
     {
         /// <summary>
         /// NoInlining keeps this method as its own frame, so the JIT never folds it into its
         /// callers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void pwm6pGVDiP(double version, ScrollViewer scrollViewer, RALTERIX.DataSet.ForSaveDataSet dataSet, string name, List<double> doubleList1, List<double> doubleList2, List<double> doubleList3, List<double> doubleList4, List<double> doubleList5, List<double> doubleList6, List<double> doubleList7, List<double> doubleList8, List<double> doubleList9, List<double> doubleList10, List<double> doubleList11, List<double> doubleList12, List<double> doubleList13, List<double> doubleList14, List<string> stringList1, List<int> intList1, List<int> intList2, List<int> intList3, List<string> stringList2, List<string> stringList3, List<string> stringList4, List<string> stringList5, List<string> stringList6, List<string> stringList7, List<string> stringList8, List<string> stringList9)
+        public static void BuildOneSmokeByOpenDataSet(double version, ScrollViewer scrollViewer, RALTERIX.DataSet.ForSaveDataSet dataSet, string name, List<double> doubleList1, List<double> doubleList2, List<double> doubleList3, List<double> doubleList4, List<double> doubleList5, List<double> doubleList6, List<double> doubleList7, List<double> doubleList8, List<double> doubleList9, List<double> doubleList10, List<double> doubleList11, List<double> doubleList12, List<double> doubleList13, List<double> doubleList14, List<string> stringList1, List<int> intList1, List<int> intList2, List<int> intList3, List<string> stringList2, List<string> stringList3, List<string> stringList4, List<string> stringList5, List<string> stringList6, List<string> stringList7, List<string> stringList8, List<string> stringList9)
         {
             DataTable table = dataSet.Tables[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3978)];
 
@@ -479,7 +479,7 @@ namespace JYklqVlSyLCZh7cdr6
                     if (smoke.AxisPlume_RadioBtn != null)
                     {
                         smoke.AxisPlume_RadioBtn.IsChecked = true;
-                        TcE62I3063(smoke);
+                        RALTERIX.DeskTopClass.SmokePlumeViewHelper.ShowAxisSpillPlumeGroup(smoke);
                     }
                 }
                 else if (smoke.currSpillPlume == RALTERIX.DeskTopClass.Smoke.SpillPlume.BalconyPlum)
@@ -487,7 +487,7 @@ namespace JYklqVlSyLCZh7cdr6
                     if (smoke.BalconyPlume_RadioBtn != null)
                     {
                         smoke.BalconyPlume_RadioBtn.IsChecked = true;
-                        oqV6igPINF(smoke);
+                        RALTERIX.DeskTopClass.SmokePlumeViewHelper.ShowBalconySpillPlumeGroup(smoke);
                     }
                 }
                 else
@@ -495,7 +495,7 @@ namespace JYklqVlSyLCZh7cdr6
                     if (smoke.WindowPlume_RadioBtn != null)
                     {
                         smoke.WindowPlume_RadioBtn.IsChecked = true;
-                        NiS6ymE05G(smoke);
+                        RALTERIX.DeskTopClass.SmokePlumeViewHelper.ShowWindowSpillPlumeGroup(smoke);
                     }
                 }
 

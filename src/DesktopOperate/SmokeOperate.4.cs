@@ -5,79 +5,70 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Runtime.CompilerServices;
 using RALTERIX;
-using RALTERIX.Base;
-using RALTERIX.CommClass;
 using RALTERIX.DataSet;
 using RALTERIX.DeskTopClass;
-using RALTERIX.Device;
-using RALTERIX.DeviceData;
-using RALTERIX.DeviceManage;
-using RALTERIX.DeviceProtocol;
-using RALTERIX.DeviceTwoManage;
-using RALTERIX.HelpTools;
 using RALTERIX.Main;
-using RALTERIX.Sql;
-using RALTERIX.WindowClass;
 
-namespace RALTERIX.SmokeRecord
+namespace RALTERIX.DesktopOperate
 {
     /// <summary>
-    /// 烟尘采样界面之八：数据插入，烟尘记录进入表2
+    /// 排烟功能类：计算书
     /// </summary>
-    partial class SmokeRecordInsert
+    partial class SmokeOperate
     {
         /// <summary>
-        /// 烟尘记录插入filter2数据表--直接插入
+        /// 根据位置，返回相应步骤的计算书DataTable
         /// </summary>
-        /// <param name="selfObject">自身对象</param>
+        /// <param name="selfObject">排烟的类</param>
+        /// <param name="index">系统编号</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DataTable InsertSmokeRecord(Smoke selfObject,int index)
+        public static DataTable GetReportDataTable(Smoke selfObject,int index)
         {
             // Default result: the empty DataTable2 of a new DataSet1 is returned when the position
             // mode is not 0 to 3, so callers get an empty table rather than null.
             DataSet1 ds = new DataSet1();
             DataTable dt = ds.DataTable2;
-            if (selfObject.intSmokePositionSelectedIndex == 0)//单点
+            if (selfObject.intSmokePositionSelectedIndex == 0)//紧贴棚顶
             {
-                // Sample type 0 is gaseous; any other value, not only 1, takes the particulate
-                // branch.
-                if (selfObject.intAboutSmokePositionSelectedIndex == 0)//气态
+                // About-position 0 takes the first step; any other value, not only 1, takes the
+                // second. The steps follow TabControlOperate.GetMachineSmokeFlowDictionary.
+                if (selfObject.intAboutSmokePositionSelectedIndex == 0)
                 {
-                    dt = SinglePointGaseous(selfObject,index);
+                    dt = JYklqVlSyLCZh7cdr6.SmokeReportBuilder.BuildSmokeReportTable(selfObject,index);//Four
                 }
-                else//颗粒
+                else
                 {
-                    dt = SinglePointParticle(selfObject,index);
+                    dt = RALTERIX.CalculateResult.SmokeResultTables.BuildTable_Three(selfObject,index);//Three
                 }
             }
             // These are separate ifs rather than else-if; the position mode is read once per test,
             // so at most one branch matches and assigns dt.
-            if (selfObject.intSmokePositionSelectedIndex == 1)//99点
+            if (selfObject.intSmokePositionSelectedIndex == 1)//梁下外凸
             {
-                if (selfObject.intAboutSmokePositionSelectedIndex == 0)//气态
+                if (selfObject.intAboutSmokePositionSelectedIndex == 0)
                 {
-                    dt = Point99Gaseous(selfObject,index);
+                    dt = SmokeCalculation.CalculationReport.CreateSmokeFiveTable(selfObject,index);//Five
                 }
-                else//颗粒
+                else
                 {
-                    dt = Point99Particle(selfObject,index);
+                    dt = BuildSmokeCalculationTable(selfObject,index);//Six
                 }
             }
-            if (selfObject.intSmokePositionSelectedIndex == 2)//384点
+            if (selfObject.intSmokePositionSelectedIndex == 2)//梁面深入
             {
-                if (selfObject.intAboutSmokePositionSelectedIndex == 0)///气态
+                if (selfObject.intAboutSmokePositionSelectedIndex == 0)
                 {
-                    dt = Point384Gaseous(selfObject,index);
+                    dt = RALTERIX.DeskTopForm.CalculateResultForm.GetCornerResultTable(selfObject,index);//One
                 }
-                else//颗粒
+                else
                 {
-                    dt = Point384Particle(selfObject,index);
+                    dt = SmokeReport.SmokeTableBuilder.BuildSmokeCalculationTable(selfObject,index);//Two
                 }
             }
-            // Targeted mode ignores the sample type and always uses a single builder.
-            if (selfObject.intSmokePositionSelectedIndex == 3)//靶向
+            // Position 3 ignores the about-position and always uses step Seven's builder.
+            if (selfObject.intSmokePositionSelectedIndex == 3)//悬窗卷帘
             {
-                dt = TargetedPoint(selfObject,index);
+                dt = ReportBuilders.ReportTableBuilder.BuildSmokeExhaustTable(selfObject,index);//Seven
             }
             return dt;
         }

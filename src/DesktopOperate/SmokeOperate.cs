@@ -1,9 +1,9 @@
-namespace JYklqVlSyLCZh7cdr6 {
+namespace RALTERIX.DesktopOperate {
 using RALTERIX.DeskTopClass;
 using System.Data;
 using System.Runtime.CompilerServices;
 
-internal partial class yQg937P6qe0mmkyurN
+internal partial class SmokeOperate
 {
 	/// <summary>
 	/// Builds one numbered text row per step of the smoke-control calculation sheet. Every row is

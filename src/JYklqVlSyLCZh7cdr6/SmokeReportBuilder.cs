@@ -1,13 +1,14 @@
 using System;
 using OEprh6IHhcXj8gEPCL;
 using System.Data;
+using RALTERIX.DeskTopClass;
 namespace JYklqVlSyLCZh7cdr6
 {
     partial class SmokeReportBuilder
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         #region 抽取输出计算书的方法
-        private static System.Data.DataTable BuildSmokeReportTable(global::RALTERIX.DeskTopClass.Smoke b, int d)
+        internal static System.Data.DataTable BuildSmokeReportTable(global::RALTERIX.DeskTopClass.Smoke b, int d)
         {
             RALTERIX.DataSet.DataSet1 dt = new RALTERIX.DataSet.DataSet1();
             // A new DataSet1 is created on every call, so the returned table never holds rows from

@@ -1,14 +1,13 @@
 using System.Data;
 using System.Runtime.CompilerServices;
 using RALTERIX.DeskTopClass;
-using RALTERIX.BLL;
 
 namespace ReportBuilders
 {
     internal partial class ReportTableBuilder
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static DataTable BuildSmokeExhaustTable(Smoke b, int d)
+        internal static DataTable BuildSmokeExhaustTable(Smoke b, int d)
         {
             // The table comes from the typed DataSet so that its column layout matches what the
             // report expects. Each row is added as (line number, text, d) in that column order.

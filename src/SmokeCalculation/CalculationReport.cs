@@ -10,7 +10,7 @@ namespace SmokeCalculation
         /// merge it into callers.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static DataTable CreateSmokeFiveTable(RALTERIX.DeskTopClass.Smoke smk, int order)
+        internal static DataTable CreateSmokeFiveTable(RALTERIX.DeskTopClass.Smoke smk, int order)
         {
             // A new DataSet1 is made on each call, so the rows never mix with rows from an earlier
             // call.

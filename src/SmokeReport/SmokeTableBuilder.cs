@@ -17,7 +17,7 @@ namespace SmokeReport
 		/// yields 9 + 1 + 1 + 3 + 4 + 5 = 23 rows.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static DataTable BuildSmokeCalculationTable(Smoke smoke, int groupIndex)
+		internal static DataTable BuildSmokeCalculationTable(Smoke smoke, int groupIndex)
 		{
 			// A new DataSet1 is made on each call, so tables from separate calls share no rows.
 			// The returned table stays owned by this data set.
