@@ -2,8 +2,9 @@
 // through a decoder that is not in the source; their text stays hidden. FQhwSjHNGB returns a key
 // made from the id alone: the same id always gives the same key, distinct ids distinct keys. It
 // holds no table and decodes nothing. The other names under which the files call the same table
-// forward to it; the forms keyed by a name (LocalizationHelper, LanguageMessage) give the name
-// itself as the key. TypeTable gives the column types that the typed DataSet code names by handle.
+// forward to it; the forms keyed by a name (LocalizationHelper, LanguageMessage, the project's
+// Properties.Resources and Properties.StringRes texts, V.I's messages) give the name itself as the
+// key. TypeTable gives the column types that the typed DataSet code names by handle.
 using System;
 
 namespace OEprh6IHhcXj8gEPCL
@@ -112,5 +113,43 @@ namespace RALTERIX.Language
     {
         internal static readonly string _1ce5023c04016ll434 = nameof(_1ce5023c04016ll434);
         internal static readonly string _1ce5023c040e2ll440 = nameof(_1ce5023c040e2ll440);
+    }
+}
+
+// The messages and captions of the project's resources (Resources.resx, StringRes.resx), which are
+// not in the source: a key per name.
+namespace RALTERIX.Properties
+{
+    internal static class Resources
+    {
+        internal static readonly string FunctionDevelop = nameof(FunctionDevelop);
+        internal static readonly string SmokeFlowAtFirstArea = nameof(SmokeFlowAtFirstArea);
+        internal static readonly string SmokeFlowAtMaxHeight = nameof(SmokeFlowAtMaxHeight);
+        internal static readonly string WindowPlume = nameof(WindowPlume);
+    }
+
+    internal static class StringRes
+    {
+        internal static readonly string Str3101 = nameof(Str3101);
+        internal static readonly string Str3102 = nameof(Str3102);
+        internal static readonly string Str3103 = nameof(Str3103);
+        internal static readonly string Str3104 = nameof(Str3104);
+        internal static readonly string Str3105 = nameof(Str3105);
+        internal static readonly string Str3106 = nameof(Str3106);
+        internal static readonly string Str3107 = nameof(Str3107);
+        internal static readonly string Str3108 = nameof(Str3108);
+    }
+}
+
+// The message table the smoke page calls as V.I.MsgNNN (Smoke.14.xaml.cs): a key per name.
+namespace RALTERIX
+{
+    internal static class V
+    {
+        internal static class I
+        {
+            internal static readonly string Msg166 = nameof(Msg166);
+            internal static readonly string Msg171 = nameof(Msg171);
+        }
     }
 }
