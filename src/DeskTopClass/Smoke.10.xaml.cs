@@ -52,7 +52,7 @@ namespace RALTERIX.DeskTopClass
                     // becomes 0.166·0^0.4 = 0.
                     this.dblFireLimitHeight_Three = 0.166 * Math.Pow(0.7 * dblHeatFreedRateValue_Three * 1000, 0.4); //火灾界限高度             
                     // This is the convective part of the heat release, still in kW. For example, Q
-                    // = 4 gives 2.8. It is the value passed to GetSpillPlumeFlow.
+                    // = 4 gives 2.8. It is the value passed to CalculateAxisSpillPlumeFlow.
                     this.dblHeatFreedRateConvection_Three = 0.7 * this.dblHeatFreedRateValue_Three;// 热释放速度
                 }
                 else
@@ -157,13 +157,13 @@ namespace RALTERIX.DeskTopClass
                     // The order matters. Plume flow comes first, then the temperature rise from
                     // that flow, then the outlet flow limits from that rise, and last the spacing
                     // from the outlet limit. Each step uses the field set by the step before it.
-                    this.dblAxisSpillPlumeFlow_Three = GetSpillPlumeFlow(dblDesignNoSmokeHeight_Three, dblFireLimitHeight_Three, dblHeatFreedRateConvection_Three); // 轴心羽流排烟量
+                    this.dblAxisSpillPlumeFlow_Three = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Three, dblFireLimitHeight_Three, dblHeatFreedRateConvection_Three); // 轴心羽流排烟量
                     if (SpillPlumeFlow_Three_TextBox != null)
                     {
                         SpillPlumeFlow_Three_TextBox.Text = this.dblAxisSpillPlumeFlow_Three.ToString("0.00");
                     }
                     //排烟量T
-                    this.dblSpillPlumeDeltaTemp_Three = GetSpillPlumeDeltaTemp(dblHeatFreedRateValue_Three, dblAxisSpillPlumeFlow_Three); // 排烟量T
+                    this.dblSpillPlumeDeltaTemp_Three = CalculateSpillPlumeDeltaTemp(dblHeatFreedRateValue_Three, dblAxisSpillPlumeFlow_Three); // 排烟量T
                     if (SpillPlumeDeltaTemp_Three_TextBox != null)
                     {
                         SpillPlumeDeltaTemp_Three_TextBox.Text = this.dblSpillPlumeDeltaTemp_Three.ToString("0.00");
@@ -175,7 +175,7 @@ namespace RALTERIX.DeskTopClass
                         SpillPlumeDeltaTemp_Natrual_Three_TextBox.Text = this.dblSpillPlumeDeltaTemp_Natrual_Three.ToString("0.00");
                     }
                     //1个排烟口最大允许排烟量d
-                    this.dblOneOutletMaxFlow_Three_1 = this.GetOneOutletMaxFlow(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量1
+                    this.dblOneOutletMaxFlow_Three_1 = this.CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量1
                     if (Flow_Three_1_TextBlock != null)
                     {
                         Flow_Three_1_TextBlock.Text = this.dblOneOutletMaxFlow_Three_1.ToString("0.00");
@@ -183,14 +183,14 @@ namespace RALTERIX.DeskTopClass
 
                     // This is a second outlet limit under the _05 variant, using the same height
                     // and temperature inputs.
-                    this.dblOneOutletMaxFlow_Three_05 = this.GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量0.5                  
+                    this.dblOneOutletMaxFlow_Three_05 = this.CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量0.5                  
                     if (Flow_Three_05_TextBlock != null)
                     {
                         Flow_Three_05_TextBlock.Text = this.dblOneOutletMaxFlow_Three_05.ToString("0.00");
                     }
 
                     //排烟口最小水平距离
-                    this.dblMinDistanceTwoOutlet_Three = this.GetMinDistanceOfTwoOutlet(this.dblOneOutletMaxFlow_Three_1); // 排烟口最小水平距离
+                    this.dblMinDistanceTwoOutlet_Three = this.CalculateMinDistanceTwoOutlet(this.dblOneOutletMaxFlow_Three_1); // 排烟口最小水平距离
                     if (MinDistanceTwoOutlet_Three_TextBlock != null)
                     {
                         MinDistanceTwoOutlet_Three_TextBlock.Text = this.dblMinDistanceTwoOutlet_Three.ToString("0.00");
@@ -244,14 +244,14 @@ namespace RALTERIX.DeskTopClass
             }
             //排烟量d1计算
             this.GetValueOfTextBox_Three();
-            this.dblAxisSpillPlumeFlow_Three = GetSpillPlumeFlow(dblDesignNoSmokeHeight_Three, dblFireLimitHeight_Three, dblHeatFreedRateConvection_Three); // 轴心羽流排烟量
+            this.dblAxisSpillPlumeFlow_Three = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Three, dblFireLimitHeight_Three, dblHeatFreedRateConvection_Three); // 轴心羽流排烟量
             if (SpillPlumeFlow_Three_TextBox != null)
             {
                 SpillPlumeFlow_Three_TextBox.Text = this.dblAxisSpillPlumeFlow_Three.ToString("0.00");
             }
 
             //排烟量T
-            this.dblSpillPlumeDeltaTemp_Three = GetSpillPlumeDeltaTemp(dblHeatFreedRateValue_Three, dblAxisSpillPlumeFlow_Three); // 排烟量T
+            this.dblSpillPlumeDeltaTemp_Three = CalculateSpillPlumeDeltaTemp(dblHeatFreedRateValue_Three, dblAxisSpillPlumeFlow_Three); // 排烟量T
             if (SpillPlumeDeltaTemp_Three_TextBox != null)
             {
                 SpillPlumeDeltaTemp_Three_TextBox.Text = this.dblSpillPlumeDeltaTemp_Three.ToString("0.00");
@@ -259,20 +259,20 @@ namespace RALTERIX.DeskTopClass
             }
 
             //1个排烟口最大允许排烟量d
-            this.dblOneOutletMaxFlow_Three_1 = this.GetOneOutletMaxFlow(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量1
+            this.dblOneOutletMaxFlow_Three_1 = this.CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量1
             if (Flow_Three_1_TextBlock != null)
             {
                 Flow_Three_1_TextBlock.Text = this.dblOneOutletMaxFlow_Three_1.ToString("0.00");               
             }
 
-            this.dblOneOutletMaxFlow_Three_05 = this.GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量0.5                               
+            this.dblOneOutletMaxFlow_Three_05 = this.CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量0.5                               
             if (Flow_Three_05_TextBlock != null)
             {
                 Flow_Three_05_TextBlock.Text = this.dblOneOutletMaxFlow_Three_05.ToString("0.00");
             }
 
             //排烟口最小水平距离
-            this.dblMinDistanceTwoOutlet_Three = this.GetMinDistanceOfTwoOutlet(this.dblOneOutletMaxFlow_Three_1); // 排烟口最小水平距离
+            this.dblMinDistanceTwoOutlet_Three = this.CalculateMinDistanceTwoOutlet(this.dblOneOutletMaxFlow_Three_1); // 排烟口最小水平距离
 
             if (MinDistanceTwoOutlet_Three_TextBlock != null)
             {
@@ -403,7 +403,7 @@ namespace RALTERIX.DeskTopClass
 
             // The dialog gets the current fire category, the rise coefficient and time, and the
             // calculated, table and chosen heat release values as its starting state.
-            HeatFreedRateWindow win = new HeatFreedRateWindow(this.intFireCategorySelectedIndex_Three, this.ObservableCollectionFireCategory, this.dblFireRiseCoefficient_Three, this.dblFireRiseTime_Three, this.dblHeatFreedRateCalculateValue_Three, this.dblHeatFreedRateCodeTableValue_Three, this.dblHeatFreedRateValue_Three);
+            HeatFreedRateWindow win = new HeatFreedRateWindow(this.intFireCategorySelectedIndex_Three, this.dblFirepRiseCoefficientList, this.dblFireRiseCoefficient_Three, this.dblFireRiseTime_Three, this.dblHeatFreedRateCalculateValue_Three, this.dblHeatFreedRateCodeTableValue_Three, this.dblHeatFreedRateValue_Three);
             //订阅事件
             win.HeatFreedRateWindowPassValues += new HeatFreedRateWindowPassValuesEventHandle(DealEventComeFromHeatFreedRateWindow);
             // The dialog is modal. Any value it passes back through the event reaches
@@ -479,13 +479,13 @@ namespace RALTERIX.DeskTopClass
 
                 //排烟量d1计算
                 this.GetValueOfTextBox_Three();
-                this.dblAxisSpillPlumeFlow_Three = GetSpillPlumeFlow(dblDesignNoSmokeHeight_Three, dblFireLimitHeight_Three, dblHeatFreedRateConvection_Three); // 轴心羽流排烟量
+                this.dblAxisSpillPlumeFlow_Three = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Three, dblFireLimitHeight_Three, dblHeatFreedRateConvection_Three); // 轴心羽流排烟量
                 if (SpillPlumeFlow_Three_TextBox != null)
                 {
                     SpillPlumeFlow_Three_TextBox.Text = this.dblAxisSpillPlumeFlow_Three.ToString("0.00");                  
                 }
                 //排烟量T
-                this.dblSpillPlumeDeltaTemp_Three = GetSpillPlumeDeltaTemp(dblHeatFreedRateValue_Three, dblAxisSpillPlumeFlow_Three); // 排烟量T
+                this.dblSpillPlumeDeltaTemp_Three = CalculateSpillPlumeDeltaTemp(dblHeatFreedRateValue_Three, dblAxisSpillPlumeFlow_Three); // 排烟量T
                 if (SpillPlumeDeltaTemp_Three_TextBox != null)
                 {
                     SpillPlumeDeltaTemp_Three_TextBox.Text = this.dblSpillPlumeDeltaTemp_Three.ToString("0.00");
@@ -497,20 +497,20 @@ namespace RALTERIX.DeskTopClass
                     SpillPlumeDeltaTemp_Natrual_Three_TextBox.Text = this.dblSpillPlumeDeltaTemp_Natrual_Three.ToString("0.00");
                 }
                 //1个排烟口最大允许排烟量d
-                this.dblOneOutletMaxFlow_Three_1 = this.GetOneOutletMaxFlow(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量1
+                this.dblOneOutletMaxFlow_Three_1 = this.CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量1
                 if (Flow_Three_1_TextBlock != null)
                 {
                     Flow_Three_1_TextBlock.Text = this.dblOneOutletMaxFlow_Three_1.ToString("0.00");
                 }
 
-                this.dblOneOutletMaxFlow_Three_05 = this.GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量0.5
+                this.dblOneOutletMaxFlow_Three_05 = this.CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Three, dblSpillPlumeDeltaTemp_Three); // 1个排烟口最大允许排烟量0.5
                 if (Flow_Three_05_TextBlock != null)
                 {
                     Flow_Three_05_TextBlock.Text = this.dblOneOutletMaxFlow_Three_05.ToString("0.00");
                 }
 
                 //排烟口最小水平距离
-                this.dblMinDistanceTwoOutlet_Three = this.GetMinDistanceOfTwoOutlet(this.dblOneOutletMaxFlow_Three_1); // 排烟口最小水平距离
+                this.dblMinDistanceTwoOutlet_Three = this.CalculateMinDistanceTwoOutlet(this.dblOneOutletMaxFlow_Three_1); // 排烟口最小水平距离
                 if (MinDistanceTwoOutlet_Three_TextBlock != null)
                 {
                     MinDistanceTwoOutlet_Three_TextBlock.Text = this.dblMinDistanceTwoOutlet_Three.ToString("0.00");
@@ -694,13 +694,13 @@ namespace RALTERIX.DeskTopClass
                 this.GetValueOfTextBox_Four();
 
                 //5.3.3. 排烟量计算 external Dependecy
-                this.dblAxisSpillPlumeFlow_Four = GetSpillPlumeFlow(dblDesignNoSmokeHeight_Four, dblFireLimitHeight_Four, dblHeatFreedRateConvection_Four); // 轴心羽流排烟量
+                this.dblAxisSpillPlumeFlow_Four = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Four, dblFireLimitHeight_Four, dblHeatFreedRateConvection_Four); // 轴心羽流排烟量
                 if (SpillPlumeFlow_Four_TextBox != null)
                 {
                     SpillPlumeFlow_Four_TextBox.Text = this.dblAxisSpillPlumeFlow_Four.ToString("0.00");
                 }
 
-                this.dblSpillPlumeDeltaTemp_Four = GetSpillPlumeDeltaTemp(dblHeatFreedRateValue_Four, dblAxisSpillPlumeFlow_Four); // 排烟量T
+                this.dblSpillPlumeDeltaTemp_Four = CalculateSpillPlumeDeltaTemp(dblHeatFreedRateValue_Four, dblAxisSpillPlumeFlow_Four); // 排烟量T
                 if (SpillPlumeDeltaTemp_Four_TextBox != null)
                 {
                     SpillPlumeDeltaTemp_Four_TextBox.Text = this.dblSpillPlumeDeltaTemp_Four.ToString("0.00");
@@ -712,20 +712,20 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //5.3.3. 1个排烟口最大允许排烟量计算
-                this.dblOneOutletMaxFlow_Four_1 = this.GetOneOutletMaxFlow(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four); // 1个排烟口最大允许排烟量1
+                this.dblOneOutletMaxFlow_Four_1 = this.CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four); // 1个排烟口最大允许排烟量1
                 if (Flow_Four_1_TextBlock != null)
                 {
                     Flow_Four_1_TextBlock.Text = this.dblOneOutletMaxFlow_Four_1.ToString("0.00");
                 }
 
-                this.dblOneOutletMaxFlow_Four_05 = this.GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four); // 1个排烟口最大允许排烟量0.5                               
+                this.dblOneOutletMaxFlow_Four_05 = this.CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four); // 1个排烟口最大允许排烟量0.5                               
                 if (Flow_Four_05_TextBlock != null)
                 {
                     Flow_Four_05_TextBlock.Text = this.dblOneOutletMaxFlow_Four_05.ToString("0.00");
                 }
 
                 //5.3.3 2个排烟口的最小水平距离计算
-                this.dblMinDistanceTwoOutlet_Four = this.GetMinDistanceOfTwoOutlet(this.dblOneOutletMaxFlow_Four_1); // 排烟口最小水平距离
+                this.dblMinDistanceTwoOutlet_Four = this.CalculateMinDistanceTwoOutlet(this.dblOneOutletMaxFlow_Four_1); // 排烟口最小水平距离
 
                 if (MinDistanceTwoOutlet_Four_TextBlock != null)
                 {

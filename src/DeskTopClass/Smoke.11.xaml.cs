@@ -47,7 +47,7 @@ namespace RALTERIX.DeskTopClass
             }
             // The zone-four derived values must be refreshed before the plume flow is calculated,
             // because the flow reads them.
-            ChangeSignX4();
+            GetValueOfTextBox_Four();
             // The order matters. Plume flow feeds the temperature rise, the rise feeds both
             // per-outlet flows, and the 1-factor outlet flow feeds the minimum outlet distance.
             // Reordering these steps would show values computed from stale inputs.
@@ -58,11 +58,11 @@ namespace RALTERIX.DeskTopClass
             if (SpillPlumeDeltaTemp_Four_TextBox != null)
                 SpillPlumeDeltaTemp_Four_TextBox.Text = dblSpillPlumeDeltaTemp_Four.ToString("F2");
 
-            dblOneOutletMaxFlow_Four_1 = CalculateOneOutletMaxFlow(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
+            dblOneOutletMaxFlow_Four_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
             if (Flow_Four_1_TextBlock != null)
                 Flow_Four_1_TextBlock.Text = dblOneOutletMaxFlow_Four_1.ToString("F1");
 
-            dblOneOutletMaxFlow_Four_05 = CalculateOneOutletMaxFlowSmall(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
+            dblOneOutletMaxFlow_Four_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
             if (Flow_Four_05_TextBlock != null)
                 Flow_Four_05_TextBlock.Text = dblOneOutletMaxFlow_Four_05.ToString("F1");
 
@@ -135,7 +135,7 @@ namespace RALTERIX.DeskTopClass
             // Refreshes the table value first, so the dialog opens with the current building use
             // and sprinkler choice.
             dblHeatFreedRateCodeTableValue_Four = GetHeatFreedRateFromCodeTable(intBuildingCategroySelctedIndex_Four, currHasSpray_Four);
-            HeatFreedRateWindow heatFreedRateWindow = new HeatFreedRateWindow(intFireCategorySelectedIndex_Four, intBuildingParallelFiredArea, 
+            HeatFreedRateWindow heatFreedRateWindow = new HeatFreedRateWindow(intFireCategorySelectedIndex_Four, dblFirepRiseCoefficientList, 
                 dblFireRiseCoefficient_Four, dblFireRiseTime_Four, dblHeatFreedRateCalculateValue_Four, dblHeatFreedRateCodeTableValue_Four, 
                 dblHeatFreedRateValue_Four);
             // GetPassValues_Four is called from inside the modal dialog, so by the time ShowDialog
@@ -190,7 +190,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 // Only the zone-four heat-release handler recomputes the natural-ventilation
                 // temperature. This happens after the mechanical temperature rise is known.
-                ChangeSignX4();
+                GetValueOfTextBox_Four();
                 dblAxisSpillPlumeFlow_Four = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Four, dblFireLimitHeight_Four, dblHeatFreedRateConvection_Four);
                 if (SpillPlumeFlow_Four_TextBox != null)
                     SpillPlumeFlow_Four_TextBox.Text = dblAxisSpillPlumeFlow_Four.ToString("F2");
@@ -204,11 +204,11 @@ namespace RALTERIX.DeskTopClass
                 if (SpillPlumeDeltaTemp_Natrual_Four_TextBox != null)
                     SpillPlumeDeltaTemp_Natrual_Four_TextBox.Text = dblSpillPlumeDeltaTemp_Natrual_Four.ToString("F2");
 
-                dblOneOutletMaxFlow_Four_1 = CalculateOneOutletMaxFlow(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
+                dblOneOutletMaxFlow_Four_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
                 if (Flow_Four_1_TextBlock != null)
                     Flow_Four_1_TextBlock.Text = dblOneOutletMaxFlow_Four_1.ToString("F1");
 
-                dblOneOutletMaxFlow_Four_05 = CalculateOneOutletMaxFlowSmall(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
+                dblOneOutletMaxFlow_Four_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Four, dblSpillPlumeDeltaTemp_Four);
                 if (Flow_Four_05_TextBlock != null)
                     Flow_Four_05_TextBlock.Text = dblOneOutletMaxFlow_Four_05.ToString("F1");
 
@@ -256,11 +256,11 @@ namespace RALTERIX.DeskTopClass
             if (SpillPlumeDeltaTemp_Five_TextBox != null)
                 SpillPlumeDeltaTemp_Five_TextBox.Text = dblSpillPlumeDeltaTemp_Five.ToString("F2");
 
-            dblOneOutletMaxFlow_Five_1 = CalculateOneOutletMaxFlow(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
+            dblOneOutletMaxFlow_Five_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
             if (Flow_Five_1_TextBlock != null)
                 Flow_Five_1_TextBlock.Text = dblOneOutletMaxFlow_Five_1.ToString("F1");
 
-            dblOneOutletMaxFlow_Five_05 = CalculateOneOutletMaxFlowSmall(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
+            dblOneOutletMaxFlow_Five_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
             if (Flow_Five_05_TextBlock != null)
                 Flow_Five_05_TextBlock.Text = dblOneOutletMaxFlow_Five_05.ToString("F1");
 
@@ -324,7 +324,7 @@ namespace RALTERIX.DeskTopClass
             // Refreshes the table value before the dialog opens, so it reflects the current
             // building use and sprinkler choice.
             dblHeatFreedRateCodeTableValue_Five = GetHeatFreedRateFromCodeTable(intBuildingCategroySelctedIndex_Five, currHasSpray_Five);
-            HeatFreedRateWindow heatFreedRateWindow = new HeatFreedRateWindow(intFireCategorySelectedIndex_Five, intBuildingParallelFiredArea,
+            HeatFreedRateWindow heatFreedRateWindow = new HeatFreedRateWindow(intFireCategorySelectedIndex_Five, dblFirepRiseCoefficientList,
                 dblFireRiseCoefficient_Five, dblFireRiseTime_Five, dblHeatFreedRateCalculateValue_Five, dblHeatFreedRateCodeTableValue_Five, 
                 dblHeatFreedRateValue_Five);
             // The callback updates the zone-five fields before ShowDialog returns. The text box is
@@ -369,11 +369,11 @@ namespace RALTERIX.DeskTopClass
                 if (SpillPlumeDeltaTemp_Natrual_Five_TextBox != null)
                     SpillPlumeDeltaTemp_Natrual_Five_TextBox.Text = dblSpillPlumeDeltaTemp_Natrual_Five.ToString("F2");
 
-                dblOneOutletMaxFlow_Five_1 = CalculateOneOutletMaxFlow(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
+                dblOneOutletMaxFlow_Five_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
                 if (Flow_Five_1_TextBlock != null)
                     Flow_Five_1_TextBlock.Text = dblOneOutletMaxFlow_Five_1.ToString("F1");
 
-                dblOneOutletMaxFlow_Five_05 = CalculateOneOutletMaxFlowSmall(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
+                dblOneOutletMaxFlow_Five_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Five, dblSpillPlumeDeltaTemp_Five);
                 if (Flow_Five_05_TextBlock != null)
                     Flow_Five_05_TextBlock.Text = dblOneOutletMaxFlow_Five_05.ToString("F1");
 

@@ -29,8 +29,8 @@ namespace RALTERIX.DeskTopClass
 					}
 				}
 				// update calculated heat freed rate
-				ReadInputValues_Five();
-				// Call ReadInputValues_Five first, because it refreshes the limiting height and
+				CalculateVariables_Five();
+				// Call CalculateVariables_Five first, because it refreshes the limiting height and
 				// the convective heat release that this formula reads.
 				dblAxisSpillPlumeFlow_Five = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Five, dblFireLimitHeight_Five, dblHeatFreedRateConvection_Five);
 				// update calculated axis spill plume flow
@@ -353,7 +353,7 @@ namespace RALTERIX.DeskTopClass
 		{
 			// passed at the same time opening
 			dblHeatFreedRateCodeTableValue_Six = GetHeatFreedRateFromCodeTable(intBuildingCategroySelctedIndex_Six, currHasSpray_Six);
-			Views.HeatFreedRateWindow _heatFreedRateWindow = new Views.HeatFreedRateWindow(intFireCategorySelectedIndex_Six, _fireCategory, dblFireRiseCoefficient_Six, dblFireRiseTime_Six, dblHeatFreedRateCalculateValue_Six, dblHeatFreedRateCodeTableValue_Six, dblHeatFreedRateValue_Six);
+			Views.HeatFreedRateWindow _heatFreedRateWindow = new Views.HeatFreedRateWindow(intFireCategorySelectedIndex_Six, dblFirepRiseCoefficientList, dblFireRiseCoefficient_Six, dblFireRiseTime_Six, dblHeatFreedRateCalculateValue_Six, dblHeatFreedRateCodeTableValue_Six, dblHeatFreedRateValue_Six);
 			_heatFreedRateWindow.HeatFreedRateWindowPassValues += new Views.HeatFreedRateWindowPassValuesEventHandle(HeatFreedRateWindow_PassValues_Six);
 			// ShowDialog blocks until the window closes. HeatFreedRateWindow_PassValues_Six may
 			// update dblHeatFreedRateValue_Six while the window is open, so this handler reads it

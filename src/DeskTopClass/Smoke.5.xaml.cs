@@ -851,12 +851,12 @@ namespace RALTERIX.DeskTopClass
                     // strOneList must hold at least two entries, since indexes 0 and 1 are read
                     // here. A shorter list throws ArgumentOutOfRangeException while the screen is
                     // being built.
-                    HightShowWordInRichTextBox(this.BuildingCodeSmoke_RichTextBox, this.strOneList[0]);
+                    SetRichTextBoxText(this.BuildingCodeSmoke_RichTextBox, this.strOneList[0]);
                 }
 
                 if (this.SmokeCodeSmoke_RichTextBox != null)
                 {
-                    HightShowWordInRichTextBox(this.SmokeCodeSmoke_RichTextBox, this.strOneList[1]);
+                    SetRichTextBoxText(this.SmokeCodeSmoke_RichTextBox, this.strOneList[1]);
                 }
 
                 //初始化广告窗口
@@ -1139,17 +1139,17 @@ namespace RALTERIX.DeskTopClass
                 if (this.SmokeAD1_RichTextBox != null)
                 {
                     // The first advertisement string goes to the first panel, and so on by index.
-                    HightShowWordInRichTextBox(this.SmokeAD1_RichTextBox, this.strSmokeADList[0]);
+                    SetRichTextBoxText(this.SmokeAD1_RichTextBox, this.strSmokeADList[0]);
                 }
 
                 if (this.SmokeAD2_RichTextBox != null)
                 {
-                    HightShowWordInRichTextBox(this.SmokeAD2_RichTextBox, this.strSmokeADList[1]);
+                    SetRichTextBoxText(this.SmokeAD2_RichTextBox, this.strSmokeADList[1]);
                 }
 
                 if (this.SmokeAD3_RichTextBox != null)
                 {
-                    HightShowWordInRichTextBox(this.SmokeAD3_RichTextBox, this.strSmokeADList[2]);
+                    SetRichTextBoxText(this.SmokeAD3_RichTextBox, this.strSmokeADList[2]);
                 }
             }
         }

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Drawing.Imaging;
+using RALTERIX.Views;
 
 
 namespace RALTERIX.DeskTopClass
@@ -215,7 +216,7 @@ namespace RALTERIX.DeskTopClass
             // The dialog gets both the code value and the last chosen value; the subscribed
             // callback stores the results before ShowDialog returns.
             dblHeatFreedRateCodeTableValue_Seven = GetHeatFreedRateFromCodeTable(intBuildingCategroySelctedIndex_Seven, currHasSpray_Seven);
-            HeatFreedRateWindow winHeatFreedRate = new HeatFreedRateWindow(intFireCategorySelectedIndex_Seven, strFireCategoryName, dblFireRiseCoefficient_Seven, dblFireRiseTime_Seven, dblHeatFreedRateCalculateValue_Seven, dblHeatFreedRateCodeTableValue_Seven, dblHeatFreedRateValue_Seven);
+            HeatFreedRateWindow winHeatFreedRate = new HeatFreedRateWindow(intFireCategorySelectedIndex_Seven, dblFirepRiseCoefficientList, dblFireRiseCoefficient_Seven, dblFireRiseTime_Seven, dblHeatFreedRateCalculateValue_Seven, dblHeatFreedRateCodeTableValue_Seven, dblHeatFreedRateValue_Seven);
             winHeatFreedRate.HeatFreedRateWindowPassValues += new RALTERIX.Views.HeatFreedRateWindowPassValuesEventHandle(HeatFreedRateCalculateResult_Set);
             winHeatFreedRate.ShowDialog();
             if (HeatFreedRate_Seven_TextBox != null)
@@ -276,7 +277,7 @@ namespace RALTERIX.DeskTopClass
                 Calculate_Calculate();
 
                 //计算断烟液面火羽流量
-                dblAxisSpillPlumeFlow_Seven = AxixSpillPlumeFlow(dblDesignNoSmokeHeight_Seven, dblFireLimitHeight_Seven, dblHeatFreedRateConvection_Seven);
+                dblAxisSpillPlumeFlow_Seven = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Seven, dblFireLimitHeight_Seven, dblHeatFreedRateConvection_Seven);
                 if (SpillPlumeFlow_Seven_TextBox != null)
                 {
                     SpillPlumeFlow_Seven_TextBox.Text = dblAxisSpillPlumeFlow_Seven.ToString("F1");
@@ -284,7 +285,7 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //计算断烟液面火羽流的温差
-                dblSpillPlumeDeltaTemp_Seven = SpillPlumeDeltaTemp(dblHeatFreedRateValue_Seven, dblAxisSpillPlumeFlow_Seven);
+                dblSpillPlumeDeltaTemp_Seven = CalculateSpillPlumeDeltaTemp(dblHeatFreedRateValue_Seven, dblAxisSpillPlumeFlow_Seven);
                 if (SpillPlumeDeltaTemp_Seven_TextBox != null)
                 {
                     SpillPlumeDeltaTemp_Seven_TextBox.Text = dblSpillPlumeDeltaTemp_Seven.ToString("F1");
@@ -300,7 +301,7 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //计算当Bq=1时的一个排烟口的最大设计排烟量
-                dblOneOutletMaxFlow_Seven_1 = OneOutletMaxDesignFlow(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
+                dblOneOutletMaxFlow_Seven_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
                 if (Flow_Seven_1_TextBlock != null)
                 {
                     Flow_Seven_1_TextBlock.Text = dblOneOutletMaxFlow_Seven_1.ToString("F2");
@@ -308,14 +309,14 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //当Bq=0.5时的一个排烟口的最大设计排烟量
-                dblOneOutletMaxFlow_Seven_05 = OneOutletMaxDesignFlowHalf(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
+                dblOneOutletMaxFlow_Seven_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
                 if (Flow_Seven_05_TextBlock != null)
                 {
                     Flow_Seven_05_TextBlock.Text = dblOneOutletMaxFlow_Seven_05.ToString("F2");
                 }
 
                 //计算两排烟口之间最小距离
-                dblMinDistanceTwoOutlet_Seven = MinDistanceTwoOutlet(dblOneOutletMaxFlow_Seven_1);
+                dblMinDistanceTwoOutlet_Seven = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Seven_1);
                 if (MinDistanceTwoOutlet_Seven_TextBlock != null)
                 {
                     MinDistanceTwoOutlet_Seven_TextBlock.Text = dblMinDistanceTwoOutlet_Seven.ToString("F0");
@@ -443,7 +444,7 @@ namespace RALTERIX.DeskTopClass
             Calculate_Calculate();
 
             //计算断烟液面火羽流量
-            dblAxisSpillPlumeFlow_Seven = AxixSpillPlumeFlow(dblDesignNoSmokeHeight_Seven, dblFireLimitHeight_Seven, dblHeatFreedRateConvection_Seven);
+            dblAxisSpillPlumeFlow_Seven = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Seven, dblFireLimitHeight_Seven, dblHeatFreedRateConvection_Seven);
             if (SpillPlumeFlow_Seven_TextBox != null)
             {
                 SpillPlumeFlow_Seven_TextBox.Text = dblAxisSpillPlumeFlow_Seven.ToString("F1");
@@ -451,7 +452,7 @@ namespace RALTERIX.DeskTopClass
             }
 
             //计算断烟液面火羽流的温差
-            dblSpillPlumeDeltaTemp_Seven = SpillPlumeDeltaTemp(dblHeatFreedRateValue_Seven, dblAxisSpillPlumeFlow_Seven);
+            dblSpillPlumeDeltaTemp_Seven = CalculateSpillPlumeDeltaTemp(dblHeatFreedRateValue_Seven, dblAxisSpillPlumeFlow_Seven);
             if (SpillPlumeDeltaTemp_Seven_TextBox != null)
             {
                 SpillPlumeDeltaTemp_Seven_TextBox.Text = dblSpillPlumeDeltaTemp_Seven.ToString("F1");
@@ -459,7 +460,7 @@ namespace RALTERIX.DeskTopClass
             }
 
             //计算当Bq=1时的一个排烟口的最大设计排烟量
-            dblOneOutletMaxFlow_Seven_1 = OneOutletMaxDesignFlow(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
+            dblOneOutletMaxFlow_Seven_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
             if (Flow_Seven_1_TextBlock != null)
             {
                 Flow_Seven_1_TextBlock.Text = dblOneOutletMaxFlow_Seven_1.ToString("F2");
@@ -467,14 +468,14 @@ namespace RALTERIX.DeskTopClass
             }
 
             //当Bq=0.5时的一个排烟口的最大设计排烟量
-            dblOneOutletMaxFlow_Seven_05 = OneOutletMaxDesignFlowHalf(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
+            dblOneOutletMaxFlow_Seven_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
             if (Flow_Seven_05_TextBlock != null)
             {
                 Flow_Seven_05_TextBlock.Text = dblOneOutletMaxFlow_Seven_05.ToString("F2");
             }
 
             //计算两排烟口之间最小距离
-            dblMinDistanceTwoOutlet_Seven = MinDistanceTwoOutlet(dblOneOutletMaxFlow_Seven_1);
+            dblMinDistanceTwoOutlet_Seven = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Seven_1);
             if (MinDistanceTwoOutlet_Seven_TextBlock != null)
             {
                 MinDistanceTwoOutlet_Seven_TextBlock.Text = dblMinDistanceTwoOutlet_Seven.ToString("F0");
@@ -567,7 +568,7 @@ namespace RALTERIX.DeskTopClass
                 Calculate_Calculate();
 
                 //计算断烟液面火羽流量
-                dblAxisSpillPlumeFlow_Seven = AxixSpillPlumeFlow(dblDesignNoSmokeHeight_Seven, dblFireLimitHeight_Seven, dblHeatFreedRateConvection_Seven);
+                dblAxisSpillPlumeFlow_Seven = CalculateAxisSpillPlumeFlow(dblDesignNoSmokeHeight_Seven, dblFireLimitHeight_Seven, dblHeatFreedRateConvection_Seven);
                 if (SpillPlumeFlow_Seven_TextBox != null)
                 {
                     SpillPlumeFlow_Seven_TextBox.Text = dblAxisSpillPlumeFlow_Seven.ToString("F1");
@@ -575,7 +576,7 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //计算断烟液面火羽流的温差
-                dblSpillPlumeDeltaTemp_Seven = SpillPlumeDeltaTemp(dblHeatFreedRateValue_Seven, dblAxisSpillPlumeFlow_Seven);
+                dblSpillPlumeDeltaTemp_Seven = CalculateSpillPlumeDeltaTemp(dblHeatFreedRateValue_Seven, dblAxisSpillPlumeFlow_Seven);
                 if (SpillPlumeDeltaTemp_Seven_TextBox != null)
                 {
                     SpillPlumeDeltaTemp_Seven_TextBox.Text = dblSpillPlumeDeltaTemp_Seven.ToString("F1");
@@ -592,7 +593,7 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //计算当Bq=1时的一个排烟口的最大设计排烟量
-                dblOneOutletMaxFlow_Seven_1 = OneOutletMaxDesignFlow(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
+                dblOneOutletMaxFlow_Seven_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
                 if (Flow_Seven_1_TextBlock != null)
                 {
                     Flow_Seven_1_TextBlock.Text = dblOneOutletMaxFlow_Seven_1.ToString("F2");
@@ -600,14 +601,14 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //当Bq=0.5时的一个排烟口的最大设计排烟量
-                dblOneOutletMaxFlow_Seven_05 = OneOutletMaxDesignFlowHalf(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
+                dblOneOutletMaxFlow_Seven_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Seven, dblSpillPlumeDeltaTemp_Seven);
                 if (Flow_Seven_05_TextBlock != null)
                 {
                     Flow_Seven_05_TextBlock.Text = dblOneOutletMaxFlow_Seven_05.ToString("F2");
                 }
 
                 //计算两排烟口之间最小距离
-                dblMinDistanceTwoOutlet_Seven = MinDistanceTwoOutlet(dblOneOutletMaxFlow_Seven_1);
+                dblMinDistanceTwoOutlet_Seven = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Seven_1);
                 if (MinDistanceTwoOutlet_Seven_TextBlock != null)
                 {
                     MinDistanceTwoOutlet_Seven_TextBlock.Text = dblMinDistanceTwoOutlet_Seven.ToString("F0");

@@ -800,7 +800,7 @@ private void AroundMaxSmokeFlow_Five_TextBox_TextChanged(object sender, TextChan
 					dblAroundMaxSmokeFlow_Five = Convert.ToDouble(AroundMaxSmokeFlow_Five_TextBox.Text);
 				}
 			}
-            EJB4otCbJj();
+            CalculateNaturalWindowAreaFive();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -817,7 +817,7 @@ private void NatrualMaxSmokeSpeed_Five_TextBox_TextChanged(object sender, TextCh
 					dblNatrualMaxSmokeSpeed_Five = Convert.ToDouble(NatrualMaxSmokeSpeed_Five_TextBox.Text);
 				}
 			}
-            EJB4otCbJj();
+            CalculateNaturalWindowAreaFive();
         }
     }
 }

@@ -426,13 +426,13 @@ namespace RALTERIX.DeskTopClass
 
                 // Maximum single-outlet flow uses the temperature rise computed above. The _05
                 // variant below uses the same inputs.
-                dblOneOutletMaxFlow_One_1 = CalculateOneOutletMaxFlow(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=1)
+                dblOneOutletMaxFlow_One_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=1)
                 if (Flow_One_1_TextBlock != null)
                 {
                     Flow_One_1_TextBlock.Text = dblOneOutletMaxFlow_One_1.ToString(System.Globalization.CultureInfo.CurrentCulture);
                 }
 
-                dblOneOutletMaxFlow_One_05 = CalculateOneOutletMaxFlow_005(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=0.5)
+                dblOneOutletMaxFlow_One_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=0.5)
                 if (Flow_One_05_TextBlock != null)
                 {
                     Flow_One_05_TextBlock.Text = dblOneOutletMaxFlow_One_05.ToString(System.Globalization.CultureInfo.CurrentCulture);
@@ -504,13 +504,13 @@ namespace RALTERIX.DeskTopClass
                 SpillPlumeDeltaTemp_One_TextBox.Text = dblSpillPlumeDeltaTemp_One.ToString("0.00"); //将轴对称溢出烟气层平均温升的值赋给文本框
             }
 
-            dblOneOutletMaxFlow_One_1 = CalculateOneOutletMaxFlow(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=1)
+            dblOneOutletMaxFlow_One_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=1)
             if (Flow_One_1_TextBlock != null)
             {
                 Flow_One_1_TextBlock.Text = dblOneOutletMaxFlow_One_1.ToString(System.Globalization.CultureInfo.CurrentCulture);
             }
 
-            dblOneOutletMaxFlow_One_05 = CalculateOneOutletMaxFlow_005(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=0.5)
+            dblOneOutletMaxFlow_One_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=0.5)
             if (Flow_One_05_TextBlock != null)
             {
                 Flow_One_05_TextBlock.Text = dblOneOutletMaxFlow_One_05.ToString(System.Globalization.CultureInfo.CurrentCulture);
@@ -668,13 +668,13 @@ namespace RALTERIX.DeskTopClass
                     SpillPlumeDeltaTemp_Natrual_One_TextBox.Text = dblSpillPlumeDeltaTemp_Natrual_One.ToString("0.00"); //将轴对称溢出烟气层平均温升的值赋给文本框
                 }
 
-                dblOneOutletMaxFlow_One_1 = CalculateOneOutletMaxFlow(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=1)
+                dblOneOutletMaxFlow_One_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=1)
                 if (Flow_One_1_TextBlock != null)
                 {
                     Flow_One_1_TextBlock.Text = dblOneOutletMaxFlow_One_1.ToString(System.Globalization.CultureInfo.CurrentCulture);
                 }
 
-                dblOneOutletMaxFlow_One_05 = CalculateOneOutletMaxFlow_005(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=0.5)
+                dblOneOutletMaxFlow_One_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_One, dblSpillPlumeDeltaTemp_One);//单口排烟时最大排烟量(当Hc=0.5)
                 if (Flow_One_05_TextBlock != null)
                 {
                     Flow_One_05_TextBlock.Text = dblOneOutletMaxFlow_One_05.ToString(System.Globalization.CultureInfo.CurrentCulture);
@@ -699,7 +699,7 @@ namespace RALTERIX.DeskTopClass
             // and sprinkler choice.
             dblHeatFreedRateCodeTableValue_One = GetHeatFreedRateFromCodeTable(intBuildingCategroySelctedIndex_One, currHasSpray_One);
             
-            HeatFreedRateWindow window = new HeatFreedRateWindow(intFireCategorySelectedIndex_One, fireCategoryNames, dblFireRiseCoefficient_One,
+            HeatFreedRateWindow window = new HeatFreedRateWindow(intFireCategorySelectedIndex_One, dblFirepRiseCoefficientList, dblFireRiseCoefficient_One,
                                                                 dblFireRiseTime_One, dblHeatFreedRateCalculateValue_One, dblHeatFreedRateCodeTableValue_One,
                                                                 dblHeatFreedRateValue_One);
             // The dialog reports back through this event. WindowPassValueFunction overwrites
