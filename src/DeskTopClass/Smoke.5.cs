@@ -162,7 +162,7 @@ namespace RALTERIX.DeskTopClass
             {
                 if (intAboutSmokePositionSelectedIndex == 0)
                 {
-                    CloseSelectedSmoke_Machine();
+                    ShowOrHidden_Four();
                 }
                 else if (intAboutSmokePositionSelectedIndex == 1)
                 {
@@ -173,11 +173,11 @@ namespace RALTERIX.DeskTopClass
             {
                 if (intAboutSmokePositionSelectedIndex == 0)
                 {
-                    CloseSelectedSmoke_Machine_Overhead();
+                    ShowOrHidden_Five();
                 }
                 else if (intAboutSmokePositionSelectedIndex == 1)
                 {
-                    CloseSelectedSmoke_Natural_Overhead();
+                    ShowOrHidden_Six();
                 }
             }
             if (intSmokePositionSelectedIndex == 2)//梁面深入
@@ -185,20 +185,19 @@ namespace RALTERIX.DeskTopClass
                 if (intAboutSmokePositionSelectedIndex == 0)
                 {
                     CloseSelectedSmoke_Machine_Deppest();
-                    // Position index 2 with the first exhaust mode needs two layout calls. The
-                    // second one adds the extra outlet-count calculation described in the comment
-                    // at the end of this line.
-                    CloseSelectedSmoke_Natural_AboutSurface_2();//自然排烟条件下两种情况均特殊计算两次个数
+                    // Position index 2 shows step One or Two and then recomputes that step's
+                    // natural vent area (the handler's body; it reads no sender or arguments).
+                    SpillPlumeFlow_Natrual_One_TextBox_TextChanged(null, null);//自然排烟条件下两种情况均特殊计算两次个数
                 }
                 else if (intAboutSmokePositionSelectedIndex == 1)
                 {
                     CloseSelectedSmoke_Natural_Deep();
-                    CloseSelectedSmoke_Natural_Deppest_2();
+                    SpillPlumeFlow_Natrual_Two_TextBox_TextChanged(null, null);
 
                     // Order matters in this branch. The code-table value and the spill plume
                     // temperature rise are refreshed before the flow rates, because both flow
                     // calls read dblOutletDownSmokeHeight_Two and dblSpillPlumeDeltaTemp_Two.
-                    dblCodeTableValue_Two = GetCodeTableValue_Two();
+                    dblCodeTableValue_Two = GetCodeTableValueByHeight_Two();
                     // Each result TextBlock is null-checked because ShowOrHidden can run from a
                     // SelectionChanged event before every named element exists. The computed
                     // fields are still updated when the TextBlock is missing.
@@ -206,21 +205,21 @@ namespace RALTERIX.DeskTopClass
                     {
                         CodeTableValue_Two_TextBlock.Text = dblCodeTableValue_Two.ToString("0.000");
                     }
-                    UpdateSpillPlumeDeltaTemp_Two();
+                    CalculateSpillPlume_Two();
                     dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
-                    // The extra outlet-flow pass runs only for the natural category. The two
+                    // The natural vent area is recomputed only for the natural category. The two
                     // flow values below are recomputed for every category.
                     if (currSmokeCategory == SmokeCategory.NaturalSmoke)
                     {
-                        CalculateOneOutletMaxFlowRate_deep_machinery_Two();
+                        CalculateNatrualWindowArea_Two();
                     }
 
-                    dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlowRate_deepness_Two(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+                    dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
                     if (Flow_Two_1_TextBlock != null)
                     {
                         Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("0.000");
                     }
-                    dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlowRate_deepness_Half_Two(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+                    dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
                     if (Flow_Two_05_TextBlock != null)
                     {
                         Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("0.000");
@@ -228,7 +227,7 @@ namespace RALTERIX.DeskTopClass
                     // The minimum outlet spacing is taken from the full-flow result (_Two_1), not
                     // the half value (_Two_05). This means it must run after
                     // dblOneOutletMaxFlow_Two_1 has been assigned.
-                    dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+                    dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
                     if (MinDistanceTwoOutlet_Two_TextBlock != null)
                     {
                         MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.000");
@@ -237,7 +236,7 @@ namespace RALTERIX.DeskTopClass
             }
             if (intSmokePositionSelectedIndex == 3)//悬窗卷帘
             {
-                CloseSelectedSmoke_Shutter();
+                ShowOrHidden_Seven();
             }
         }
         #endregion
@@ -321,12 +320,12 @@ namespace RALTERIX.DeskTopClass
             {
                 // strThreeList must hold at least two entries: [0] is for the building
                 // code box and [1] for the smoke code box.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strThreeList[0]);
+                SetRichTextBoxText(BuildingCodeSmoke_RichTextBox, strThreeList[0]);
             }
             //窗溢出大烟机械条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strThreeList[1]);
+                SetRichTextBoxText(SmokeCodeSmoke_RichTextBox, strThreeList[1]);
             }
             #endregion
         }
@@ -410,12 +409,12 @@ namespace RALTERIX.DeskTopClass
             {
                 // strOneList must hold at least two entries, using the same [0] and
                 // [1] split as above.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strOneList[0]);
+                SetRichTextBoxText(BuildingCodeSmoke_RichTextBox, strOneList[0]);
             } 
             //梁面深入大烟机械条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strOneList[1]);
+                SetRichTextBoxText(SmokeCodeSmoke_RichTextBox, strOneList[1]);
             } 
             #endregion
         }
@@ -510,15 +509,15 @@ namespace RALTERIX.DeskTopClass
             // than WindowPlume or BalconyPlum is handled as the cantilever case.
             if (currSpillPlume == SpillPlume.WindowPlume)
             {
-                CalculateWindowParameter();
+                WindowCalc();
             }
             else if (currSpillPlume == SpillPlume.BalconyPlum)
             {
-                CalculateBalconyParameter();
+                ComputeBalconySpillPlumeFlow();
             }
             else
             {
-                CalculateCantileverParameter();
+                ComputeAxisSpillPlumeFlow();
             }
             #endregion
 
@@ -529,12 +528,12 @@ namespace RALTERIX.DeskTopClass
             {
                 // strTwoList must hold at least two entries: [0] for the building
                 // code box and [1] for the smoke code box.
-                UpdateRichTextBoxContent(BuildingCodeSmoke_RichTextBox, strTwoList[0]);
+                SetRichTextBoxText(BuildingCodeSmoke_RichTextBox, strTwoList[0]);
             } 
             //梁面深入大烟可自然条文
             if (SmokeCodeSmoke_RichTextBox != null)
             {
-                UpdateRichTextBoxContent(SmokeCodeSmoke_RichTextBox, strTwoList[1]);
+                SetRichTextBoxText(SmokeCodeSmoke_RichTextBox, strTwoList[1]);
             } 
             #endregion
         }

@@ -18,7 +18,7 @@ namespace RALTERIX.DeskTopClass
             MechanicalSmoke_RadioBtn.IsChecked = true;
             // When the control is not hosted in the main window, the selection is shown but not
             // recorded.
-            MainWindow mainWindow = MainWindowHelper.GetMainWindow(this);
+            MainWindow mainWindow = RALTERIX.DesktopOperate.TabControlOperate.GetMainWindowFromSmoke(this);
             if (mainWindow != null)
             {
                 mainWindow.SmokeDictionary[strName] = 1;
@@ -36,7 +36,7 @@ namespace RALTERIX.DeskTopClass
             TreeView tree = FindTreeView();
 
             // 修改消防力组件值
-            BuildForm.changeTreeViewBind(tree, 4, strName, currSmokeCategory);
+            RALTERIX.TalrobexRollingStock.SmokeInspection.TalrobexRSmokeTreeViewHelper.ChangeTvItemIcon(tree, StringDecoder.GetString(98368), strName, currSmokeCategory);
 
             // 展示或隐藏表单
             ShowOrHidden();
@@ -49,22 +49,22 @@ namespace RALTERIX.DeskTopClass
             if (MinSmokeHeight_One_TextBox != null) MinSmokeHeight_One_TextBox.Text = dblMinSmokeHeight_One.ToString();
 
             // ②【防烟分区内火灾烟气的羽流质量流量】---防烟分区朝下
-            OutletDownFromFireFaceCalc_Two();
+            CalculateOutletDownSmokeHeight_Two();
 
             // ③ 烟羽流的结构形式
-            PostSmokeAmount_Two();
+            CalculateSpillPlume_Two();
 
             //---机械排烟系统屋顶风机--No.2-1 屋顶风机排烟量Vf
-            dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             // Both per-outlet maximum flows use the downward smoke height and the plume
             // temperature rise. They are recomputed after the plume calculations so they pick up
             // current inputs.
             if (Flow_Two_1_TextBlock != null) Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F");
-            dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null) Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F");
 
             //—机械排烟系统排烟量（屋顶风机）——防烟分区内两个排烟系统吸入口最小水平距离X（单位m）
-            dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             // The spacing is derived from the 1-multiplier flow computed above, so that flow must
             // be refreshed first or the spacing lags one step behind.
             if (MinDistanceTwoOutlet_Two_TextBlock != null) MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.##");
@@ -102,7 +102,7 @@ namespace RALTERIX.DeskTopClass
             currHasSpray_Two = HasSpray.Spray;
 
             // ① 【屋顶风机排烟量】---代码规范给定的计算值（/h）(有喷淋)
-            dblCodeTableValue_Two = GetCodeTableValue_Two();
+            dblCodeTableValue_Two = GetCodeTableValueByHeight_Two();
             if (CodeTableValue_Two_TextBlock != null) CodeTableValue_Two_TextBlock.Text = dblCodeTableValue_Two.ToString("F");
 
             // 同时改变生成火灾热释放速率的选择值
@@ -112,25 +112,25 @@ namespace RALTERIX.DeskTopClass
             if (HeatFreedRate_Two_TextBox != null) HeatFreedRate_Two_TextBox.Text = dblHeatFreedRateCodeTableValue_Two.ToString();
 
             // ②【防烟分区内火灾烟气的羽流质量流量】---防烟分区朝下
-            OutletDownFromFireFaceCalc_Two();
+            CalculateOutletDownSmokeHeight_Two();
 
             // ③ 烟羽流的结构形式
-            PostSmokeAmount_Two();
+            CalculateSpillPlume_Two();
 
             //——所确定的排烟量沿高度方向经过顶棚内凸部的修正值（/h）——//
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
 
             // 判断防烟分区朝下的最大排烟量
-            dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_1_TextBlock != null) Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F");
-            dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null) Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F");
 
             // 防烟分区内两个排烟系统吸入口最小水平距离X（单位m）
-            dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             if (MinDistanceTwoOutlet_Two_TextBlock != null) MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.##");
         }
 
@@ -146,7 +146,7 @@ namespace RALTERIX.DeskTopClass
             currHasSpray_Two = HasSpray.NoSpray;
 
             // ① 【屋顶风机排烟量】---代码规范给定的计算值（/h）(无喷淋)
-            dblCodeTableValue_Two = GetCodeTableValue_Two();
+            dblCodeTableValue_Two = GetCodeTableValueByHeight_Two();
             if (CodeTableValue_Two_TextBlock != null) CodeTableValue_Two_TextBlock.Text = dblCodeTableValue_Two.ToString("F");
 
             // 同时改变生成火灾热释放速率的选择值
@@ -154,25 +154,25 @@ namespace RALTERIX.DeskTopClass
             if (HeatFreedRate_Two_TextBox != null) HeatFreedRate_Two_TextBox.Text = dblHeatFreedRateCodeTableValue_Two.ToString();
 
             // ②【防烟分区内火灾烟气的羽流质量流量】---防烟分区朝下
-            OutletDownFromFireFaceCalc_Two();
+            CalculateOutletDownSmokeHeight_Two();
 
             // ③ 烟羽流的结构形式
-            PostSmokeAmount_Two();
+            CalculateSpillPlume_Two();
 
             // ④ 【5 排烟量速度计算】
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
 
             // 判断防烟分区朝下的最大排烟量
-            dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_1_TextBlock != null) Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F");
-            dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null) Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F");
 
             // 防烟分区内两个排烟系统吸入口最小水平距离X（单位m）
-            dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             if (MinDistanceTwoOutlet_Two_TextBlock != null) MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.##");
         }
         #endregion
@@ -189,8 +189,8 @@ namespace RALTERIX.DeskTopClass
             // so they keep their layout space.
             ShowAxisExpander();
 
-            OutletDownFromFireFaceCalc_Two();
-            PostSmokeAmount_Two();
+            CalculateOutletDownSmokeHeight_Two();
+            CalculateSpillPlume_Two();
 
             // Only the axisymmetric plume copies the design clear height into the
             // fuel-surface-to-smoke height. The other plume types leave that box untouched.
@@ -199,16 +199,16 @@ namespace RALTERIX.DeskTopClass
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
 
             // 判断防烟分区朝下的最大排烟量
-            dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_1_TextBlock != null) Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F");
-            dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null) Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F");
 
             // 防烟分区内两个排烟系统吸入口最小水平距离X（单位m）
-            dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             if (MinDistanceTwoOutlet_Two_TextBlock != null) MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.##");
         }
 
@@ -220,22 +220,22 @@ namespace RALTERIX.DeskTopClass
 
             ShowBalconyExpander();
 
-            OutletDownFromFireFaceCalc_Two();
-            PostSmokeAmount_Two();
+            CalculateOutletDownSmokeHeight_Two();
+            CalculateSpillPlume_Two();
 
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
 
             // 判断防烟分区朝下的最大排烟量
-            dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_1_TextBlock != null) Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F");
-            dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null) Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F");
 
             // 防烟分区内两个排烟系统吸入口最小水平距离X（单位m）
-            dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             if (MinDistanceTwoOutlet_Two_TextBlock != null) MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.##");
         }
 
@@ -246,22 +246,22 @@ namespace RALTERIX.DeskTopClass
             currSpillPlume = SpillPlume.WindowPlume;
 
             ShowWindowExpander();
-            OutletDownFromFireFaceCalc_Two();
-            PostSmokeAmount_Two();
+            CalculateOutletDownSmokeHeight_Two();
+            CalculateSpillPlume_Two();
 
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
 
             // 判断防烟分区朝下的最大排烟量
-            dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_1_TextBlock != null) Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F");
-            dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null) Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F");
 
             // 防烟分区内两个排烟系统吸入口最小水平距离X（单位m）
-            dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             if (MinDistanceTwoOutlet_Two_TextBlock != null) MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.##");
         }
 
@@ -374,7 +374,7 @@ namespace RALTERIX.DeskTopClass
             // 公式v值
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
         }
 
         // ⑤ （1-2） 烟雾结构--自然排烟系统通风有效面积--自然排烟窗（口）设置在外墙的侧面时：
@@ -387,7 +387,7 @@ namespace RALTERIX.DeskTopClass
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
         }
         #endregion
 
@@ -548,32 +548,32 @@ namespace RALTERIX.DeskTopClass
             if (HeatFreedRate_Two_TextBox != null) HeatFreedRate_Two_TextBox.Text = dblHeatFreedRateCodeTableValue_Two.ToString();
 
             // ① 【屋顶风机排烟量】---代码规范给定的计算值（/h）
-            dblCodeTableValue_Two = GetCodeTableValue_Two();
+            dblCodeTableValue_Two = GetCodeTableValueByHeight_Two();
             // "F" formats with two decimals under the current culture.
             if (CodeTableValue_Two_TextBlock != null) CodeTableValue_Two_TextBlock.Text = dblCodeTableValue_Two.ToString("F");
 
             // ②【防烟分区内火灾烟气的羽流质量流量】---防烟分区朝下
-            OutletDownFromFireFaceCalc_Two();
+            CalculateOutletDownSmokeHeight_Two();
 
             // ③ 烟羽流的结构形式
-            PostSmokeAmount_Two();
+            CalculateSpillPlume_Two();
 
             //——所确定的排烟量沿高度方向经过顶棚内凸部的修正值（/h）——//
             dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 
             // 结构形式改变导致烟流 公式值变化
-            if (currSmokeCategory == SmokeCategory.MachineSmoke) CalSmokeByFormule();
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke) CalculateNatrualWindowArea_Two();
 
             // 判断防烟分区朝下的最大排烟量
-            dblOneOutletMaxFlow_Two_1 = GetOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             // The per-outlet flows depend on the downward smoke height set above, so height must
             // be updated before this step.
             if (Flow_Two_1_TextBlock != null) Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F");
-            dblOneOutletMaxFlow_Two_05 = GetOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null) Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F");
 
             // 防烟分区内两个排烟系统吸入口最小水平距离X（单位m）
-            dblMinDistanceTwoOutlet_Two = GetMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             // "0.##" drops trailing zeros, e.g. 3.50 is shown as 3.5.
             if (MinDistanceTwoOutlet_Two_TextBlock != null) MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("0.##");
         }

@@ -96,11 +96,11 @@ namespace RALTERIX.DeskTopClass
 			{
 				// Code clause text comes from this step's array. Index 0 goes to the building code
 				// box and index 1 to the smoke code box, so each array needs at least two entries.
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strFourList[0]);
+				SetRichTextBoxText(BuildingCodeSmoke_RichTextBox, strFourList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strFourList[1]);
+				SetRichTextBoxText(SmokeCodeSmoke_RichTextBox, strFourList[1]);
 			}
 		}
 
@@ -187,11 +187,11 @@ namespace RALTERIX.DeskTopClass
 			CodeTwo_Group.Header = "(5.5.8.3.3条)根据场所所处位置通风道宽向：(5.5.6.5.1)";
 			if (BuildingCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strFiveList[0]);
+				SetRichTextBoxText(BuildingCodeSmoke_RichTextBox, strFiveList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strFiveList[1]);
+				SetRichTextBoxText(SmokeCodeSmoke_RichTextBox, strFiveList[1]);
 			}
 		}
 
@@ -271,11 +271,11 @@ namespace RALTERIX.DeskTopClass
 			CodeTwo_Group.Header = "(5.5.8.3.3条)根据场所所处位置通风道宽向：(5.5.6.5.1)";
 			if (BuildingCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strSixList[0]);
+				SetRichTextBoxText(BuildingCodeSmoke_RichTextBox, strSixList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strSixList[1]);
+				SetRichTextBoxText(SmokeCodeSmoke_RichTextBox, strSixList[1]);
 			}
 		}
 
@@ -349,11 +349,11 @@ namespace RALTERIX.DeskTopClass
 			CodeTwo_Group.Header = "(5.5.7.3条)根据场所所处位置通风道宽向：(5.5.6.5.2)";
 			if (BuildingCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(BuildingCodeSmoke_RichTextBox, strSevenList[0]);
+				SetRichTextBoxText(BuildingCodeSmoke_RichTextBox, strSevenList[0]);
 			}
 			if (SmokeCodeSmoke_RichTextBox != null)
 			{
-				InitRichTextBoxAndSetContent(SmokeCodeSmoke_RichTextBox, strSevenList[1]);
+				SetRichTextBoxText(SmokeCodeSmoke_RichTextBox, strSevenList[1]);
 			}
 		}
 
@@ -382,27 +382,27 @@ namespace RALTERIX.DeskTopClass
 			// value, then the plume temperature, then the smoke velocity. The outlet flows below
 			// read the height and temperature fields.
 			CalculateOutletDownSmokeHeight_Two();
-			dblCodeTableValue_Two = getCodeTableValue_Two();
+			dblCodeTableValue_Two = GetCodeTableValueByHeight_Two();
 			if ((object)CodeTableValue_Two_TextBlock != null)
 			{
 				CodeTableValue_Two_TextBlock.Text = dblCodeTableValue_Two.ToString("F2");
 			}
-			CalculateSpillPlumeDeltaTemp_Two();
-			dblSmokeVelocityCodeTableValue_Two = getSmokeVelocityValue_Two();
+			CalculateSpillPlume_Two();
+			dblSmokeVelocityCodeTableValue_Two = GetSmokeVelocityCodeTableValue_Two();
 			// Window area is recalculated only for natural exhaust. For mechanical exhaust the
 			// last computed area stays in its field without being updated.
 			if (currSmokeCategory == SmokeCategory.NaturalSmoke)
 			{
-				CalculateNaturalWindowCalculateArea_Two();
+				CalculateNatrualWindowArea_Two();
 			}
 			// The single-outlet and 0.5 flow values take the outlet smoke height and the plume
 			// temperature from the two calls above, so those calls must stay before this one.
-			dblOneOutletMaxFlow_Two_1 = go_outlet_max_flow_one_Two(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+			dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
 			if ((object)Flow_Two_1_TextBlock != null)
 			{
 				Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F2");
 			}
-			dblOneOutletMaxFlow_Two_05 = go_outlet_max_flow_05_Two(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+			dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
 			if ((object)Flow_Two_05_TextBlock != null)
 			{
 				Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F2");
@@ -410,7 +410,7 @@ namespace RALTERIX.DeskTopClass
 			// The minimum outlet spacing is based on the single-outlet flow, not the 0.5 flow. It
 			// has to come after that flow is computed and is shown with three decimals, while the
 			// flows use two.
-			dblMinDistanceTwoOutlet_Two = MinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+			dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
 			if ((object)MinDistanceTwoOutlet_Two_TextBlock != null)
 			{
 				MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("F3");
@@ -425,7 +425,7 @@ namespace RALTERIX.DeskTopClass
 			NaturalSmoke_RadioBtn.IsChecked = true;
 			// If the main window cannot be found, the radio button is still checked but the choice
 			// is not recorded in the dictionary.
-			MainWindow mainWindow = HelperComboBoxSmokPlume.GetMainWindow(this);
+			MainWindow mainWindow = RALTERIX.DesktopOperate.TabControlOperate.GetMainWindowFromSmoke(this);
 			if ((object)mainWindow != null)
 			{
 				// The main window keeps the exhaust choice per control name. The value 2 is stored
@@ -444,10 +444,10 @@ namespace RALTERIX.DeskTopClass
 			// The category must be set before the tree view is filtered and before ShowOrHidden
 			// runs, because both branch on currSmokeCategory.
 			currSmokeCategory = SmokeCategory.NaturalSmoke;
-			TreeView treeView = BuildTreeView();
-			// Hides or shows the tree item with this caption for this control's name, according to
-			// the new exhaust category.
-			ListControlHelper.ShowOrHideSpecificTreeViewItem(treeView, "查看按规范计算过程", strName, currSmokeCategory);
+			TreeView treeView = FindTreeView();
+			// Gives this control's item under the smoke root the icon of the new exhaust category,
+			// as the mechanical handler does.
+			RALTERIX.TalrobexRollingStock.SmokeInspection.TalrobexRSmokeTreeViewHelper.ChangeTvItemIcon(treeView, StringDecoder.GetString(98368), strName, currSmokeCategory);
 			ShowOrHidden();
 			// The minimum smoke layer height is 20% of the building height but never below 0.5. A
 			// height of 6 gives 1.2, while a height of 2 gives 0.4, which is raised to 0.5.
@@ -457,21 +457,21 @@ namespace RALTERIX.DeskTopClass
 				MinSmokeHeight_One_TextBox.Text = dblMinSmokeHeight_One.ToString();
 			}
 			CalculateOutletDownSmokeHeight_Two();
-			CalculateSpillPlumeDeltaTemp_Two();
+			CalculateSpillPlume_Two();
 			// Unlike the building-use handler, this one always recalculates the window area,
 			// because the category is now natural.
-			CalculateNaturalWindowCalculateArea_Two();
-			dblOneOutletMaxFlow_Two_1 = go_outlet_max_flow_one_Two(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+			CalculateNatrualWindowArea_Two();
+			dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
 			if ((object)Flow_Two_1_TextBlock != null)
 			{
 				Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F2");
 			}
-			dblOneOutletMaxFlow_Two_05 = go_outlet_max_flow_05_Two(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+			dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
 			if ((object)Flow_Two_05_TextBlock != null)
 			{
 				Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F2");
 			}
-			dblMinDistanceTwoOutlet_Two = MinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+			dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
 			if ((object)MinDistanceTwoOutlet_Two_TextBlock != null)
 			{
 				MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("F3");

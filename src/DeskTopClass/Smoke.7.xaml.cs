@@ -371,33 +371,53 @@ namespace RALTERIX.DeskTopClass
         {
             // The temperature rise must be computed before the outlet flows, because both flows
             // take it as input.
-            ComputeSpillPlumeDeltaTemp_Two();
+            CalculateSpillPlume_Two();
             // The smoke-layer outlet height is recomputed only for mechanical exhaust. For natural,
             // the value already stored is used.
             if (currSmokeCategory == SmokeCategory.MachineSmoke)
             {
-                ComputeOutletDownSmokeHeight_Two();
+                CalculateOutletDownSmokeHeight_Two();
             }
 
             //一个开口的最大流量1.0米
-            dblOneOutletMaxFlow_Two_1 = ComputeOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_1_TextBlock != null)
             {
                 Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(98140));
             }
 
             //一个开口的最大流量0.5米
-            dblOneOutletMaxFlow_Two_05 = ComputeOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
+            dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
             if (Flow_Two_05_TextBlock != null)
             {
                 Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(98140));
             }
 
             // The minimum spacing is taken from the 1.0 m flow, not the 0.5 m one.
-            dblMinDistanceTwoOutlet_Two = ComputeMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
+            dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
             if (MinDistanceTwoOutlet_Two_TextBlock != null)
             {
                 MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(94932));
+            }
+        }
+
+        /// <summary>
+        /// 排烟口下烟层厚度：按排烟方式取空间净高的 20%（自然）或 10%（机械），且不小于 0.5 m，
+        /// 与其他各步的最小烟层厚度同一规则。写入文本框时由其 TextChanged 校核并重算单口排烟量。
+        /// </summary>
+        private void CalculateOutletDownSmokeHeight_Two()
+        {
+            if (currSmokeCategory == SmokeCategory.NaturalSmoke)
+            {
+                dblOutletDownSmokeHeight_Two = Math.Max(0.5, dblBuildingHeight_Two * 0.2);
+            }
+            else
+            {
+                dblOutletDownSmokeHeight_Two = Math.Max(0.5, dblBuildingHeight_Two * 0.1);
+            }
+            if (OutletDownSmokeHeight_Two_TextBox != null)
+            {
+                OutletDownSmokeHeight_Two_TextBox.Text = dblOutletDownSmokeHeight_Two.ToString();
             }
         }
 
