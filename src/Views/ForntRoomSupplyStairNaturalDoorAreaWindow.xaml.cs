@@ -725,8 +725,8 @@ namespace RALTERIX.Views
         }
 
         /// <summary>
-        /// The XAML wires this to Click. It sets the count to 1 and collapses floors 2 and 3 and
-        /// the averages row, but does not recompute the averages.
+        /// The XAML wires this to Click. It sets the count to 1, collapses floors 2 and 3 and the
+        /// averages row, and takes the averages from floor 1.
         /// </summary>
         private void OneLayer_RadioBtn_Checked(object sender, System.Windows.RoutedEventArgs e)
         {
@@ -747,6 +747,7 @@ namespace RALTERIX.Views
             {
                 Finish_Grid.Visibility = Visibility.Collapsed;
             }
+            CalculateAverageAreaVelocity();
         }
 
         /// <summary>

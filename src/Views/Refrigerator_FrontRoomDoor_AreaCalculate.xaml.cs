@@ -538,8 +538,8 @@ namespace RALTERIX.Views
         /// </summary>
         private void OneLayer_RadioBtn_Click(object sender, RoutedEventArgs e)
         {
-            // Re-asserts the check and the layer count. Unlike the two- and three-layer handlers,
-            // no average is recalculated here, because the average row is hidden.
+            // Re-asserts the check and the layer count, then takes the average from layer 1 as the
+            // two- and three-layer handlers re-average.
             OneLayer_RadioBtn.IsChecked = true;
             this.intLayerNumbers_FrontRoom = 1;
             if (Layer2_Grid != null)
@@ -554,6 +554,7 @@ namespace RALTERIX.Views
             {
                 Finish_Grid.Visibility = Visibility.Collapsed;
             }
+            CalculateDoorAverageArea();
         }
         /// <summary>
         /// 二层

@@ -1550,8 +1550,7 @@ namespace RALTERIX.Views
             // consistent with the field set next.
             OneLayer_RadioBtn.IsChecked = true;
 
-            // The one-layer handler only changes the layout. The stored averages keep whatever was
-            // last computed until another recalculation runs.
+            // The layer count must be set before CalculateStairDoorAverage, which branches on it.
             intLayerNumbers_Stair = 1;
             if (Layer2_Grid != null)
             {
@@ -1565,6 +1564,8 @@ namespace RALTERIX.Views
             {
                 Finish_Grid.Visibility = Visibility.Hidden;
             }
+
+            CalculateStairDoorAverage();
         }
         /// <summary>
         /// 是否为2层的单选按钮
