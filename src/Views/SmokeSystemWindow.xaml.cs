@@ -424,14 +424,13 @@ namespace RALTERIX.Views
             TabItem smokeSystemTabItem = TabControlOperate.GetSelectedTabItem(SmokeSystem_TabControl);
 
             SmokeSystem smokeSystem = smokeSystemTabItem.Content as SmokeSystem;
-            // The name is added to the list before the tree reports whether it exists. A tab is
-            // built only when AddTvItemCheckExist returns false.
-            smokeSystem.strFireCompartmentNameList.Add(strFireCompartmentName);
-
+            // The name joins the list and a tab is built only when AddTvItemCheckExist returns
+            // false.
             bool isExist = TalrobexRSmokeTreeViewHelper.AddTvItemCheckExist(smokeSystem.FireCompartment_Tree, smokeSystem.strSmokeSystemName,
                                                                                  strFireCompartmentName, 0);
             if (!isExist)
             {
+                smokeSystem.strFireCompartmentNameList.Add(strFireCompartmentName);
                 TabControlOperate.AddFireCompartmentTabItem(smokeSystem.FireCompartment_TabControl, strFireCompartmentName,
                                                                              _AllMachineSmokeAreaFlowDc,
                                                                              _AllMachineSmokeAreaHeightDc);

@@ -56,9 +56,6 @@ namespace RALTERIX.Views_SmokeSystem
             }
             //窗口传值
             _strNewFireCompartmentName = this.NewSystemName_TextBox.Text;
-            // The name is handed to the caller before the duplicate check, so a rejected name has
-            // already been passed on.
-            RenameFireCompartmentWindowPassValues(_strNewFireCompartmentName);
 
             //检查是否已存在相同名称，如存在警示并退出
             Boolean flag;
@@ -72,6 +69,8 @@ namespace RALTERIX.Views_SmokeSystem
                 this.NewSystemName_TextBox.Focus(); //设置输入焦点在NewSystemName_TextBox
                 return;
             }
+            // The name is handed to the caller only once it has passed the duplicate check.
+            RenameFireCompartmentWindowPassValues(_strNewFireCompartmentName);
 
             // Assumes the selected tab is the compartment being renamed; no selected tab makes
             // theTabItem null and the next line throws.
