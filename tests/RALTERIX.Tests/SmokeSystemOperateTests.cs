@@ -83,6 +83,27 @@ namespace RALTERIX.Tests
         }
 
         [Fact]
+        public void Compartments_of_the_same_name_in_two_systems_are_computed_apart()
+        {
+            // S2 also has a compartment F1, with E; the pair C–E crosses the two systems.
+            flows.Add("E", 4500);
+            heights.Add("E", 3);
+            areaTable.Rows.Add("S2", 0d, "F1", "E", 0d);
+            AddPair("C", "E");
+
+            ChangeAndCalculate();
+
+            foreach (DataRow row in areaTable.Rows.Cast<DataRow>().Where(r => r[CompartmentCol].ToString() == "F1"))
+            {
+                double expected = row[SystemCol].ToString() == "S1" ? 7000d : 4500d;
+                Assert.Equal(expected, System.Convert.ToDouble(row[CompartmentFlowCol]));
+                Assert.Equal(expected, System.Convert.ToDouble(row[SystemFlowCol]));
+            }
+            DataTable report = SmokeSystemOperate.GetReportDataTable("S2", 3, areaTable, relationTable, flows);
+            Assert.DoesNotContain(report.Rows.Cast<DataRow>(), r => r[1].ToString().Contains("(A)"));
+        }
+
+        [Fact]
         public void Report_rows_for_a_system()
         {
             ChangeAndCalculate();
