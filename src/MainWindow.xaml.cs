@@ -889,21 +889,6 @@ namespace RALTERIX
                     nsw.NewSystemWindowPassValues += Nsw_NewSystemWindowPassValues;
                     nsw.BuildTreeViewNode += Nsw_BuildTreeViewNode;
                     nsw.ShowDialog();
-                    // intSystemStyle and strSystemName hold whatever the dialog last passed back;
-                    // if the dialog is closed without creating a system, the previous values are
-                    // added again and a repeated smoke name makes Dictionary.Add throw, caught
-                    // below.
-                    if (intSystemStyle == 0)
-                    {
-                        AirSupplyNameList.Add(strSystemName);
-                    }
-                    else
-                    {
-                        // New smoke systems are always registered with style 2 here; the style
-                        // number is later used by RebuildSmokeNodes to choose the node kind.
-                        SmokeDictionary.Add(strSystemName, 2);
-                        SmokeNameList.Add(strSystemName);
-                    }
                 }
             }
             catch (Exception newEx)
@@ -927,6 +912,18 @@ namespace RALTERIX
                        smokeBaseList7, smokeBaseList8, machineSmokeList1, machineSmokeList2, machineSmokeList3, machineSmokeList4, machineSmokeList5, naturalSmokeList, smokeFormulaNames,
                        smokeFormulaValues1, smokeFormulaValues2, smokeFormulaValues3, smokeFormulaTypes, smokeLinkageList1, smokeLinkageList2, smokeLinkageList3, smokeLinkageList4, smokeLinkageList5,
                        smokeLinkageList6, smokeLinkageList7);
+                // Registered only for a node and tab just created, not on cancel or a repeated name.
+                if (intSystemStyle == 0)
+                {
+                    AirSupplyNameList.Add(strSystemName);
+                }
+                else
+                {
+                    // New smoke systems are always registered with style 2 here; the style
+                    // number is later used by RebuildSmokeNodes to choose the node kind.
+                    SmokeDictionary.Add(strSystemName, 2);
+                    SmokeNameList.Add(strSystemName);
+                }
             }
         }
         /// <summary>

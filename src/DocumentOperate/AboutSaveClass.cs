@@ -62,7 +62,6 @@ namespace RALTERIX.DocumentOperate
                     Directory.CreateDirectory(fileDir);//创建目录 
                 }
                 filepath = fileDir + @"\" + strProjectName + ".yypy";
-                openFileName = filepath;
             }
             SaveFileDialog saveFileDialog = new SaveFileDialog
             {
