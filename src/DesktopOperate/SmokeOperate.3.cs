@@ -169,11 +169,6 @@ namespace RALTERIX.DesktopOperate
                 smoke.dblOutletDownSmokeHeight_Two = Convert.ToDouble(savedRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(6656)]);
                 smoke.dblOutletDownSmokeHeightForOpen_Two = smoke.dblOutletDownSmokeHeight_Two;
 
-                // Type two's heat release text box is filled here, before the other controls,
-                // straight from the ForOpen copy.
-                if (smoke.HeatFreedRate_Two_TextBox != null)
-                    smoke.HeatFreedRate_Two_TextBox.Text = smoke.dblHeatFreedRateForOpen_Two + "";
-
                 // These are version-gated natural-window fields for type two. For older files they
                 // keep their constructor values, and those values are still written to the text
                 // boxes below.
@@ -528,6 +523,8 @@ namespace RALTERIX.DesktopOperate
                     if (smoke.TopWindow_RadioBtn != null)
                         smoke.TopWindow_RadioBtn.IsChecked = true;
                 }
+                if (smoke.HeatFreedRate_Two_TextBox != null)
+                    smoke.HeatFreedRate_Two_TextBox.Text = smoke.dblHeatFreedRateForOpen_Two + "";
                 if (smoke.OutletDownSmokeHeight_Two_TextBox != null)
                     smoke.OutletDownSmokeHeight_Two_TextBox.Text = smoke.dblOutletDownSmokeHeightForOpen_Two + "";
                 if (smoke.InletTotalArea_Two_TextBox != null)
