@@ -199,7 +199,7 @@ namespace RALTERIX.Views
             dbln = 2 * m_ConstantG * this.NatrualDownSmokyHeight * this.PlumeDeltaTemp * m_ConstantK * Math.Pow(this.AirInletTotalArea * this.AirInletWindowCoefficient, 2);
             dblu = Math.Pow(this.PlumeFlow / m_AirDensity, 2) * (m_ConstantK + this.PlumeDeltaTemp) * m_ConstantK;
 
-            dblSmokeExhaustArea = Math.Pow(dbls / (dbln - dblu), 0.5);
+            dblSmokeExhaustArea = Math.Pow(dbls / (dbln - dblu), 0.5) / this.SmokeOutletWindowCoefficient;
 
             return dblSmokeExhaustArea;
         }
