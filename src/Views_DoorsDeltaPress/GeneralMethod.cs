@@ -1,6 +1,7 @@
 // 门体推力仿真窗口的树操作：工程根节点与其下各门节点的建立、查找、改名、删除（按调用处写成）。
 using System.Windows;
 using System.Windows.Controls;
+using OnlineStore.Belvetro;
 using RALTERIX.DeskTopClass;
 
 namespace RALTERIX.Views_DoorsDeltaPress
@@ -34,7 +35,7 @@ namespace RALTERIX.Views_DoorsDeltaPress
                     MessageBox.Show("已存在该门名称,请重新输入!");
                     return true;
                 }
-                TreeViewItemWithIcon root = FindTreeViewItem(treeView.Items, strProjectName);
+                TreeViewItem root = TreeViewHelper.FindTreeViewItem(treeView.Items, strProjectName);
                 TreeViewItemWithIcon item = new TreeViewItemWithIcon() { HeaderText = strDoorName };
                 root.Items.Add(item);
                 root.IsExpanded = true;
@@ -47,7 +48,7 @@ namespace RALTERIX.Views_DoorsDeltaPress
             /// </summary>
             public static bool hasContainDoorName(TreeView treeView, string strDoorName)
             {
-                return FindTreeViewItem(treeView.Items, strDoorName) != null;
+                return TreeViewHelper.IsConfiguraFigureNameExist(treeView, strDoorName);
             }
 
             /// <summary>
@@ -55,11 +56,7 @@ namespace RALTERIX.Views_DoorsDeltaPress
             /// </summary>
             public static void ToReplaceDoorName(TreeView treeView, string oldDoorName, string newDoorName)
             {
-                TreeViewItemWithIcon item = FindTreeViewItem(treeView.Items, oldDoorName);
-                if (item != null)
-                {
-                    item.HeaderText = newDoorName;
-                }
+                TreeViewHelper.RenameTreeViewItem(treeView, oldDoorName, newDoorName);
             }
 
             /// <summary>
@@ -67,33 +64,11 @@ namespace RALTERIX.Views_DoorsDeltaPress
             /// </summary>
             public static void RemoveTreeViewItem(TreeView treeView, string strDoorName)
             {
-                TreeViewItemWithIcon item = FindTreeViewItem(treeView.Items, strDoorName);
+                TreeViewItem item = TreeViewHelper.FindTreeViewItem(treeView.Items, strDoorName);
                 if (item != null)
                 {
                     (item.Parent as ItemsControl).Items.Remove(item);
                 }
-            }
-
-            private static TreeViewItemWithIcon FindTreeViewItem(ItemCollection items, string strName)
-            {
-                foreach (object obj in items)
-                {
-                    TreeViewItemWithIcon item = obj as TreeViewItemWithIcon;
-                    if (item == null)
-                    {
-                        continue;
-                    }
-                    if (item.HeaderText == strName)
-                    {
-                        return item;
-                    }
-                    TreeViewItemWithIcon found = FindTreeViewItem(item.Items, strName);
-                    if (found != null)
-                    {
-                        return found;
-                    }
-                }
-                return null;
             }
         }
     }
