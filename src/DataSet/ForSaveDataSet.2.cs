@@ -415,6 +415,13 @@ namespace RALTERIX.DataSet {
                 base.Columns.Add(this.columndblHeatFreedRateCalculateValue = new global::System.Data.DataColumn("dblHeatFreedRateCalculateValue", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(this.columndblHeatFreedRateCodeTableValue = new global::System.Data.DataColumn("dblHeatFreedRateCodeTableValue", typeof(double), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(this.columndblHeatFreedRateValue = new global::System.Data.DataColumn("dblHeatFreedRateValue", typeof(double), null, global::System.Data.MappingType.Element));
+                // SmokeFlowRateOperate writes and reads these columns by name as well.
+                base.Columns.Add(new global::System.Data.DataColumn("intNumber", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("strSystemName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("boolSystemHasSpray", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("dblOutletDownSmokeHeight", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("dblOneOutletMaxFlow_One", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("dblOneOutletMaxFlow_PointFive", typeof(double), null, global::System.Data.MappingType.Element));
             }
         }
 

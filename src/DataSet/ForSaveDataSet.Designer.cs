@@ -121,30 +121,8 @@ namespace RALTERIX.DataSet {
             table = base.Tables.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(4148));
             table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32854));
             table.Columns.Add(global::RALTERIX.Obfuscation.Base64Strings.MainWindowStrings.GetStrings(32890));
-            //排烟量表（SmokeFlowRateOperate）
-            table = base.Tables.Add("SmokeFlowRateDataTable");
-            table.Columns.Add("intNumber", typeof(int));
-            table.Columns.Add("strSystemName", typeof(string));
-            table.Columns.Add("boolSystemHasSpray", typeof(int));
-            table.Columns.Add("dblBuildingHeight", typeof(double));
-            table.Columns.Add("dblMinNoSmokeHeight", typeof(double));
-            table.Columns.Add("dblMinSmokeHeight", typeof(double));
-            table.Columns.Add("dblDesignNoSmokeHeight", typeof(double));
-            table.Columns.Add("dblDesignSmokeHeight", typeof(double));
-            table.Columns.Add("intBuildingCategroySelctedIndex", typeof(int));
-            table.Columns.Add("strBuildingCategroyName", typeof(string));
-            table.Columns.Add("intFireCategorySelectedIndex", typeof(int));
-            table.Columns.Add("strFireCategoryName", typeof(string));
-            table.Columns.Add("dblFireRiseCoefficient", typeof(double));
-            table.Columns.Add("dblFireRiseTime", typeof(double));
-            table.Columns.Add("dblHeatFreedRateCalculateValue", typeof(double));
-            table.Columns.Add("dblHeatFreedRateCodeTableValue", typeof(double));
-            table.Columns.Add("dblHeatFreedRateValue", typeof(double));
-            table.Columns.Add("dblOutletDownSmokeHeight", typeof(double));
-            table.Columns.Add("dblOneOutletMaxFlow_One", typeof(double));
-            table.Columns.Add("dblOneOutletMaxFlow_PointFive", typeof(double));
             //门的压差校核表（DoorForCheckOperate）
-            table = base.Tables.Add("DoorForCheckDataTable");
+            table = base.Tables.Add(StringDecoder.GetString(4058));
             table.Columns.Add("intNumber", typeof(int));
             table.Columns.Add("strSystemName", typeof(string));
             table.Columns.Add("dblSystemDeltaPress", typeof(double));

@@ -115,7 +115,7 @@ namespace RALTERIX.DesktopOperate
             ForSaveDataSet OpenDataSet = new ForSaveDataSet();
 
             //找到对应的表格
-            DataTable currDataTable = OpenDataSet.Tables["DoorForCheckDataTable"];
+            DataTable currDataTable = OpenDataSet.Tables[StringDecoder.GetString(4058)];
             //新建行
             DataRow myDataRow = currDataTable.NewRow();
             //rack数据行
@@ -162,7 +162,7 @@ namespace RALTERIX.DesktopOperate
             List<DoorForCheck> doorForCheckList = new List<DoorForCheck>();
 
             //找到对应的表格
-            DataTable currDataTable = OpenDataSet.Tables["DoorForCheckDataTable"];
+            DataTable currDataTable = OpenDataSet.Tables[StringDecoder.GetString(4058)];
             DataRow newRow = currDataTable.NewRow();
             //rack数据行
 

@@ -25,7 +25,7 @@ namespace RALTERIX.DesktopOperate
             // holds just this one row, numbered with the caller's index i.
             ForSaveDataSet OpenDataSet = new ForSaveDataSet();
             //找到对应的表格
-            DataTable currDataTable = OpenDataSet.Tables["SmokeFlowRateDataTable"];
+            DataTable currDataTable = OpenDataSet.Tables[StringDecoder.GetString(4010)];
             //新建行
             DataRow myDataRow = currDataTable.NewRow();
             //rack数据行
@@ -128,7 +128,7 @@ namespace RALTERIX.DesktopOperate
             // must be filled before loading.
             List<SmokeFlowRate> smokeFlowRateList = new List<SmokeFlowRate>();
             //找到对应的表格
-            DataTable currDataTable = OpenDataSet.Tables["SmokeFlowRateDataTable"];
+            DataTable currDataTable = OpenDataSet.Tables[StringDecoder.GetString(4010)];
             DataRow newRow = currDataTable.NewRow();
             //rack数据行
 

@@ -541,7 +541,7 @@ namespace RALTERIX.DesktopOperate
         /// </summary>
         public static void SaveSmokeFlowRatesToDataSet(TabControl tabControl, ForSaveDataSet forSaveDataSet, List<SmokeFlowRate> smokeFlowRates)
         {
-            DataTable dataTable = forSaveDataSet.Tables["SmokeFlowRateDataTable"];
+            DataTable dataTable = forSaveDataSet.Tables[StringDecoder.GetString(4010)];
             DataTable other = dataTable.Clone();
             int num = 1;
             foreach (SmokeFlowRate airSupply in smokeFlowRates)
@@ -561,7 +561,7 @@ namespace RALTERIX.DesktopOperate
         /// </summary>
         public static void SaveDoorForChecksToDataSet(TabControl tabControl, ForSaveDataSet forSaveDataSet, List<DoorForCheck> doorForChecks)
         {
-            DataTable dataTable = forSaveDataSet.Tables["DoorForCheckDataTable"];
+            DataTable dataTable = forSaveDataSet.Tables[StringDecoder.GetString(4058)];
             DataTable other = dataTable.Clone();
             int num = 1;
             foreach (DoorForCheck doorForCheck in doorForChecks)

@@ -1,6 +1,6 @@
 // 启动时载入的基础数据表。规范取值（GB 51251-2017 等）随程序提供，写在本文件中；版本信息与新闻公告
 // 是软件商服务器上的数据，这里不提供，两表为空（MainWindow 对空表不弹出升级和公告窗口）。
-// 列名与 MainWindow 读取时使用同一解码调用；每表的行序即 MainWindow 依次读取的顺序。
+// 列名与 MainWindow 读取时使用同一解码调用；MainWindow 的 val1_Add、val2_Add、val3_Add 以隐藏的筛选表达式（DataTable.Select）选取各行。
 using System.Data;
 using RALTERIX.Obfuscation;
 

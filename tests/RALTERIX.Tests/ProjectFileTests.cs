@@ -36,8 +36,14 @@ namespace RALTERIX.Tests
             airRow[1] = "送风1";
             airRow[6] = 54.5;
             air.Rows.Add(airRow);
-            ds.Tables["SmokeFlowRateDataTable"].Rows.Add(1, "排烟1", 1, 6.0);
-            ds.Tables["DoorForCheckDataTable"].Rows.Add(1, "门1", 50.0);
+            // The flow cases and door checks under the names SmokeFlowRateOperate and DoorForCheckOperate use.
+            DataTable flow = ds.Tables[StringDecoder.GetString(4010)];
+            DataRow flowRow = flow.NewRow();
+            flowRow["intNumber"] = 1;
+            flowRow["strSystemName"] = "排烟1";
+            flowRow["dblOneOutletMaxFlow_One"] = 6.0;
+            flow.Rows.Add(flowRow);
+            ds.Tables[StringDecoder.GetString(4058)].Rows.Add(1, "门1", 50.0);
 
             string path = Path.Combine(dir, "工程一.yypy");
             Assert.Equal(path, InitDataSetOperate.DataSetSerializerCompression(ds, path));

@@ -6,8 +6,9 @@ using Xunit;
 
 namespace RALTERIX.Tests
 {
-    // MainWindow() fills its nine tables through QueryAccess, then val1_Add/val2_Add/val3_Add take
-    // row after row and read the named columns with Convert.ToDouble / ToInt32 / ToString.
+    // MainWindow() fills its nine tables through QueryAccess, then val1_Add/val2_Add/val3_Add select
+    // rows with hidden filter expressions (DataTable.Select) and read the named columns with
+    // Convert.ToDouble / ToInt32 / ToString.
     public class QueryAccessTests
     {
         private DataTable version = new DataTable(), freshAir = new DataTable(), naturalVent = new DataTable(),
