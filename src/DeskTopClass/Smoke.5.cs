@@ -71,6 +71,20 @@ namespace RALTERIX.DeskTopClass
             spillPlumeWindow.ShowDialog();
         }
         #endregion
+
+        #region 建筑高度提示
+        private void BuildingHeight_Tips_Btn_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show(Properties.Resources.BuildingHeightTips);
+        }
+        #endregion
+
+        #region 燃料面至烟层底部高度提示
+        private void FuelToSmokeBottom_Tips_Btn_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show(Properties.Resources.FuelToSmokeBottomTips);
+        }
+        #endregion
         #endregion
 
         #region 斟酌参数改变事件

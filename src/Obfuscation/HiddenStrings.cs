@@ -122,7 +122,9 @@ namespace RALTERIX.Properties
 {
     internal static class Resources
     {
+        internal static readonly string BuildingHeightTips = nameof(BuildingHeightTips);
         internal static readonly string FunctionDevelop = nameof(FunctionDevelop);
+        internal static readonly string FuelToSmokeBottomTips = nameof(FuelToSmokeBottomTips);
         internal static readonly string SmokeFlowAtFirstArea = nameof(SmokeFlowAtFirstArea);
         internal static readonly string SmokeFlowAtMaxHeight = nameof(SmokeFlowAtMaxHeight);
         internal static readonly string WindowPlume = nameof(WindowPlume);
