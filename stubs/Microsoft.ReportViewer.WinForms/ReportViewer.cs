@@ -1,7 +1,10 @@
 // Plain stand-in for the report renderer (assembly Microsoft.ReportViewer.WinForms, namespace
 // Microsoft.Reporting.WinForms). It renders no report: it keeps what RALTERIX hands it (the report
-// path and the data sources) and, on RefreshReport, lists them with their row counts, so that the
-// report window opens and shows what would be printed. Only the members RALTERIX calls.
+// path and the data sources) and, on RefreshReport, lists them with their row counts; then, as
+// MasterReport.rdlc repeats its subreport for each row of the catalog (MasterdsScoresMasterBm),
+// it raises SubreportProcessing once a row with projectID = the row's index and lists the data
+// sources the handler added, with their row counts. So the report window opens and shows what
+// would be printed. Only the members RALTERIX calls.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -55,6 +58,17 @@ namespace Microsoft.Reporting.WinForms
         public string ReportPath { get; set; }
         public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();
         public event SubreportProcessingEventHandler SubreportProcessing;
+
+        // Raises SubreportProcessing for one subreport with its projectID; returns what the handler added.
+        internal ReportDataSourceCollection ProcessSubreport(int projectID)
+        {
+            SubreportProcessingEventArgs e = new SubreportProcessingEventArgs();
+            ReportParameterInfo parameter = new ReportParameterInfo();
+            parameter.Values.Add(projectID.ToString());
+            e.Parameters.Add("projectID", parameter);
+            SubreportProcessing?.Invoke(this, e);
+            return e.DataSources;
+        }
     }
 
     public class ReportViewer : UserControl
@@ -81,11 +95,28 @@ namespace Microsoft.Reporting.WinForms
         {
             StringBuilder text = new StringBuilder();
             text.AppendLine(LocalReport.ReportPath);
+            ReportDataSource catalog = null;
             foreach (ReportDataSource source in LocalReport.DataSources)
             {
-                text.AppendLine(source.Name + ": " + (source.Value == null ? 0 : source.Value.Rows.Count));
+                text.AppendLine(Count(source));
+                if (source.Name == "MasterdsScoresMasterBm")
+                {
+                    catalog = source;
+                }
+            }
+            for (int i = 0; catalog != null && catalog.Value != null && i < catalog.Value.Rows.Count; i++)
+            {
+                foreach (ReportDataSource source in LocalReport.ProcessSubreport(i))
+                {
+                    text.AppendLine("projectID " + i + ", " + Count(source));
+                }
             }
             view.Text = text.ToString();
+        }
+
+        private static string Count(ReportDataSource source)
+        {
+            return source.Name + ": " + (source.Value == null ? 0 : source.Value.Rows.Count);
         }
     }
 }
