@@ -393,13 +393,13 @@ namespace RALTERIX.DeskTopClass
             }
 
             // The 7.0 threshold sets the colour: green when the valve velocity is within the
-            // limit, salmon when it is above. The background is set even when the text box is
-            // null, although the text update checks for null.
-            if (dblAirValveVelocity_FrontRoom <= 7.0)
+            // limit, salmon when it is above. The background is set only when the text box
+            // exists, as for the text update.
+            if (WindValveVelocity_TextBox != null && dblAirValveVelocity_FrontRoom <= 7.0)
             {
                 WindValveVelocity_TextBox.Background = Brushes.LightGreen;
             }
-            else
+            else if (WindValveVelocity_TextBox != null)
             {
                 WindValveVelocity_TextBox.Background = Brushes.Salmon;
             }
