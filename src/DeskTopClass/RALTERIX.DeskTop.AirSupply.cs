@@ -105,13 +105,22 @@ namespace RALTERIX.DeskTopClass
         {
             if (DoorWindSpeed_Stair_FrontRoom_TextBox != null)
             {
-                // This input has no try block, unlike the area inputs. Text that cannot be parsed
-                // throws out of the handler. Only an exactly empty string maps to 0, and
+                // Like the area inputs, text that cannot be parsed shows a message and keeps the
+                // previous value. Only an exactly empty string maps to 0, and
                 // whitespace does not.
                 if (DoorWindSpeed_Stair_FrontRoom_TextBox.Text == "")
                     dblOpenDoorWindSpeed_Stair_FrontRoom = 0;
                 else
-                    dblOpenDoorWindSpeed_Stair_FrontRoom = Convert.ToDouble(DoorWindSpeed_Stair_FrontRoom_TextBox.Text);
+                {
+                    try
+                    {
+                        dblOpenDoorWindSpeed_Stair_FrontRoom = Convert.ToDouble(DoorWindSpeed_Stair_FrontRoom_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -124,7 +133,16 @@ namespace RALTERIX.DeskTopClass
                 if (DoorWindSpeed_Calculate_TextBox.Text == "")
                     dblDoorAverageVelocity_FrontRoomStair = 0;
                 else
-                    dblDoorAverageVelocity_FrontRoomStair = Convert.ToDouble(DoorWindSpeed_Calculate_TextBox.Text);
+                {
+                    try
+                    {
+                        dblDoorAverageVelocity_FrontRoomStair = Convert.ToDouble(DoorWindSpeed_Calculate_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -572,7 +590,7 @@ namespace RALTERIX.DeskTopClass
 
         /// <summary>
         /// An exactly empty string maps to zero crack area. Other text that cannot be parsed
-        /// throws.
+        /// shows a message and keeps the previous area.
         /// </summary>
         private void OneDoorLeakArea_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -581,7 +599,16 @@ namespace RALTERIX.DeskTopClass
                 if (OneDoorLeakArea_TextBox.Text == "")
                     dblDoorAverageCrackArea_Stair = 0;
                 else
-                    dblDoorAverageCrackArea_Stair = Convert.ToDouble(OneDoorLeakArea_TextBox.Text);
+                {
+                    try
+                    {
+                        dblDoorAverageCrackArea_Stair = Convert.ToDouble(OneDoorLeakArea_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -595,7 +622,16 @@ namespace RALTERIX.DeskTopClass
                 if (DeltaPress_TextBox.Text == "")
                     dblCalculateLeakFlowDeltaPress_Stair = 0;
                 else
-                    dblCalculateLeakFlowDeltaPress_Stair = Convert.ToDouble(DeltaPress_TextBox.Text);
+                {
+                    try
+                    {
+                        dblCalculateLeakFlowDeltaPress_Stair = Convert.ToDouble(DeltaPress_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -613,7 +649,16 @@ namespace RALTERIX.DeskTopClass
                 if (LeakWindDoorNumber_TextBox.Text == "")
                     intLeakWindDoorNumber_Stair = 0;
                 else
-                    intLeakWindDoorNumber_Stair = Convert.ToInt32(LeakWindDoorNumber_TextBox.Text);
+                {
+                    try
+                    {
+                        intLeakWindDoorNumber_Stair = Convert.ToInt32(LeakWindDoorNumber_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -671,7 +716,16 @@ namespace RALTERIX.DeskTopClass
                 if (LeakWindValveNumber_TextBox.Text == "")
                     intLeakWindValveNumber_FrontRoom = 0;
                 else
-                    intLeakWindValveNumber_FrontRoom = Convert.ToInt32(LeakWindValveNumber_TextBox.Text);
+                {
+                    try
+                    {
+                        intLeakWindValveNumber_FrontRoom = Convert.ToInt32(LeakWindValveNumber_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -687,7 +741,16 @@ namespace RALTERIX.DeskTopClass
                 if (RefugeLayerArea_TextBox.Text == "")
                     dblArea_RefugeLayer = 0;
                 else
-                    dblArea_RefugeLayer = Convert.ToDouble(RefugeLayerArea_TextBox.Text);
+                {
+                    try
+                    {
+                        dblArea_RefugeLayer = Convert.ToDouble(RefugeLayerArea_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             // Refuge inputs run only the main calculation, not the supply-method recalculation
@@ -702,7 +765,16 @@ namespace RALTERIX.DeskTopClass
                 if (RefugeLayerAirFlowRate_TextBox.Text == "")
                     dblAirFlowRate_RefugeLayer = 0;
                 else
-                    dblAirFlowRate_RefugeLayer = Convert.ToDouble(RefugeLayerAirFlowRate_TextBox.Text);
+                {
+                    try
+                    {
+                        dblAirFlowRate_RefugeLayer = Convert.ToDouble(RefugeLayerAirFlowRate_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -715,7 +787,16 @@ namespace RALTERIX.DeskTopClass
                 if (RefugeAisleArea_TextBox.Text == "")
                     dblArea_RefugeAisle = 0;
                 else
-                    dblArea_RefugeAisle = Convert.ToDouble(RefugeAisleArea_TextBox.Text);
+                {
+                    try
+                    {
+                        dblArea_RefugeAisle = Convert.ToDouble(RefugeAisleArea_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -728,7 +809,16 @@ namespace RALTERIX.DeskTopClass
                 if (AirFlowRate_Aisle_TextBox.Text == "")
                     dblAirFlowRate_RefugeAisle = 0;
                 else
-                    dblAirFlowRate_RefugeAisle = Convert.ToDouble(AirFlowRate_Aisle_TextBox.Text);
+                {
+                    try
+                    {
+                        dblAirFlowRate_RefugeAisle = Convert.ToDouble(AirFlowRate_Aisle_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -743,7 +833,16 @@ namespace RALTERIX.DeskTopClass
                 if (DoorArea_RefugeFrontRoom_TextBox.Text == "")
                     dblDoorArea_RefugeFrontRoom = 0;
                 else
-                    dblDoorArea_RefugeFrontRoom = Convert.ToDouble(DoorArea_RefugeFrontRoom_TextBox.Text);
+                {
+                    try
+                    {
+                        dblDoorArea_RefugeFrontRoom = Convert.ToDouble(DoorArea_RefugeFrontRoom_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -755,7 +854,16 @@ namespace RALTERIX.DeskTopClass
                 if (DoorWindSpeed_RefugeFrontRoom_TextBox.Text == "")
                     dblDoorWindSpeed_RefugeFrontRoom = 0;
                 else
-                    dblDoorWindSpeed_RefugeFrontRoom = Convert.ToDouble(DoorWindSpeed_RefugeFrontRoom_TextBox.Text);
+                {
+                    try
+                    {
+                        dblDoorWindSpeed_RefugeFrontRoom = Convert.ToDouble(DoorWindSpeed_RefugeFrontRoom_TextBox.Text);
+                    }
+                    catch (Exception ee)
+                    {
+                        System.Windows.MessageBox.Show(ee.Message);
+                    }
+                }
             }
 
             UpdateAirSupplyValues();
@@ -781,9 +889,10 @@ namespace RALTERIX.DeskTopClass
                     {
                         // Over the limit, the box is reset to the cap before the message is shown.
                         // The reset re-enters this handler with an in-range value, and then
-                        // parsing continues on the capped text. A non-numeric entry throws here,
-                        // outside the try block below.
-                        if (Convert.ToDouble(SystemHeight_TextBox.Text) > dblHeight50)
+                        // parsing continues on the capped text. A non-numeric entry skips this
+                        // check and is reported by the try block below.
+                        double dblInputHeight;
+                        if (double.TryParse(SystemHeight_TextBox.Text, out dblInputHeight) && dblInputHeight > dblHeight50)
                         {
                             if (SystemHeight_TextBox != null)
                                 SystemHeight_TextBox.Text = "50";
@@ -801,7 +910,8 @@ namespace RALTERIX.DeskTopClass
                     else
                     {
                         // Same reset-and-warn sequence as the simple method, using the 100 m cap.
-                        if (Convert.ToDouble(SystemHeight_TextBox.Text) > dblHeight100)
+                        double dblInputHeight;
+                        if (double.TryParse(SystemHeight_TextBox.Text, out dblInputHeight) && dblInputHeight > dblHeight100)
                         {
                             if (SystemHeight_TextBox != null)
                                 SystemHeight_TextBox.Text = "100";
