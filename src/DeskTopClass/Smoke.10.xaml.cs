@@ -108,7 +108,7 @@ namespace RALTERIX.DeskTopClass
         /// <param name="e"></param>
         private void DesignNoSmokeHeight_Three_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (DesignNoSmokeHeight_Three_TextBox != null || DesignNoSmokeHeight_Three_TextBox.Text == "")
+            if (DesignNoSmokeHeight_Three_TextBox != null && DesignNoSmokeHeight_Three_TextBox.Text != "")
                 {
                     //分析室设计烟层高度
                 try
@@ -553,7 +553,8 @@ namespace RALTERIX.DeskTopClass
         {
             // The lower bound uses a 1e-6 tolerance. A value just under the minimum is pushed up
             // to dblMinNoSmokeHeight_Four.
-            if ((Convert.ToDouble(DesignNoSmokeHeight_Four_TextBox.Text) + 0.000001) < dblMinNoSmokeHeight_Four)
+            double dblLostFocusNoSmokeHeight_Four;
+            if (double.TryParse(DesignNoSmokeHeight_Four_TextBox.Text, out dblLostFocusNoSmokeHeight_Four) && (dblLostFocusNoSmokeHeight_Four + 0.000001) < dblMinNoSmokeHeight_Four)
             {
 
                 MessageBox.Show("分析室设计烟层高度过高！");
@@ -642,9 +643,9 @@ namespace RALTERIX.DeskTopClass
         /// <param name="e"></param>
         private void DesignNoSmokeHeight_Four_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            // This has the same always-true condition as the _Three handler, so a null box is
-            // dereferenced when the right-hand side is evaluated.
-            if (DesignNoSmokeHeight_Four_TextBox != null || DesignNoSmokeHeight_Four_TextBox.Text == "")
+            // This has the same condition as the _Three handler: it runs only when the box exists
+            // and holds text.
+            if (DesignNoSmokeHeight_Four_TextBox != null && DesignNoSmokeHeight_Four_TextBox.Text != "")
             {
                 //分析室设计烟层高度
                 try
