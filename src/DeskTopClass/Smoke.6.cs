@@ -399,11 +399,16 @@ namespace RALTERIX.DeskTopClass
             {
                 // An empty box means no protected area, so every derived value becomes zero except
                 // the fixed 15000 minimum.
+                double dblInput;
                 if(SmokeArea_One_TextBox.Text == "")
                 {
                     dblSomkeArea_One = 0;
                 }
-                else if (Convert.ToDouble(SmokeArea_One_TextBox.Text) > 1000)
+                else if (!double.TryParse(SmokeArea_One_TextBox.Text, out dblInput))
+                {
+                    return;
+                }
+                else if (dblInput > 1000)
                 {
                     // Input above 1000 is capped at 1000. Assigning the text re-enters this
                     // handler with "1000".
@@ -444,7 +449,8 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblSmokeFlowEachArea_One = Convert.ToDouble(SmokeFlowEachArea_One_TextBox.Text);
+                    double dblInput;
+                    if (double.TryParse(SmokeFlowEachArea_One_TextBox.Text, out dblInput)) dblSmokeFlowEachArea_One = dblInput;
                 }
             }
 
@@ -459,8 +465,9 @@ namespace RALTERIX.DeskTopClass
             {
                 // The minimum of 60 is enforced here on leaving the box rather than while typing,
                 // so partial entries such as "6" are not overwritten mid-edit. A value of 60 or
-                // more is left as typed.
-                if (Convert.ToDouble(SmokeFlowEachArea_One_TextBox.Text) < 60)
+                // more is left as typed, and text that is not a number is left alone.
+                double dblInput;
+                if (double.TryParse(SmokeFlowEachArea_One_TextBox.Text, out dblInput) && dblInput < 60)
                 {
                     MessageBox.Show("注意：单位面积排烟量最小值为60！");
                     dblSmokeFlowEachArea_One = 60;
