@@ -517,7 +517,7 @@ namespace RALTERIX.DeskTopClass
 
         private void DesignNoSmokeHeight_Seven_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (DesignNoSmokeHeight_Seven_TextBox != null || DesignNoSmokeHeight_Seven_TextBox.Text == "")
+            if (DesignNoSmokeHeight_Seven_TextBox != null && DesignNoSmokeHeight_Seven_TextBox.Text != "")
             {
                 try
                 {
