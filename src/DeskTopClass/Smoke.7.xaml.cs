@@ -18,7 +18,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblHeatFreedRateValue_Two = Convert.ToDouble(HeatFreedRate_Two_TextBox.Text);
+                    dblHeatFreedRateValue_Two = ParseOrKeep(HeatFreedRate_Two_TextBox.Text, dblHeatFreedRateValue_Two);
                 }
 
                 //对流热释放率
@@ -68,7 +68,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblHeatFreedRateConvection_Two = Convert.ToDouble(HeatFreedRateConvection_Two_TextBox.Text);
+                    dblHeatFreedRateConvection_Two = ParseOrKeep(HeatFreedRateConvection_Two_TextBox.Text, dblHeatFreedRateConvection_Two);
                 }
 
                 //烟羽的轴线流量
@@ -89,7 +89,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblFireLimitHeight_Two = Convert.ToDouble(FireLimitHeight_Two_TextBox.Text);
+                    dblFireLimitHeight_Two = ParseOrKeep(FireLimitHeight_Two_TextBox.Text, dblFireLimitHeight_Two);
                 }
 
                 //烟羽的轴线流量
@@ -110,7 +110,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblDesignNoSmokeHeight_Two = Convert.ToDouble(FuelFaceToSmokeHeight_Two_TextBox.Text);
+                    dblDesignNoSmokeHeight_Two = ParseOrKeep(FuelFaceToSmokeHeight_Two_TextBox.Text, dblDesignNoSmokeHeight_Two);
                 }
 
                 //烟羽的轴线流量
@@ -160,7 +160,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblFireOpenWidth_Two = Convert.ToDouble(FireOpenWidth_Two_TextBox.Text);
+                    dblFireOpenWidth_Two = ParseOrKeep(FireOpenWidth_Two_TextBox.Text, dblFireOpenWidth_Two);
                 }
 
                 //计算的烟羽参数宽度值
@@ -187,7 +187,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblFromOpenToBalconyAsideWidth_Two = Convert.ToDouble(FromOpenToBalconyAsideWidth_Two_TextBox.Text);
+                    dblFromOpenToBalconyAsideWidth_Two = ParseOrKeep(FromOpenToBalconyAsideWidth_Two_TextBox.Text, dblFromOpenToBalconyAsideWidth_Two);
                 }
 
                 //计算的烟羽参数宽度值
@@ -211,7 +211,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblFuelFaceToBalconyHeight_Two = Convert.ToDouble(FuelFaceToBalconyHeight_Two_TextBox.Text);
+                    dblFuelFaceToBalconyHeight_Two = ParseOrKeep(FuelFaceToBalconyHeight_Two_TextBox.Text, dblFuelFaceToBalconyHeight_Two);
                 }
 
                 //挑檐烟雾区流量计算值
@@ -232,7 +232,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblBalconyTopToSmokeDownHeight_Two = Convert.ToDouble(BalconyTopToSmokeDownHeight_Two_TextBox.Text);
+                    dblBalconyTopToSmokeDownHeight_Two = ParseOrKeep(BalconyTopToSmokeDownHeight_Two_TextBox.Text, dblBalconyTopToSmokeDownHeight_Two);
                 }
 
                 //挑檐烟雾区流量计算值
@@ -253,7 +253,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblBalconySpillPlumeWidth_Two = Convert.ToDouble(BalconySpillPlumeWidth_Two_TextBox.Text);
+                    dblBalconySpillPlumeWidth_Two = ParseOrKeep(BalconySpillPlumeWidth_Two_TextBox.Text, dblBalconySpillPlumeWidth_Two);
                 }
 
                 //挑檐烟雾区流量计算值
@@ -336,7 +336,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblWindowHeight_Two = Convert.ToDouble(WindowHeight_Two_TextBox.Text);
+                    dblWindowHeight_Two = ParseOrKeep(WindowHeight_Two_TextBox.Text, dblWindowHeight_Two);
                 }
 
                 //窗口型计算
@@ -357,7 +357,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblWindowTopToSmokeBottomHeight_Two = Convert.ToDouble(WindowTopToSmokeBottomHeight_Two_TextBox.Text);
+                    dblWindowTopToSmokeBottomHeight_Two = ParseOrKeep(WindowTopToSmokeBottomHeight_Two_TextBox.Text, dblWindowTopToSmokeBottomHeight_Two);
                 }
 
                 //窗口型计算
@@ -444,6 +444,12 @@ namespace RALTERIX.DeskTopClass
 
             //计算窗口型烟雾区流量
             WindowCalc();
+        }
+
+        private static double ParseOrKeep(string text, double current)
+        {
+            double value;
+            return double.TryParse(text, out value) ? value : current;
         }
     }
 }
