@@ -633,11 +633,12 @@ private void SmokeArea_Four_TextBox_TextChanged(object sender, TextChangedEventA
 		{
 			if (SmokeArea_Four_TextBox != null)
 			{
+				double smokeArea;
 				if (SmokeArea_Four_TextBox.Text == "")
 				{
 					dblSmokeArea_Four = 0;
 				}
-				else if (Convert.ToDouble(SmokeArea_Four_TextBox.Text) > 1000)
+				else if (double.TryParse(SmokeArea_Four_TextBox.Text, out smokeArea) && smokeArea > 1000)
 				{
 					MessageBox.Show(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(98380));
 					SmokeArea_Four_TextBox.Text = OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(98468);
@@ -645,7 +646,7 @@ private void SmokeArea_Four_TextBox_TextChanged(object sender, TextChangedEventA
 				}
 				else
 				{
-					dblSmokeArea_Four = Convert.ToDouble(SmokeArea_Four_TextBox.Text);
+					dblSmokeArea_Four = smokeArea;
 				}
 				CalculateSmokeValues_Four();
 			}
@@ -733,7 +734,8 @@ private void SmokeFlowEachArea_Four_TextBox_TextChanged(object sender, TextChang
 				}
 				else
 				{
-					dblSmokeFlowEachArea_Four = Convert.ToDouble(SmokeFlowEachArea_Four_TextBox.Text);
+					double smokeFlow;
+					dblSmokeFlowEachArea_Four = double.TryParse(SmokeFlowEachArea_Four_TextBox.Text, out smokeFlow) ? smokeFlow : dblSmokeFlowEachArea_Four;
 				}
 			}
 			CalculateSmokeValues_Four();
@@ -745,7 +747,8 @@ private void SmokeFlowEachArea_Four_TextBox_LostFocus(object sender, RoutedEvent
 			{
 				// The minimum of 60 is only enforced when focus leaves the box. While typing,
 				// lower values go straight into the calculation.
-				if (Convert.ToDouble(SmokeFlowEachArea_Four_TextBox.Text) < 60)
+				double smokeFlow;
+				if (double.TryParse(SmokeFlowEachArea_Four_TextBox.Text, out smokeFlow) && smokeFlow < 60)
 				{
 					MessageBox.Show(OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(98484));
 					dblSmokeFlowEachArea_Four = 60;
@@ -797,7 +800,8 @@ private void AroundMaxSmokeFlow_Five_TextBox_TextChanged(object sender, TextChan
 				}
 				else
 				{
-					dblAroundMaxSmokeFlow_Five = Convert.ToDouble(AroundMaxSmokeFlow_Five_TextBox.Text);
+					double aroundFlow;
+					dblAroundMaxSmokeFlow_Five = double.TryParse(AroundMaxSmokeFlow_Five_TextBox.Text, out aroundFlow) ? aroundFlow : 0;
 				}
 			}
             CalculateNaturalWindowAreaFive();
@@ -814,7 +818,8 @@ private void NatrualMaxSmokeSpeed_Five_TextBox_TextChanged(object sender, TextCh
 				}
 				else
 				{
-					dblNatrualMaxSmokeSpeed_Five = Convert.ToDouble(NatrualMaxSmokeSpeed_Five_TextBox.Text);
+					double smokeSpeed;
+					dblNatrualMaxSmokeSpeed_Five = double.TryParse(NatrualMaxSmokeSpeed_Five_TextBox.Text, out smokeSpeed) ? smokeSpeed : 0;
 				}
 			}
             CalculateNaturalWindowAreaFive();
