@@ -89,7 +89,14 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    dblNatrualMaxSmokeSpeed_Six = System.Convert.ToDouble(NatrualSmokeMaxSpeed_Six_TextBox.Text);
+                    try
+                    {
+                        dblNatrualMaxSmokeSpeed_Six = System.Convert.ToDouble(NatrualSmokeMaxSpeed_Six_TextBox.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
 
                 }
             }
@@ -397,7 +404,7 @@ namespace RALTERIX.DeskTopClass
         private void DesignNoSmokeHeight_One_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
             // HandleTextBoxValues parses every step-one box, not only the one that changed.
-            if (DesignNoSmokeHeight_One_TextBox != null || DesignNoSmokeHeight_One_TextBox.Text != "")
+            if (DesignNoSmokeHeight_One_TextBox != null && DesignNoSmokeHeight_One_TextBox.Text != "")
             {
                 HandleTextBoxValues();//处理文本框中数据
 
@@ -790,7 +797,9 @@ namespace RALTERIX.DeskTopClass
             // The 1e-06 tolerance keeps a value equal to the minimum height from being rejected.
             // dblDesignNoSmokeHeight_Three only changes here when the entry is raised to the
             // minimum.
-            if (System.Convert.ToDouble(DesignNoSmokeHeight_Three_TextBox.Text) + 1e-06 < dblMinNoSmokeHeight_Three)
+            double dblEnteredNoSmokeHeight_Three;
+            if (double.TryParse(DesignNoSmokeHeight_Three_TextBox.Text, out dblEnteredNoSmokeHeight_Three)
+                && dblEnteredNoSmokeHeight_Three + 1e-06 < dblMinNoSmokeHeight_Three)
             {
                 MessageBox.Show("不带顶棚射流的火灾危险区域注意区的最大高度应大于等于最小注意区高度中顺序C列的值！");
 
