@@ -151,10 +151,10 @@ namespace RALTERIX.DeskTopForm
                 index++;
 
                 // The convective heat release, shown above in MW, is multiplied by 1000 for the
-                // following rows. For example, 1.5 becomes 1500, yet the next label still appends
-                // "MW". It is an unformatted double, so it can print many decimals.
+                // following rows. For example, 1.5 becomes 1500, and the next label appends
+                // "kW". It is an unformatted double, so it can print many decimals.
                 machineHeatRate = smoke.dblHeatFreedRateConvection_One * 1000;
-                text = "热释放速率" + machineHeatRate + "MW," + "清晰高度" + smoke.dblFireLimitHeight_One.ToString("0.0") + "（米）";
+                text = "热释放速率" + machineHeatRate + "kW," + "清晰高度" + smoke.dblFireLimitHeight_One.ToString("0.0") + "（米）";
                 table.Rows.Add(new object[] { index, text, resultType });
                 index++;
 
@@ -176,7 +176,7 @@ namespace RALTERIX.DeskTopForm
                     index++;
                 }
 
-                text = "热释放速率" + machineHeatRate + "MW," + smoke.dblAxisSpillPlumeFlow_One.ToString("0.0") + "kg/sec, 允许温升" + smoke.dblSpillPlumeDeltaTemp_One.ToString("0.0") + "℃";
+                text = "热释放速率" + machineHeatRate + "kW," + smoke.dblAxisSpillPlumeFlow_One.ToString("0.0") + "kg/sec, 允许温升" + smoke.dblSpillPlumeDeltaTemp_One.ToString("0.0") + "℃";
                 table.Rows.Add(new object[] { index, text, resultType });
                 index++;
 
@@ -275,7 +275,7 @@ namespace RALTERIX.DeskTopForm
                 // that its temperature rise comes from dblSpillPlumeDeltaTemp_Natrual_One and in
                 // the vent rows that follow.
                 natrualHeatRate = smoke.dblHeatFreedRateConvection_One * 1000;
-                text = "热释放速率" + natrualHeatRate + "MW," + "清晰高度" + smoke.dblFireLimitHeight_One.ToString("0.0") + "（米）";
+                text = "热释放速率" + natrualHeatRate + "kW," + "清晰高度" + smoke.dblFireLimitHeight_One.ToString("0.0") + "（米）";
                 table.Rows.Add(new object[] { index, text, resultType });
                 index++;
 
@@ -294,7 +294,7 @@ namespace RALTERIX.DeskTopForm
                     index++;
                 }
 
-                text = "热释放速率" + natrualHeatRate + "MW," + smoke.dblAxisSpillPlumeFlow_One.ToString("0.0") + "kg/sec, 允许温升" + smoke.dblSpillPlumeDeltaTemp_Natrual_One.ToString("0.0") + "℃";
+                text = "热释放速率" + natrualHeatRate + "kW," + smoke.dblAxisSpillPlumeFlow_One.ToString("0.0") + "kg/sec, 允许温升" + smoke.dblSpillPlumeDeltaTemp_Natrual_One.ToString("0.0") + "℃";
                 table.Rows.Add(new object[] { index, text, resultType });
                 index++;
 
