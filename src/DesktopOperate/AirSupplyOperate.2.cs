@@ -968,11 +968,11 @@ namespace RALTERIX.DesktopOperate
 
                 index++;
                 // Length and width are divided by 1000, so this expects them in millimetres even
-                // though the rows above label them (m). It uses the calculated value, not the
-                // design value. Example: 20000 m³/h, 800 × 500 gives 20000 / 3600 / 0.8 / 0.5 ≈
+                // though the rows above label them (m). It uses the design value, not the
+                // calculated value. Example: 20000 m³/h, 800 × 500 gives 20000 / 3600 / 0.8 / 0.5 ≈
                 // 13.89. A zero length or width divides by zero and shows "∞" or "NaN" rather than
                 // throwing.
-                dblValue = airSupply.dblValueByCalculate_Stair / 3600.0 / (airSupply.dblDuctLength_Stair / 1000.0) / (airSupply.dblDuctWidth_Stair / 1000.0);
+                dblValue = airSupply.dblValueToDesign_Stair / 3600.0 / (airSupply.dblDuctLength_Stair / 1000.0) / (airSupply.dblDuctWidth_Stair / 1000.0);
                 aa = $"单位面积风量：(m/s)\n{dblValue.ToString("0.00")}";
                 dt.Rows.Add(index, aa, base64ImgStr);
 
