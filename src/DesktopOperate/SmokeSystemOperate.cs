@@ -505,10 +505,11 @@ namespace RALTERIX.DesktopOperate
                 }
 
                 //防烟分区设计排烟风量
+                allSmokeAreaPartitionMaxValues.Clear();
                 allSmokeAreaPartitionMaxValues.Add(maxVlaue);
                 double partitionMaxValue = 0;
-                // The list collects values across all partitions so far, so the figure shown is
-                // the running maximum up to and including this partition.
+                // The list holds only this partition's value, so the figure shown is this
+                // partition's own design value.
                 foreach (double item in allSmokeAreaPartitionMaxValues)
                 {
                     double item_maxValue;

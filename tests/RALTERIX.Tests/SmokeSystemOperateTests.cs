@@ -114,6 +114,9 @@ namespace RALTERIX.Tests
             // leading group of two or more areas, and its design flow: F1 9 rows, F2 5.
             Assert.Equal(15, report.Rows.Count);
             Assert.Contains("7000", report.Rows[0][1].ToString());
+            // Each compartment's design flow is its own, not the largest of those before it.
+            Assert.Contains("（F2）", report.Rows[14][1].ToString());
+            Assert.EndsWith("6000", report.Rows[14][1].ToString());
             Assert.Contains(report.Rows.Cast<DataRow>(), r => r[1].ToString().Contains("[A--B]"));
             Assert.All(report.Rows.Cast<DataRow>(), r => Assert.Equal(2, System.Convert.ToInt32(r[2])));
         }
