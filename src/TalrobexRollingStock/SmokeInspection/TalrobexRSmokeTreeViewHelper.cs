@@ -427,12 +427,13 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         {
             TreeViewItemWithIcon tvItem = new TreeViewItemWithIcon();
             tvItem = GetTvRoot(treeview, node);
+            if (tvItem == null) return;
             TreeViewItemWithIcon tvParent = new TreeViewItemWithIcon();
 
             tvParent = tvItem.Parent as TreeViewItemWithIcon;
             if (tvParent == null)
             {
-                // A missing node leaves this null and the removal does nothing.
+                // A top-level item has no item parent and is removed from the tree itself.
                 treeview.Items.Remove(tvItem);
             }
             else
@@ -558,8 +559,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             if (treeview.Items.Count > 0)
             {
                 TreeViewItemWithIcon b = GetATargetTreeViewItem(treeview, txt);
-                TreeViewItemWithIcon par = b.Parent as TreeViewItemWithIcon;
-                parentText = par.HeaderText;
+                TreeViewItemWithIcon par = b == null ? null : b.Parent as TreeViewItemWithIcon;
+                parentText = par == null ? "" : par.HeaderText;
             }
             return parentText;
         }
