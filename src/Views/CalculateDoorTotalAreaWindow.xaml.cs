@@ -37,6 +37,7 @@ namespace RALTERIX.Views
         private double _doorThreeCrackArea;
         private double _doorTotalArea;
         private double _doorTotalCrackArea;
+        private bool _hasInputError;
         /// <param name="dblDoorOneWidth_Stair_FrontRoom">传入的门1的宽度</param>
         /// <param name="dblDoorOneHeight_Stair_FrontRoom">传入的门1的高度</param>
         /// <param name="dblDoorOneCrackWidth_Stair_FrontRoom">传入的门1的缝隙宽度</param>
@@ -253,6 +254,7 @@ namespace RALTERIX.Views
         /// </summary>
         private void RenewValues()
         {
+            this._hasInputError = false;
             #region 门1数据
             if (this.DoorOneWidth_TextBox!=null)
             {
@@ -263,7 +265,8 @@ namespace RALTERIX.Views
                 else
                 {
                     // If parsing fails, the message is shown and the field keeps its previous
-                    // value. The calculation then goes on with that old value instead of stopping.
+                    // value. The calculation then goes on with that old value, and OK passes
+                    // nothing back while any box fails to parse.
                     try
                     {
                         this._doorOneWidth = Convert.ToDouble(this.DoorOneWidth_TextBox.Text);
@@ -271,6 +274,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -289,6 +293,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -307,6 +312,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -329,6 +335,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -410,6 +417,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -428,6 +436,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -446,6 +455,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -464,6 +474,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -536,6 +547,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -554,6 +566,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -572,6 +585,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -590,6 +604,7 @@ namespace RALTERIX.Views
                     catch (Exception	ex)
                     {
                         MessageBox.Show(ex.Message);
+                        this._hasInputError = true;
                     }
                 }
             }
@@ -733,6 +748,10 @@ namespace RALTERIX.Views
             // Recompute first, so that text typed without any later click is still parsed and
             // passed back.
             this.RenewValues();
+            if (this._hasInputError)
+            {
+                return;
+            }
             if (this.CalculateDoorTotalAeraWindowPassValues!=null)
             {
                 // The arguments must follow the delegate's order exactly. Since every slot is a
@@ -742,7 +761,7 @@ namespace RALTERIX.Views
                                                             this._doorThreeWidth, this._doorThreeHeight, this._issingleDoorThree, this._doorThreeCrackWidth, this._doorThreeNumber, 
                                                             this._doorTotalArea, this._doorTotalCrackArea);
             }
-            // The dialog closes whether or not anyone received the values.
+            // Once the inputs parse, the dialog closes whether or not anyone received the values.
             this.Close();
         }
 
