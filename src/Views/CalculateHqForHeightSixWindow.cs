@@ -249,9 +249,10 @@ namespace RALTERIX.Views
                     }
                 }
             }
-            // Recalculation always uses 10% of the building height here, whatever the smoke
-            // category, with no 0.5 m floor. For a 12 m building that is 1.2 m.
-            _dblDoubleBuildingMinSmokeHeight = nDblBuildingHeight * 0.1;
+            // Recalculation uses 20% of the building height for NaturalSmoke and 10% otherwise,
+            // as the constructor does, with no 0.5 m floor. For a 12 m building that is 2.4 m or
+            // 1.2 m.
+            _dblDoubleBuildingMinSmokeHeight = nDblBuildingHeight * (currSmokeCategory_ == RALTERIX.DeskTopClass.Smoke.SmokeCategory.NaturalSmoke ? 0.2 : 0.1);
             if (DoubleAllMinSmokeHeight_TextBox != null)
             {
                 DoubleAllMinSmokeHeight_TextBox.Text = _dblDoubleBuildingMinSmokeHeight.ToString();
@@ -574,7 +575,14 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    dblTopLayerBuildingHeight_ = Convert.ToDouble(TopLayerBuildingHeight_TextBox.Text);
+                    try
+                    {
+                        dblTopLayerBuildingHeight_ = Convert.ToDouble(TopLayerBuildingHeight_TextBox.Text);
+                    }
+                    catch (Exception msg)
+                    {
+                        MessageBox.Show(msg.Message);
+                    }
                 }
 
 
