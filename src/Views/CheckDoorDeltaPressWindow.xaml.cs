@@ -83,8 +83,8 @@ namespace RALTERIX.Views
             if (DoorWidth_TextBox != null && DoorSmallDistance_TextBox != null)
             {
                 if (DoorWidth_TextBox.Text == "") { dblSingleDoorWidth = 0.0; }
-                else { dblSingleDoorWidth =
-                    Convert.ToDouble(DoorWidth_TextBox.Text);
+                else if (double.TryParse(DoorWidth_TextBox.Text, out double dblWidth)) { dblSingleDoorWidth =
+                    dblWidth;
 
                 }
 
@@ -105,7 +105,7 @@ namespace RALTERIX.Views
             if (DoorHeight_TextBox != null)
             {
                 if (DoorHeight_TextBox.Text == "") { dblDoorHeight = 0.0; }
-                else { dblDoorHeight = Convert.ToDouble(DoorHeight_TextBox.Text); }
+                else if (double.TryParse(DoorHeight_TextBox.Text, out double dblHeight)) { dblDoorHeight = dblHeight; }
 
                 DoorTotalForce_TextBox_TxtChanged();
             }
@@ -127,10 +127,10 @@ namespace RALTERIX.Views
                 {
                     dblDoorSmallDistance = 0.0;
                 }
-                else
+                else if (double.TryParse(DoorSmallDistance_TextBox.Text, out double dblDistance))
                 {
-                    if (Convert.ToDouble(DoorSmallDistance_TextBox.Text) > 0.4 ||
-                        Convert.ToDouble(DoorSmallDistance_TextBox.Text) >= Convert.ToDouble(DoorWidth_TextBox.Text))
+                    if (dblDistance > 0.4 ||
+                        dblDistance >= dblSingleDoorWidth)
                     {
                         MessageBox.Show("门锁只能安装在门高的靠近地面的 1 / 3 的区域以下，且最大嘎布不得超过 400 米。");
                         // Writing the box again raises this handler recursively with 0.4, which
@@ -159,7 +159,7 @@ namespace RALTERIX.Views
             if (DoorCloserThrust_TextBox != null)
             {
                 if (DoorCloserThrust_TextBox.Text == "") { dblDoorCloserTorque = 0.0; }
-                else { dblDoorCloserTorque = Convert.ToDouble(DoorCloserThrust_TextBox.Text); }
+                else if (double.TryParse(DoorCloserThrust_TextBox.Text, out double dblTorque)) { dblDoorCloserTorque = dblTorque; }
 
                 DoorTotalForce_TextBox_TxtChanged();
             }
@@ -178,7 +178,7 @@ namespace RALTERIX.Views
             if (DoorTotalForce_TextBox != null)
             {
                 if (DoorTotalForce_TextBox.Text == "") { dblDoorTotalForce = 0.0; }
-                else { dblDoorTotalForce = Convert.ToDouble(DoorTotalForce_TextBox.Text); }
+                else if (double.TryParse(DoorTotalForce_TextBox.Text, out double dblForce)) { dblDoorTotalForce = dblForce; }
 
                 //啟動重新計算界面上已經確定了的變量值。
                 DoorTotalForce_TextBox_TxtChanged();
