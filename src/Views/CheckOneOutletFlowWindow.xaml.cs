@@ -113,9 +113,12 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    // Text that cannot be parsed throws here, because there is no catch, unlike
-                    // the Double_TextBox inputs.
-                    this.dblTureSmokeTemp_Two = Convert.ToDouble(SmokeTemp_Two_TextBox.Text);
+                    // Text that cannot be parsed leaves the previous value in place.
+                    double dblParsedSmokeTemp;
+                    if (double.TryParse(SmokeTemp_Two_TextBox.Text, out dblParsedSmokeTemp))
+                    {
+                        this.dblTureSmokeTemp_Two = dblParsedSmokeTemp;
+                    }
                 }
 
                 // ΔT is derived from the entered smoke temperature and the fixed ambient
@@ -147,7 +150,11 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    this.dblOutletDownSmokeHeight_Two = Convert.ToDouble(OutletDownSmokeHeight_Two_TextBox.Text);
+                    double dblParsedHeight;
+                    if (double.TryParse(OutletDownSmokeHeight_Two_TextBox.Text, out dblParsedHeight))
+                    {
+                        this.dblOutletDownSmokeHeight_Two = dblParsedHeight;
+                    }
                 }
             }
             //计算切换条件板送风口最大送风量1
