@@ -95,7 +95,9 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    dblSingleDoorWidth = Convert.ToDouble(DoorWidth_TextBox.Text);
+                    double dblWidth;
+                    double.TryParse(DoorWidth_TextBox.Text, out dblWidth);
+                    dblSingleDoorWidth = dblWidth;
                 }
 
                 UpdateResults();
@@ -112,7 +114,9 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    dblDoorHeight = Convert.ToDouble(DoorHeight_TextBox.Text);
+                    double dblHeight;
+                    double.TryParse(DoorHeight_TextBox.Text, out dblHeight);
+                    dblDoorHeight = dblHeight;
                 }
 
                 UpdateResults();
@@ -129,8 +133,10 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    if ( Convert.ToDouble(DoorSmallDistance_TextBox.Text) > 0.4 
-                        ||  Convert.ToDouble(DoorSmallDistance_TextBox.Text) >= Convert.ToDouble(DoorWidth_TextBox.Text)  )
+                    double dblDistance;
+                    double.TryParse(DoorSmallDistance_TextBox.Text, out dblDistance);
+                    if ( dblDistance > 0.4 
+                        ||  dblDistance >= dblSingleDoorWidth  )
                     {
                         MessageBox.Show("门扇距离门枢处的最小距离应小于门扇把手离门枢最远处的距离，且不大于400mm！");
                         // Setting the text here raises this handler again with "0". That nested
@@ -138,7 +144,8 @@ namespace RALTERIX.Views
                         // carries on with the value it reads back.
                         DoorSmallDistance_TextBox.Text = "0";
                     }
-                    dblDoorSmallDistance = Convert.ToDouble(DoorSmallDistance_TextBox.Text);
+                    double.TryParse(DoorSmallDistance_TextBox.Text, out dblDistance);
+                    dblDoorSmallDistance = dblDistance;
                 }
 
                 UpdateResults();
@@ -155,7 +162,9 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    dblDoorCloserThrust = Convert.ToDouble(DoorCloserThrust_TextBox.Text);
+                    double dblThrust;
+                    double.TryParse(DoorCloserThrust_TextBox.Text, out dblThrust);
+                    dblDoorCloserThrust = dblThrust;
                 }
 
                 UpdateResults();
@@ -172,7 +181,9 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    dblDoorTotalForce = Convert.ToDouble(DoorTotalForce_TextBox.Text);
+                    double dblTotal;
+                    double.TryParse(DoorTotalForce_TextBox.Text, out dblTotal);
+                    dblDoorTotalForce = dblTotal;
                 }
 
                 UpdateResults();
