@@ -69,6 +69,10 @@ namespace RALTERIX.Views
             // Finds the tab by matching its header text to the selected node's text. Only plain
             // TabItem entries are compared, and the first match wins.
             RALTERIX.DeskTopClass.TreeViewItemWithIcon item = this.window_Tree.SelectedItem as RALTERIX.DeskTopClass.TreeViewItemWithIcon;
+            if (item == null)
+            {
+                return;
+            }
             string headerText = item.HeaderText.ToString();
             TabItem item2;
             foreach (object obj2 in this.tabControl_window.Items)
