@@ -576,7 +576,7 @@ namespace RALTERIX.Views
             // shows a message and keeps the window open without raising the event. The check reads
             // the value that UpdateData last computed, so it sees the most recent recalculation,
             // not the text currently in the boxes.
-            if (_dblVelocity <= 0 || _dblVelocity > 10)
+            if (double.IsNaN(_dblVelocity) || _dblVelocity <= 0 || _dblVelocity > 10)
             {
                 MessageBox.Show(LocalizationHelper.GetString("AU112580"));
             }
