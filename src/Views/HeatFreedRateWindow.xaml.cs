@@ -152,7 +152,7 @@ namespace RALTERIX.Views
                 if (FireRiseCoefficient_Two_TextBox.Text == "")
                     _dblFireRiseCoefficient = 0;
                 else
-                    _dblFireRiseCoefficient = Convert.ToDouble(FireRiseCoefficient_Two_TextBox.Text);
+                    double.TryParse(FireRiseCoefficient_Two_TextBox.Text, out _dblFireRiseCoefficient);
             }
             if (HeatFreedFormuleValue_Two_TextBox != null)
             {
@@ -171,7 +171,7 @@ namespace RALTERIX.Views
                 if (FireRiseTime_Two_TextBox.Text == "")
                     _dblFireRiseTime = 0;
                 else
-                    _dblFireRiseTime = Convert.ToDouble(FireRiseTime_Two_TextBox.Text);
+                    double.TryParse(FireRiseTime_Two_TextBox.Text, out _dblFireRiseTime);
             }
             if (HeatFreedFormuleValue_Two_TextBox != null)
             {
@@ -191,7 +191,7 @@ namespace RALTERIX.Views
                 if (HeatFreedFormuleValue_Two_TextBox.Text == "")
                     _dblHeatFreedRateCalculateValue = 0;
                 else
-                    _dblHeatFreedRateCalculateValue = Convert.ToDouble(HeatFreedFormuleValue_Two_TextBox.Text);
+                    double.TryParse(HeatFreedFormuleValue_Two_TextBox.Text, out _dblHeatFreedRateCalculateValue);
             }
             if (HeatFreedRateValue_Two_TextBox != null)
             {
@@ -210,7 +210,7 @@ namespace RALTERIX.Views
                 if (HeatFreedRateCodeTableValue_Two_TextBox.Text == "")
                     _dblHeatFreedRateCodeTableValue = 0;
                 else
-                    _dblHeatFreedRateCodeTableValue = Convert.ToDouble(HeatFreedRateCodeTableValue_Two_TextBox.Text);
+                    double.TryParse(HeatFreedRateCodeTableValue_Two_TextBox.Text, out _dblHeatFreedRateCodeTableValue);
             }
             if (HeatFreedRateValue_Two_TextBox != null)
             {
