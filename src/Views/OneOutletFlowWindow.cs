@@ -152,7 +152,8 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    dblEnvironmentThermalCoeff = Convert.ToDouble(SmokeTemp_Two_TextBox.Text);
+                    double dblSmokeTemp;
+                    if (double.TryParse(SmokeTemp_Two_TextBox.Text, out dblSmokeTemp)) { dblEnvironmentThermalCoeff = dblSmokeTemp; }
                 }
                 dblSpillPlumeDeltaTemp_Two = dblEnvironmentThermalCoeff - dblEnvironmentTemp_Two;
             }
@@ -176,7 +177,8 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    dblOutletDownSmokeHeight_Two = Convert.ToDouble(OutletDownSmokeHeight_Two_TextBox.Text);
+                    double dblSmokeHeight;
+                    if (double.TryParse(OutletDownSmokeHeight_Two_TextBox.Text, out dblSmokeHeight)) { dblOutletDownSmokeHeight_Two = dblSmokeHeight; }
                 }
             }
 
