@@ -83,7 +83,7 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    this.DoorWidth_RefugeFrontRoom = System.Convert.ToDouble(this.DoorWidth_RefugeFrontRoom_TextBox.Text);
+                    double.TryParse(this.DoorWidth_RefugeFrontRoom_TextBox.Text, out this._doorWidth_RefugeFrontRoom);
                 }
             }
             //2.面积计算
@@ -107,7 +107,7 @@ namespace RALTERIX.Views
                 }
                 else
                 {
-                    this.DoorHeight_RefugeFrontRoom = System.Convert.ToDouble(this.DoorHeight_RefugeFrontRoom_TextBox.Text);
+                    double.TryParse(this.DoorHeight_RefugeFrontRoom_TextBox.Text, out this._doorHeight_RefugeFrontRoom);
                 }
             }
             //2.面积计算
