@@ -1193,15 +1193,14 @@ namespace RALTERIX.DesktopOperate
             tableText = GlobalFun.sMetroType274 + Instance.dblDuctWidth_FrontRoom + GlobalFun.sMetroType2;
             sTable.Rows.Add(dataTableRowsIndex, tableText, Level);
             dataTableRowsIndex++;
-            // Duct air speed is the calculated volume per hour divided by 3600, then by the duct
-            // length and the duct width. Each side is divided by 1000 first, so the sides are
-            // taken in millimetres and the cross-section in square metres. Example: 20000 / 3600 =
-            // 5.556; a duct of 800 by 500 gives 0.8 × 0.5 = 0.4; 5.556 / 0.4 = 13.89. The figure
-            // uses dblValueByCalculate_FrontRoom, not the design volume printed at 1076. It is
-            // computed even when the row for that calculated volume was skipped at 1067. All
-            // operands are double, so a zero side throws no exception. The speed becomes infinity,
-            // or NaN when the volume is also zero, and that text is what the row shows.
-            double ductWindSpeed = Instance.dblValueByCalculate_FrontRoom / 3600 / (Instance.dblDuctLength_FrontRoom / 1000) / (Instance.dblDuctWidth_FrontRoom / 1000);
+            // Duct air speed is the design volume per hour divided by 3600, then by the duct
+            // length and the duct width, as the page computes it. Each side is divided by 1000
+            // first, so the sides are taken in millimetres and the cross-section in square metres.
+            // Example: 20000 / 3600 = 5.556; a duct of 800 by 500 gives 0.8 × 0.5 = 0.4; 5.556 /
+            // 0.4 = 13.89. All operands are double, so a zero side throws no exception. The speed
+            // becomes infinity, or NaN when the volume is also zero, and that text is what the row
+            // shows.
+            double ductWindSpeed = Instance.dblValueToDesign_FrontRoom / 3600 / (Instance.dblDuctLength_FrontRoom / 1000) / (Instance.dblDuctWidth_FrontRoom / 1000);
             tableText = GlobalFun.sMetroType275 + ductWindSpeed.ToString(GlobalFun.sMetroValue) + GlobalFun.sMetroType44;
             sTable.Rows.Add(dataTableRowsIndex, tableText, Level);
             dataTableRowsIndex++;
