@@ -218,7 +218,12 @@ namespace RALTERIX.Views
                     return;
                 }
 
-                this.AirInletTotalArea = System.Convert.ToDouble(InletTotalArea_TextBox.Text);
+                double dblInput;
+                if (!double.TryParse(InletTotalArea_TextBox.Text, out dblInput))
+                {
+                    return;
+                }
+                this.AirInletTotalArea = dblInput;
                 this.NatrualSmokeExhaustArea = this.CalculateNatrualArea();
 
                 if (NatrualWindowArea_TextBox != null)
@@ -241,7 +246,12 @@ namespace RALTERIX.Views
                     return;
                 }
 
-                this.SmokeOutletWindowCoefficient = System.Convert.ToDouble(OutletCoefficient_TextBox.Text);
+                double dblInput;
+                if (!double.TryParse(OutletCoefficient_TextBox.Text, out dblInput))
+                {
+                    return;
+                }
+                this.SmokeOutletWindowCoefficient = dblInput;
                 this.NatrualSmokeExhaustArea = this.CalculateNatrualArea();
 
                 if (NatrualWindowArea_TextBox != null)
@@ -262,7 +272,12 @@ namespace RALTERIX.Views
                     return;
                 }
 
-                this.NatrualDownSmokyHeight = System.Convert.ToDouble(NatrualWindowDownSmokeHeight_TextBox.Text);
+                double dblInput;
+                if (!double.TryParse(NatrualWindowDownSmokeHeight_TextBox.Text, out dblInput))
+                {
+                    return;
+                }
+                this.NatrualDownSmokyHeight = dblInput;
                 this.NatrualSmokeExhaustArea = this.CalculateNatrualArea();
 
                 if (NatrualWindowArea_TextBox != null)
