@@ -538,7 +538,7 @@ namespace RALTERIX.DeskTopClass
         /// <param name="e"></param>
         private void DesignNoSmokeHeight_TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (this.DesignNoSmokeHeight_TextBox != null || this.DesignNoSmokeHeight_TextBox.Text == "")
+            if (this.DesignNoSmokeHeight_TextBox != null && this.DesignNoSmokeHeight_TextBox.Text != "")
             {
                 try
                 {
