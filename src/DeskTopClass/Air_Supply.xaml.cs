@@ -13,15 +13,15 @@ namespace RALTERIX.DeskTopClass
     public partial class AirSupply : UserControl
     {
 		//属性的存储字段
-		private double xpOn4OSMoe, qgDnCxB0Go, GDPnQt04pa, OsSnIS58vw, CkPn5qWNpO, pM3nWKlMQ2, M01nkE7Bx2,
-		    sVAnRq1gUF, SxlneZA4LB, uIZn3OHaDs, EyAnZA3Agg, OdCn0XP5lQ, lXBnVdadgj, SvWnOJZaUt,
-		    bxYngZmhyT, FH8nqBa3N0, lYqn11VTJ6, QntnF2tKMF, tQWn83SmnL, DnWnYhDNEM, O8mnLnJgLd,
-		    zmrnxFIPl7, or2nNW2lHi, eApnBwpHAw, YehnvQnKg1, JCSnwC6ysl, IILnrnZXKX, QiXn7viuVd,
-		    aJTnfgxn9K, Xjen9B3p8j, HKynH7Z71C, GScPDLOnmh, E9qPEvhmnX, rglPXfg0NO, wuBPpPqF4I,
-		    hi3PihH2UA, TI9PyiIcUJ, tIwPashXwW, wxEPlEqyUt, dm3PsN5AIQ;
-		private int RavnT9ASrY, rUinhTcYdi, FvFnj5Y8Ow, Ckfn6scpCR, WU5nMqWVF5, puOnU55b4o, hHAnmHDilc,
-		    G8CnbK7Rmu, m2SncAuXVM, v7mnt693Ip, sQenA54bcY, lJSnd40nWg, c7YnKjKGkW, CZnnzyxxYZ,
-		    XwXP2F0nIH, lyuPGZ2VOP, ClxPuarjtT;
+		private double _dblDoorThreeCrackWidth_Layer3_Stair, _dblDoorAverageArea_Stair, _dblDoorAverageCrackArea_Stair, _dblFrontRoomDoorOneWidth_Layer1, _dblFrontRoomDoorOneHeight_Layer1, _dblFrontRoomDoorTwoWidth_Layer1, _dblFrontRoomDoorTwoHeight_Layer1,
+		    _dblFrontRoomDoorThreeWidth_Layer1, _dblFrontRoomDoorThreeHeight_Layer1, _dblFrontRoomDoorTatolArea_Layer1, _dblStairDoorOneWidth_Layer1, _dblStairDoorOneHeight_Layer1, _dblStairDoorTwoWidth_Layer1, _dblStairDoorTwoHeight_Layer1,
+		    _dblStairDoorThreeWidth_Layer1, _dblStairDoorThreeHeight_Layer1, _dblDoorVelocity_Layer1, _dblDoorFlow_FrontRoomStair_Layer1, _dblFrontRoomDoorOneWidth_Layer2, _dblFrontRoomDoorOneHeight_Layer2, _dblFrontRoomDoorTwoWidth_Layer2,
+		    _dblFrontRoomDoorTwoHeight_Layer2, _dblFrontRoomDoorThreeWidth_Layer2, _dblFrontRoomDoorThreeHeight_Layer2, _dblFrontRoomDoorTatolArea_Layer2, _dblStairDoorOneWidth_Layer2, _dblStairDoorOneHeight_Layer2, _dblStairDoorTwoWidth_Layer2,
+		    _dblStairDoorTwoHeight_Layer2, _dblStairDoorThreeWidth_Layer2, _dblStairDoorThreeHeight_Layer2, _dblDoorVelocity_Layer2, _dblDoorFlow_FrontRoomStair_Layer2, _dblFrontRoomDoorOneWidth_Layer3, _dblFrontRoomDoorOneHeight_Layer3,
+		    _dblFrontRoomDoorTwoWidth_Layer3, _dblFrontRoomDoorTwoHeight_Layer3, _dblFrontRoomDoorThreeWidth_Layer3, _dblFrontRoomDoorThreeHeight_Layer3, _dblFrontRoomDoorTatolArea_Layer3;
+		private int _intDoorThreeNumber_Layer3_Stair, _intLayerNumbers_FrontRoomStair, _intFrontRoomDoorOneNumber_Layer1, _intFrontRoomDoorTwoNumber_Layer1, _intFrontRoomDoorThreeNumber_Layer1, _intStairDoorOneNumber_Layer1, _intStairDoorTwoNumber_Layer1,
+		    _intStairDoorThreeNumber_Layer1, _intFrontRoomDoorOneNumber_Layer2, _intFrontRoomDoorTwoNumber_Layer2, _intFrontRoomDoorThreeNumber_Layer2, _intStairDoorOneNumber_Layer2, _intStairDoorTwoNumber_Layer2, _intStairDoorThreeNumber_Layer2,
+		    _intFrontRoomDoorOneNumber_Layer3, _intFrontRoomDoorTwoNumber_Layer3, _intFrontRoomDoorThreeNumber_Layer3;
 
 		/// <summary>
 		/// Each accessor only reads or writes its backing field, with no range check, so zero or
@@ -29,13 +29,13 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblDoorThreeCrackWidth_Layer3_Stair
 		{
-			get { return xpOn4OSMoe; }
-			set { xpOn4OSMoe = value; }
+			get { return _dblDoorThreeCrackWidth_Layer3_Stair; }
+			set { _dblDoorThreeCrackWidth_Layer3_Stair = value; }
 		}
 		public int intDoorThreeNumber_Layer3_Stair
 		{
-			get { return RavnT9ASrY; }
-			set { RavnT9ASrY = value; }
+			get { return _intDoorThreeNumber_Layer3_Stair; }
+			set { _intDoorThreeNumber_Layer3_Stair = value; }
 		}
 		/// <summary>
 		/// The average area is stored, not computed here, so it does not change when a door's size
@@ -43,8 +43,8 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblDoorAverageArea_Stair
 		{
-			get { return qgDnCxB0Go; }
-			set { qgDnCxB0Go = value; }
+			get { return _dblDoorAverageArea_Stair; }
+			set { _dblDoorAverageArea_Stair = value; }
 		}
 		/// <summary>
 		/// The average crack area is stored, not computed here, so it does not change when a crack
@@ -52,8 +52,8 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblDoorAverageCrackArea_Stair
 		{
-			get { return GDPnQt04pa; }
-			set { GDPnQt04pa = value; }
+			get { return _dblDoorAverageCrackArea_Stair; }
+			set { _dblDoorAverageCrackArea_Stair = value; }
 		}
 		/// <summary>
 		/// A plain stored count. Nothing here ties it to how many floors have door values filled
@@ -61,53 +61,53 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public int intLayerNumbers_FrontRoomStair
 		{
-			get { return rUinhTcYdi; }
-			set { rUinhTcYdi = value; }
+			get { return _intLayerNumbers_FrontRoomStair; }
+			set { _intLayerNumbers_FrontRoomStair = value; }
 		}
 		public double dblFrontRoomDoorOneWidth_Layer1
 		{
-			get { return OsSnIS58vw; }
-			set { OsSnIS58vw = value; }
+			get { return _dblFrontRoomDoorOneWidth_Layer1; }
+			set { _dblFrontRoomDoorOneWidth_Layer1 = value; }
 		}
 		public double dblFrontRoomDoorOneHeight_Layer1
 		{
-			get { return CkPn5qWNpO; }
-			set { CkPn5qWNpO = value; }
+			get { return _dblFrontRoomDoorOneHeight_Layer1; }
+			set { _dblFrontRoomDoorOneHeight_Layer1 = value; }
 		}
 		public int intFrontRoomDoorOneNumber_Layer1
 		{
-			get { return FvFnj5Y8Ow; }
-			set { FvFnj5Y8Ow = value; }
+			get { return _intFrontRoomDoorOneNumber_Layer1; }
+			set { _intFrontRoomDoorOneNumber_Layer1 = value; }
 		}
 		public double dblFrontRoomDoorTwoWidth_Layer1
 		{
-			get { return pM3nWKlMQ2; }
-			set { pM3nWKlMQ2 = value; }
+			get { return _dblFrontRoomDoorTwoWidth_Layer1; }
+			set { _dblFrontRoomDoorTwoWidth_Layer1 = value; }
 		}
 		public double dblFrontRoomDoorTwoHeight_Layer1
 		{
-			get { return M01nkE7Bx2; }
-			set { M01nkE7Bx2 = value; }
+			get { return _dblFrontRoomDoorTwoHeight_Layer1; }
+			set { _dblFrontRoomDoorTwoHeight_Layer1 = value; }
 		}
 		public int intFrontRoomDoorTwoNumber_Layer1
 		{
-			get { return Ckfn6scpCR; }
-			set { Ckfn6scpCR = value; }
+			get { return _intFrontRoomDoorTwoNumber_Layer1; }
+			set { _intFrontRoomDoorTwoNumber_Layer1 = value; }
 		}
 		public double dblFrontRoomDoorThreeWidth_Layer1
 		{
-			get { return sVAnRq1gUF; }
-			set { sVAnRq1gUF = value; }
+			get { return _dblFrontRoomDoorThreeWidth_Layer1; }
+			set { _dblFrontRoomDoorThreeWidth_Layer1 = value; }
 		}
 		public double dblFrontRoomDoorThreeHeight_Layer1
 		{
-			get { return SxlneZA4LB; }
-			set { SxlneZA4LB = value; }
+			get { return _dblFrontRoomDoorThreeHeight_Layer1; }
+			set { _dblFrontRoomDoorThreeHeight_Layer1 = value; }
 		}
 		public int intFrontRoomDoorThreeNumber_Layer1
 		{
-			get { return WU5nMqWVF5; }
-			set { WU5nMqWVF5 = value; }
+			get { return _intFrontRoomDoorThreeNumber_Layer1; }
+			set { _intFrontRoomDoorThreeNumber_Layer1 = value; }
 		}
 		/// <summary>
 		/// The total area is stored as set and is never recomputed from the widths, heights and
@@ -115,58 +115,58 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblFrontRoomDoorTatolArea_Layer1
 		{
-			get { return uIZn3OHaDs; }
-			set { uIZn3OHaDs = value; }
+			get { return _dblFrontRoomDoorTatolArea_Layer1; }
+			set { _dblFrontRoomDoorTatolArea_Layer1 = value; }
 		}
 		public double dblStairDoorOneWidth_Layer1
 		{
-			get { return EyAnZA3Agg; }
-			set { EyAnZA3Agg = value; }
+			get { return _dblStairDoorOneWidth_Layer1; }
+			set { _dblStairDoorOneWidth_Layer1 = value; }
 		}
 		public double dblStairDoorOneHeight_Layer1
 		{
-			get { return OdCn0XP5lQ; }
-			set { OdCn0XP5lQ = value; }
+			get { return _dblStairDoorOneHeight_Layer1; }
+			set { _dblStairDoorOneHeight_Layer1 = value; }
 		}
 		public int intStairDoorOneNumber_Layer1
 		{
-			get { return puOnU55b4o; }
-			set { puOnU55b4o = value; }
+			get { return _intStairDoorOneNumber_Layer1; }
+			set { _intStairDoorOneNumber_Layer1 = value; }
 		}
 		public double dblStairDoorTwoWidth_Layer1
 		{
-			get { return lXBnVdadgj; }
-			set { lXBnVdadgj = value; }
+			get { return _dblStairDoorTwoWidth_Layer1; }
+			set { _dblStairDoorTwoWidth_Layer1 = value; }
 		}
 		public double dblStairDoorTwoHeight_Layer1
 		{
-			get { return SvWnOJZaUt; }
-			set { SvWnOJZaUt = value; }
+			get { return _dblStairDoorTwoHeight_Layer1; }
+			set { _dblStairDoorTwoHeight_Layer1 = value; }
 		}
 		public int intStairDoorTwoNumber_Layer1
 		{
-			get { return hHAnmHDilc; }
-			set { hHAnmHDilc = value; }
+			get { return _intStairDoorTwoNumber_Layer1; }
+			set { _intStairDoorTwoNumber_Layer1 = value; }
 		}
 		public double dblStairDoorThreeWidth_Layer1
 		{
-			get { return bxYngZmhyT; }
-			set { bxYngZmhyT = value; }
+			get { return _dblStairDoorThreeWidth_Layer1; }
+			set { _dblStairDoorThreeWidth_Layer1 = value; }
 		}
 		public double dblStairDoorThreeHeight_Layer1
 		{
-			get { return FH8nqBa3N0; }
-			set { FH8nqBa3N0 = value; }
+			get { return _dblStairDoorThreeHeight_Layer1; }
+			set { _dblStairDoorThreeHeight_Layer1 = value; }
 		}
 		public int intStairDoorThreeNumber_Layer1
 		{
-			get { return G8CnbK7Rmu; }
-			set { G8CnbK7Rmu = value; }
+			get { return _intStairDoorThreeNumber_Layer1; }
+			set { _intStairDoorThreeNumber_Layer1 = value; }
 		}
 		public double dblDoorVelocity_Layer1
 		{
-			get { return lYqn11VTJ6; }
-			set { lYqn11VTJ6 = value; }
+			get { return _dblDoorVelocity_Layer1; }
+			set { _dblDoorVelocity_Layer1 = value; }
 		}
 		/// <summary>
 		/// The flow is stored as given and does not follow later changes to dblDoorVelocity_Layer1
@@ -174,53 +174,53 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblDoorFlow_FrontRoomStair_Layer1
 		{
-			get { return QntnF2tKMF; }
-			set { QntnF2tKMF = value; }
+			get { return _dblDoorFlow_FrontRoomStair_Layer1; }
+			set { _dblDoorFlow_FrontRoomStair_Layer1 = value; }
 		}
 		public double dblFrontRoomDoorOneWidth_Layer2
 		{
-			get { return tQWn83SmnL; }
-			set { tQWn83SmnL = value; }
+			get { return _dblFrontRoomDoorOneWidth_Layer2; }
+			set { _dblFrontRoomDoorOneWidth_Layer2 = value; }
 		}
 		public double dblFrontRoomDoorOneHeight_Layer2
 		{
-			get { return DnWnYhDNEM; }
-			set { DnWnYhDNEM = value; }
+			get { return _dblFrontRoomDoorOneHeight_Layer2; }
+			set { _dblFrontRoomDoorOneHeight_Layer2 = value; }
 		}
 		public int intFrontRoomDoorOneNumber_Layer2
 		{
-			get { return m2SncAuXVM; }
-			set { m2SncAuXVM = value; }
+			get { return _intFrontRoomDoorOneNumber_Layer2; }
+			set { _intFrontRoomDoorOneNumber_Layer2 = value; }
 		}
 		public double dblFrontRoomDoorTwoWidth_Layer2
 		{
-			get { return O8mnLnJgLd; }
-			set { O8mnLnJgLd = value; }
+			get { return _dblFrontRoomDoorTwoWidth_Layer2; }
+			set { _dblFrontRoomDoorTwoWidth_Layer2 = value; }
 		}
 		public double dblFrontRoomDoorTwoHeight_Layer2
 		{
-			get { return zmrnxFIPl7; }
-			set { zmrnxFIPl7 = value; }
+			get { return _dblFrontRoomDoorTwoHeight_Layer2; }
+			set { _dblFrontRoomDoorTwoHeight_Layer2 = value; }
 		}
 		public int intFrontRoomDoorTwoNumber_Layer2
 		{
-			get { return v7mnt693Ip; }
-			set { v7mnt693Ip = value; }
+			get { return _intFrontRoomDoorTwoNumber_Layer2; }
+			set { _intFrontRoomDoorTwoNumber_Layer2 = value; }
 		}
 		public double dblFrontRoomDoorThreeWidth_Layer2
 		{
-			get { return or2nNW2lHi; }
-			set { or2nNW2lHi = value; }
+			get { return _dblFrontRoomDoorThreeWidth_Layer2; }
+			set { _dblFrontRoomDoorThreeWidth_Layer2 = value; }
 		}
 		public double dblFrontRoomDoorThreeHeight_Layer2
 		{
-			get { return eApnBwpHAw; }
-			set { eApnBwpHAw = value; }
+			get { return _dblFrontRoomDoorThreeHeight_Layer2; }
+			set { _dblFrontRoomDoorThreeHeight_Layer2 = value; }
 		}
 		public int intFrontRoomDoorThreeNumber_Layer2
 		{
-			get { return sQenA54bcY; }
-			set { sQenA54bcY = value; }
+			get { return _intFrontRoomDoorThreeNumber_Layer2; }
+			set { _intFrontRoomDoorThreeNumber_Layer2 = value; }
 		}
 		/// <summary>
 		/// This holds only what was assigned. Changing a floor 2 front room door leaves it stale
@@ -228,58 +228,58 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblFrontRoomDoorTatolArea_Layer2
 		{
-			get { return YehnvQnKg1; }
-			set { YehnvQnKg1 = value; }
+			get { return _dblFrontRoomDoorTatolArea_Layer2; }
+			set { _dblFrontRoomDoorTatolArea_Layer2 = value; }
 		}
 		public double dblStairDoorOneWidth_Layer2
 		{
-			get { return JCSnwC6ysl; }
-			set { JCSnwC6ysl = value; }
+			get { return _dblStairDoorOneWidth_Layer2; }
+			set { _dblStairDoorOneWidth_Layer2 = value; }
 		}
 		public double dblStairDoorOneHeight_Layer2
 		{
-			get { return IILnrnZXKX; }
-			set { IILnrnZXKX = value; }
+			get { return _dblStairDoorOneHeight_Layer2; }
+			set { _dblStairDoorOneHeight_Layer2 = value; }
 		}
 		public int intStairDoorOneNumber_Layer2
 		{
-			get { return lJSnd40nWg; }
-			set { lJSnd40nWg = value; }
+			get { return _intStairDoorOneNumber_Layer2; }
+			set { _intStairDoorOneNumber_Layer2 = value; }
 		}
 		public double dblStairDoorTwoWidth_Layer2
 		{
-			get { return QiXn7viuVd; }
-			set { QiXn7viuVd = value; }
+			get { return _dblStairDoorTwoWidth_Layer2; }
+			set { _dblStairDoorTwoWidth_Layer2 = value; }
 		}
 		public double dblStairDoorTwoHeight_Layer2
 		{
-			get { return aJTnfgxn9K; }
-			set { aJTnfgxn9K = value; }
+			get { return _dblStairDoorTwoHeight_Layer2; }
+			set { _dblStairDoorTwoHeight_Layer2 = value; }
 		}
 		public int intStairDoorTwoNumber_Layer2
 		{
-			get { return c7YnKjKGkW; }
-			set { c7YnKjKGkW = value; }
+			get { return _intStairDoorTwoNumber_Layer2; }
+			set { _intStairDoorTwoNumber_Layer2 = value; }
 		}
 		public double dblStairDoorThreeWidth_Layer2
 		{
-			get { return Xjen9B3p8j; }
-			set { Xjen9B3p8j = value; }
+			get { return _dblStairDoorThreeWidth_Layer2; }
+			set { _dblStairDoorThreeWidth_Layer2 = value; }
 		}
 		public double dblStairDoorThreeHeight_Layer2
 		{
-			get { return HKynH7Z71C; }
-			set { HKynH7Z71C = value; }
+			get { return _dblStairDoorThreeHeight_Layer2; }
+			set { _dblStairDoorThreeHeight_Layer2 = value; }
 		}
 		public int intStairDoorThreeNumber_Layer2
 		{
-			get { return CZnnzyxxYZ; }
-			set { CZnnzyxxYZ = value; }
+			get { return _intStairDoorThreeNumber_Layer2; }
+			set { _intStairDoorThreeNumber_Layer2 = value; }
 		}
 		public double dblDoorVelocity_Layer2
 		{
-			get { return GScPDLOnmh; }
-			set { GScPDLOnmh = value; }
+			get { return _dblDoorVelocity_Layer2; }
+			set { _dblDoorVelocity_Layer2 = value; }
 		}
 		/// <summary>
 		/// Like the floor 1 flow, this value is not kept in step with dblDoorVelocity_Layer2 or the
@@ -287,53 +287,53 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblDoorFlow_FrontRoomStair_Layer2
 		{
-			get { return E9qPEvhmnX; }
-			set { E9qPEvhmnX = value; }
+			get { return _dblDoorFlow_FrontRoomStair_Layer2; }
+			set { _dblDoorFlow_FrontRoomStair_Layer2 = value; }
 		}
 		public double dblFrontRoomDoorOneWidth_Layer3
 		{
-			get { return rglPXfg0NO; }
-			set { rglPXfg0NO = value; }
+			get { return _dblFrontRoomDoorOneWidth_Layer3; }
+			set { _dblFrontRoomDoorOneWidth_Layer3 = value; }
 		}
 		public double dblFrontRoomDoorOneHeight_Layer3
 		{
-			get { return wuBPpPqF4I; }
-			set { wuBPpPqF4I = value; }
+			get { return _dblFrontRoomDoorOneHeight_Layer3; }
+			set { _dblFrontRoomDoorOneHeight_Layer3 = value; }
 		}
 		public int intFrontRoomDoorOneNumber_Layer3
 		{
-			get { return XwXP2F0nIH; }
-			set { XwXP2F0nIH = value; }
+			get { return _intFrontRoomDoorOneNumber_Layer3; }
+			set { _intFrontRoomDoorOneNumber_Layer3 = value; }
 		}
 		public double dblFrontRoomDoorTwoWidth_Layer3
 		{
-			get { return hi3PihH2UA; }
-			set { hi3PihH2UA = value; }
+			get { return _dblFrontRoomDoorTwoWidth_Layer3; }
+			set { _dblFrontRoomDoorTwoWidth_Layer3 = value; }
 		}
 		public double dblFrontRoomDoorTwoHeight_Layer3
 		{
-			get { return TI9PyiIcUJ; }
-			set { TI9PyiIcUJ = value; }
+			get { return _dblFrontRoomDoorTwoHeight_Layer3; }
+			set { _dblFrontRoomDoorTwoHeight_Layer3 = value; }
 		}
 		public int intFrontRoomDoorTwoNumber_Layer3
 		{
-			get { return lyuPGZ2VOP; }
-			set { lyuPGZ2VOP = value; }
+			get { return _intFrontRoomDoorTwoNumber_Layer3; }
+			set { _intFrontRoomDoorTwoNumber_Layer3 = value; }
 		}
 		public double dblFrontRoomDoorThreeWidth_Layer3
 		{
-			get { return tIwPashXwW; }
-			set { tIwPashXwW = value; }
+			get { return _dblFrontRoomDoorThreeWidth_Layer3; }
+			set { _dblFrontRoomDoorThreeWidth_Layer3 = value; }
 		}
 		public double dblFrontRoomDoorThreeHeight_Layer3
 		{
-			get { return wxEPlEqyUt; }
-			set { wxEPlEqyUt = value; }
+			get { return _dblFrontRoomDoorThreeHeight_Layer3; }
+			set { _dblFrontRoomDoorThreeHeight_Layer3 = value; }
 		}
 		public int intFrontRoomDoorThreeNumber_Layer3
 		{
-			get { return ClxPuarjtT; }
-			set { ClxPuarjtT = value; }
+			get { return _intFrontRoomDoorThreeNumber_Layer3; }
+			set { _intFrontRoomDoorThreeNumber_Layer3 = value; }
 		}
 		/// <summary>
 		/// This holds only what was assigned. Changing a floor 3 front room door leaves it stale
@@ -341,8 +341,8 @@ namespace RALTERIX.DeskTopClass
 		/// </summary>
 		public double dblFrontRoomDoorTatolArea_Layer3
 		{
-			get { return dm3PsN5AIQ; }
-			set { dm3PsN5AIQ = value; }
+			get { return _dblFrontRoomDoorTatolArea_Layer3; }
+			set { _dblFrontRoomDoorTatolArea_Layer3 = value; }
 		}
 	}
 }

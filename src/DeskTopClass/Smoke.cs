@@ -8,18 +8,18 @@ namespace RALTERIX.DeskTopClass
 	public partial class Smoke : UserControl
 	{
 		// 以下属性的存储字段
-		private double ctBQmsIbDZ, fXhQFJu9tt, UmmQ8sAs8Z, AXIQYnYh5W, fruQcnxt47, CwpQLDvxrh, sqEQxXqY38,
-			dquQtiXSJB, qIPQNZ0bbW, gImQBAVt59, w5JQAx38lk, BytQvYf8WH, hIhQwRMNco, g8BQrPl2wG, crTQdr0WdN, gQ2Q7Wd8ZN,
-			je3QfauiR6, xNXQK7VGLC, nX1Q9GLiBd, Dj5QHJbyjQ, EWMQz79Ixw, vslhDSnHdf, m5RhEIg9S5, en2hXwnMCp, aJVhpMgU6Y,
-			N5xhGZWCL6, S9ZhaLYIgL, x3bhlMMT5P, RRfhubP6GV, YKVhsD6Phd, UtDhnE60E0, vo7hPJREef, SyXhS0mu3o, FSphJNlQSK,
-			Taqh4b2EIG, qNdhTXgKnP, AflhCdHnBH, B5whQjNW1C, O5dhhE7eX2, KR3hIVaCVS, KMAh5rpG2Z, QdChjtEiUY, wdthWwKsSO,
-			L4yhkeklK4, Uofh6kKcyL, GovhRoO6QL, jeGhe5Zhrt, TodhMWtXYn, Cash3riDws;
-		private bool YMnQgIcR2C, vSyh2BrQox;
-		private int hmSQqMedwW, HpshixkQov;
-		private string yHaQbbnoE8, TXPhy9fMgi;
-		private Smoke.HasSpray EisQ1yFiNM;
-		private Smoke.SpillPlume pcohoJCHTa;
-		private Smoke.NatrualWindowPosition aPQhZZ1VCs;
+		private double _dblSingleBuildingDesignSmokeHeight_One, _dblSmokeArea_Two, _dblBuildingHeight_Two, _dblMinNoSmokeHeight_Two, _dblDesignNoSmokeHeight_Two, _dblDesignSmokeHeight_Two, _dblMinDistanceTwoOutlet_Two,
+			_dblSingle_DoubleBuildingHeight, _dblDoubleBuildingMinNoSmokeHeight, _dblDoubleBuildingMinSmokeHeight, _dblDoubleBuildingDesignNoSmokeHeight, _dblDoubleBuildingDesignSmokeHeight, _dblDeltaHeight, _dblTopLayerBuildingHeight, _dblTopLayerMinNoSmokeHeight, _dblTopLayerDesignNoSmokeHeight,
+			_dblTopLayerMinSmokeHeight, _dblTopLayerDesignSmokeHeight, _dblFuelFaceToBottomHeight, _dblSingleBuildingFuelFaceToBottomHeight, _dblSingleBuildingMinNoSmokeHeight, _dblSingleBuildingDesignNoSmokeHeight, _dblSingleBuildingFuelFaceToSmokeHeight, _dblSingleBuildingMinSmokeHeight, _dblSingleBuildingDesignSmokeHeight,
+			_dblFireRiseCoefficient_Two, _dblFireRiseTime_Two, _dblHeatFreedRateCalculateValue_Two, _dblHeatFreedRateCodeTableValue_Two, _dblHeatFreedRateValue_Two, _dblFuelFaceToBalconyHeight_Two, _dblBalconyTopToSmokeDownHeight_Two, _dblFireOpenWidth_Two, _dblFromOpenToBalconyAsideWidth_Two,
+			_dblBalconySpillPlumeWidth_Two, _dblBalconySpillPlumeFlow_Two, _dblHeatFreedRateConvection_Two, _dblFireLimitHeight_Two, _dblAxisSpillPlumeFlow_Two, _dblWinDowArea_Two, _dblWindowHeight_Two, _dblWindowTopToSmokeBottomHeight_Two, _dblWindowSpillPlumeFactor,
+			_dblWindowSpillPlumeFlow_Two, _dblSpillPlumeDeltaTemp_Two, _dblFormuleValue_Two, _dblCodeTableValue_Two, _dblSystemValue_Two, _dblDesignValue_Two;
+		private bool _isSingleBuilding_One, _isCalculateHeatFreedRate_Two;
+		private int _intBuildingCategroySelctedIndex_Two, _intFireCategorySelectedIndex_Two;
+		private string _strBuildingCategroyName_Two, _strFireCategoryName_Two;
+		private Smoke.HasSpray _currHasSpray_Two;
+		private Smoke.SpillPlume _currSpillPlume;
+		private Smoke.NatrualWindowPosition _currNatrualWindowPosition_Two;
 		/// <summary>
 		/// Every accessor in this class is marked NoInlining, so the JIT compiles each get and set
 		/// as its own method call and never inlines it into the caller. None of them validate
@@ -31,12 +31,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.ctBQmsIbDZ;
+				return this._dblSingleBuildingDesignSmokeHeight_One;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.ctBQmsIbDZ = value;
+				this._dblSingleBuildingDesignSmokeHeight_One = value;
 			}
 		}
 		/// <summary>
@@ -48,12 +48,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.YMnQgIcR2C;
+				return this._isSingleBuilding_One;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.YMnQgIcR2C = value;
+				this._isSingleBuilding_One = value;
 			}
 		}
 		/// <summary>
@@ -65,12 +65,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.hmSQqMedwW;
+				return this._intBuildingCategroySelctedIndex_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.hmSQqMedwW = value;
+				this._intBuildingCategroySelctedIndex_Two = value;
 			}
 		}
 		/// <summary>
@@ -81,12 +81,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.yHaQbbnoE8;
+				return this._strBuildingCategroyName_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.yHaQbbnoE8 = value;
+				this._strBuildingCategroyName_Two = value;
 			}
 		}
 		/// <summary>
@@ -98,12 +98,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.EisQ1yFiNM;
+				return this._currHasSpray_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.EisQ1yFiNM = value;
+				this._currHasSpray_Two = value;
 			}
 		}
 		public double dblSmokeArea_Two
@@ -111,12 +111,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.fXhQFJu9tt;
+				return this._dblSmokeArea_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.fXhQFJu9tt = value;
+				this._dblSmokeArea_Two = value;
 			}
 		}
 		public double dblBuildingHeight_Two
@@ -124,12 +124,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.UmmQ8sAs8Z;
+				return this._dblBuildingHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.UmmQ8sAs8Z = value;
+				this._dblBuildingHeight_Two = value;
 			}
 		}
 		public double dblMinNoSmokeHeight_Two
@@ -137,12 +137,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.AXIQYnYh5W;
+				return this._dblMinNoSmokeHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.AXIQYnYh5W = value;
+				this._dblMinNoSmokeHeight_Two = value;
 			}
 		}
 		public double dblDesignNoSmokeHeight_Two
@@ -150,12 +150,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.fruQcnxt47;
+				return this._dblDesignNoSmokeHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.fruQcnxt47 = value;
+				this._dblDesignNoSmokeHeight_Two = value;
 			}
 		}
 		public double dblDesignSmokeHeight_Two
@@ -163,12 +163,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.CwpQLDvxrh;
+				return this._dblDesignSmokeHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.CwpQLDvxrh = value;
+				this._dblDesignSmokeHeight_Two = value;
 			}
 		}
 		public double dblMinDistanceTwoOutlet_Two
@@ -176,12 +176,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.sqEQxXqY38;
+				return this._dblMinDistanceTwoOutlet_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.sqEQxXqY38 = value;
+				this._dblMinDistanceTwoOutlet_Two = value;
 			}
 		}
 		/// <summary>
@@ -193,12 +193,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.dquQtiXSJB;
+				return this._dblSingle_DoubleBuildingHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.dquQtiXSJB = value;
+				this._dblSingle_DoubleBuildingHeight = value;
 			}
 		}
 		public double dblDoubleBuildingMinNoSmokeHeight
@@ -206,12 +206,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.qIPQNZ0bbW;
+				return this._dblDoubleBuildingMinNoSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.qIPQNZ0bbW = value;
+				this._dblDoubleBuildingMinNoSmokeHeight = value;
 			}
 		}
 		public double dblDoubleBuildingMinSmokeHeight
@@ -219,12 +219,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.gImQBAVt59;
+				return this._dblDoubleBuildingMinSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.gImQBAVt59 = value;
+				this._dblDoubleBuildingMinSmokeHeight = value;
 			}
 		}
 		public double dblDoubleBuildingDesignNoSmokeHeight
@@ -232,12 +232,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.w5JQAx38lk;
+				return this._dblDoubleBuildingDesignNoSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.w5JQAx38lk = value;
+				this._dblDoubleBuildingDesignNoSmokeHeight = value;
 			}
 		}
 		public double dblDoubleBuildingDesignSmokeHeight
@@ -245,12 +245,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.BytQvYf8WH;
+				return this._dblDoubleBuildingDesignSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.BytQvYf8WH = value;
+				this._dblDoubleBuildingDesignSmokeHeight = value;
 			}
 		}
 		/// <summary>
@@ -262,12 +262,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.hIhQwRMNco;
+				return this._dblDeltaHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.hIhQwRMNco = value;
+				this._dblDeltaHeight = value;
 			}
 		}
 		public double dblTopLayerBuildingHeight
@@ -275,12 +275,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.g8BQrPl2wG;
+				return this._dblTopLayerBuildingHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.g8BQrPl2wG = value;
+				this._dblTopLayerBuildingHeight = value;
 			}
 		}
 		public double dblTopLayerMinNoSmokeHeight
@@ -288,12 +288,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.crTQdr0WdN;
+				return this._dblTopLayerMinNoSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.crTQdr0WdN = value;
+				this._dblTopLayerMinNoSmokeHeight = value;
 			}
 		}
 		public double dblTopLayerDesignNoSmokeHeight
@@ -301,12 +301,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.gQ2Q7Wd8ZN;
+				return this._dblTopLayerDesignNoSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.gQ2Q7Wd8ZN = value;
+				this._dblTopLayerDesignNoSmokeHeight = value;
 			}
 		}
 		public double dblTopLayerMinSmokeHeight
@@ -314,12 +314,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.je3QfauiR6;
+				return this._dblTopLayerMinSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.je3QfauiR6 = value;
+				this._dblTopLayerMinSmokeHeight = value;
 			}
 		}
 		public double dblTopLayerDesignSmokeHeight
@@ -327,12 +327,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.xNXQK7VGLC;
+				return this._dblTopLayerDesignSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.xNXQK7VGLC = value;
+				this._dblTopLayerDesignSmokeHeight = value;
 			}
 		}
 		/// <summary>
@@ -344,12 +344,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.nX1Q9GLiBd;
+				return this._dblFuelFaceToBottomHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.nX1Q9GLiBd = value;
+				this._dblFuelFaceToBottomHeight = value;
 			}
 		}
 		public double dblSingleBuildingFuelFaceToBottomHeight
@@ -357,12 +357,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.Dj5QHJbyjQ;
+				return this._dblSingleBuildingFuelFaceToBottomHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.Dj5QHJbyjQ = value;
+				this._dblSingleBuildingFuelFaceToBottomHeight = value;
 			}
 		}
 		public double dblSingleBuildingMinNoSmokeHeight
@@ -370,12 +370,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.EWMQz79Ixw;
+				return this._dblSingleBuildingMinNoSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.EWMQz79Ixw = value;
+				this._dblSingleBuildingMinNoSmokeHeight = value;
 			}
 		}
 		public double dblSingleBuildingDesignNoSmokeHeight
@@ -383,12 +383,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.vslhDSnHdf;
+				return this._dblSingleBuildingDesignNoSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.vslhDSnHdf = value;
+				this._dblSingleBuildingDesignNoSmokeHeight = value;
 			}
 		}
 		public double dblSingleBuildingFuelFaceToSmokeHeight
@@ -396,12 +396,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.m5RhEIg9S5;
+				return this._dblSingleBuildingFuelFaceToSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.m5RhEIg9S5 = value;
+				this._dblSingleBuildingFuelFaceToSmokeHeight = value;
 			}
 		}
 		public double dblSingleBuildingMinSmokeHeight
@@ -409,12 +409,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.en2hXwnMCp;
+				return this._dblSingleBuildingMinSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.en2hXwnMCp = value;
+				this._dblSingleBuildingMinSmokeHeight = value;
 			}
 		}
 		public double dblSingleBuildingDesignSmokeHeight
@@ -422,12 +422,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.aJVhpMgU6Y;
+				return this._dblSingleBuildingDesignSmokeHeight;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.aJVhpMgU6Y = value;
+				this._dblSingleBuildingDesignSmokeHeight = value;
 			}
 		}
 		/// <summary>
@@ -439,12 +439,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.vSyh2BrQox;
+				return this._isCalculateHeatFreedRate_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.vSyh2BrQox = value;
+				this._isCalculateHeatFreedRate_Two = value;
 			}
 		}
 		/// <summary>
@@ -456,12 +456,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.HpshixkQov;
+				return this._intFireCategorySelectedIndex_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.HpshixkQov = value;
+				this._intFireCategorySelectedIndex_Two = value;
 			}
 		}
 		public string strFireCategoryName_Two
@@ -469,12 +469,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.TXPhy9fMgi;
+				return this._strFireCategoryName_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.TXPhy9fMgi = value;
+				this._strFireCategoryName_Two = value;
 			}
 		}
 		public double dblFireRiseCoefficient_Two
@@ -482,12 +482,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.N5xhGZWCL6;
+				return this._dblFireRiseCoefficient_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.N5xhGZWCL6 = value;
+				this._dblFireRiseCoefficient_Two = value;
 			}
 		}
 		public double dblFireRiseTime_Two
@@ -495,12 +495,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.S9ZhaLYIgL;
+				return this._dblFireRiseTime_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.S9ZhaLYIgL = value;
+				this._dblFireRiseTime_Two = value;
 			}
 		}
 		/// <summary>
@@ -512,12 +512,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.x3bhlMMT5P;
+				return this._dblHeatFreedRateCalculateValue_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.x3bhlMMT5P = value;
+				this._dblHeatFreedRateCalculateValue_Two = value;
 			}
 		}
 		public double dblHeatFreedRateCodeTableValue_Two
@@ -525,12 +525,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.RRfhubP6GV;
+				return this._dblHeatFreedRateCodeTableValue_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.RRfhubP6GV = value;
+				this._dblHeatFreedRateCodeTableValue_Two = value;
 			}
 		}
 		/// <summary>
@@ -542,12 +542,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.YKVhsD6Phd;
+				return this._dblHeatFreedRateValue_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.YKVhsD6Phd = value;
+				this._dblHeatFreedRateValue_Two = value;
 			}
 		}
 		/// <summary>
@@ -560,12 +560,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.pcohoJCHTa;
+				return this._currSpillPlume;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.pcohoJCHTa = value;
+				this._currSpillPlume = value;
 			}
 		}
 		public double dblFuelFaceToBalconyHeight_Two
@@ -573,12 +573,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.UtDhnE60E0;
+				return this._dblFuelFaceToBalconyHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.UtDhnE60E0 = value;
+				this._dblFuelFaceToBalconyHeight_Two = value;
 			}
 		}
 		public double dblBalconyTopToSmokeDownHeight_Two
@@ -586,12 +586,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.vo7hPJREef;
+				return this._dblBalconyTopToSmokeDownHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.vo7hPJREef = value;
+				this._dblBalconyTopToSmokeDownHeight_Two = value;
 			}
 		}
 		public double dblFireOpenWidth_Two
@@ -599,12 +599,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.SyXhS0mu3o;
+				return this._dblFireOpenWidth_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.SyXhS0mu3o = value;
+				this._dblFireOpenWidth_Two = value;
 			}
 		}
 		public double dblFromOpenToBalconyAsideWidth_Two
@@ -612,12 +612,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.FSphJNlQSK;
+				return this._dblFromOpenToBalconyAsideWidth_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.FSphJNlQSK = value;
+				this._dblFromOpenToBalconyAsideWidth_Two = value;
 			}
 		}
 		public double dblBalconySpillPlumeWidth_Two
@@ -625,12 +625,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.Taqh4b2EIG;
+				return this._dblBalconySpillPlumeWidth_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.Taqh4b2EIG = value;
+				this._dblBalconySpillPlumeWidth_Two = value;
 			}
 		}
 		public double dblBalconySpillPlumeFlow_Two
@@ -638,12 +638,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.qNdhTXgKnP;
+				return this._dblBalconySpillPlumeFlow_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.qNdhTXgKnP = value;
+				this._dblBalconySpillPlumeFlow_Two = value;
 			}
 		}
 		/// <summary>
@@ -655,12 +655,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.AflhCdHnBH;
+				return this._dblHeatFreedRateConvection_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.AflhCdHnBH = value;
+				this._dblHeatFreedRateConvection_Two = value;
 			}
 		}
 		public double dblFireLimitHeight_Two
@@ -668,12 +668,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.B5whQjNW1C;
+				return this._dblFireLimitHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.B5whQjNW1C = value;
+				this._dblFireLimitHeight_Two = value;
 			}
 		}
 		public double dblAxisSpillPlumeFlow_Two
@@ -681,12 +681,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.O5dhhE7eX2;
+				return this._dblAxisSpillPlumeFlow_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.O5dhhE7eX2 = value;
+				this._dblAxisSpillPlumeFlow_Two = value;
 			}
 		}
 		public double dblWinDowArea_Two
@@ -694,12 +694,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.KR3hIVaCVS;
+				return this._dblWinDowArea_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.KR3hIVaCVS = value;
+				this._dblWinDowArea_Two = value;
 			}
 		}
 		public double dblWindowHeight_Two
@@ -707,12 +707,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.KMAh5rpG2Z;
+				return this._dblWindowHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.KMAh5rpG2Z = value;
+				this._dblWindowHeight_Two = value;
 			}
 		}
 		public double dblWindowTopToSmokeBottomHeight_Two
@@ -720,12 +720,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.QdChjtEiUY;
+				return this._dblWindowTopToSmokeBottomHeight_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.QdChjtEiUY = value;
+				this._dblWindowTopToSmokeBottomHeight_Two = value;
 			}
 		}
 		/// <summary>
@@ -737,12 +737,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.wdthWwKsSO;
+				return this._dblWindowSpillPlumeFactor;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.wdthWwKsSO = value;
+				this._dblWindowSpillPlumeFactor = value;
 			}
 		}
 		public double dblWindowSpillPlumeFlow_Two
@@ -750,12 +750,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.L4yhkeklK4;
+				return this._dblWindowSpillPlumeFlow_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.L4yhkeklK4 = value;
+				this._dblWindowSpillPlumeFlow_Two = value;
 			}
 		}
 		public double dblSpillPlumeDeltaTemp_Two
@@ -763,12 +763,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.Uofh6kKcyL;
+				return this._dblSpillPlumeDeltaTemp_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.Uofh6kKcyL = value;
+				this._dblSpillPlumeDeltaTemp_Two = value;
 			}
 		}
 		/// <summary>
@@ -780,12 +780,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.GovhRoO6QL;
+				return this._dblFormuleValue_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.GovhRoO6QL = value;
+				this._dblFormuleValue_Two = value;
 			}
 		}
 		public double dblCodeTableValue_Two
@@ -793,12 +793,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.jeGhe5Zhrt;
+				return this._dblCodeTableValue_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.jeGhe5Zhrt = value;
+				this._dblCodeTableValue_Two = value;
 			}
 		}
 		public double dblSystemValue_Two
@@ -806,12 +806,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.TodhMWtXYn;
+				return this._dblSystemValue_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.TodhMWtXYn = value;
+				this._dblSystemValue_Two = value;
 			}
 		}
 		public double dblDesignValue_Two
@@ -819,12 +819,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.Cash3riDws;
+				return this._dblDesignValue_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.Cash3riDws = value;
+				this._dblDesignValue_Two = value;
 			}
 		}
 		/// <summary>
@@ -836,12 +836,12 @@ namespace RALTERIX.DeskTopClass
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.aPQhZZ1VCs;
+				return this._currNatrualWindowPosition_Two;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.aPQhZZ1VCs = value;
+				this._currNatrualWindowPosition_Two = value;
 			}
 		}
 	}
