@@ -34,7 +34,7 @@ namespace RALTERIX.DesktopOperate
                 // second. The steps follow TabControlOperate.GetMachineSmokeFlowDictionary.
                 if (selfObject.intAboutSmokePositionSelectedIndex == 0)
                 {
-                    dt = JYklqVlSyLCZh7cdr6.SmokeReportBuilder.BuildSmokeReportTable(selfObject,index);//Four
+                    dt = ReportBuilders.SmokeReportBuilder.BuildSmokeReportTable(selfObject,index);//Four
                 }
                 else
                 {

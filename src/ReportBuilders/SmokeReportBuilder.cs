@@ -2,7 +2,7 @@ using System;
 using OEprh6IHhcXj8gEPCL;
 using System.Data;
 using RALTERIX.DeskTopClass;
-namespace JYklqVlSyLCZh7cdr6
+namespace ReportBuilders
 {
     partial class SmokeReportBuilder
     {
