@@ -20,7 +20,7 @@ namespace RALTERIX.DeskTopClass
 		{
 			// Returns early if this method runs before the named controls are created, for example
 			// during XAML loading. The other step methods have no such guard.
-			if ((object)CalculateParameter_One_Group == null)
+			if (CalculateParameter_One_Group == null)
 			{
 				return;
 			}
@@ -374,7 +374,7 @@ namespace RALTERIX.DeskTopClass
 			dblHeatFreedRateCodeTableValue_Two = GetHeatFreedRateFromCodeTable(intBuildingCategroySelctedIndex_Two, currHasSpray_Two);
 			// Controls can still be null when this runs during XAML loading. The values are always
 			// stored, and the text is written only when the control exists.
-			if ((object)HeatFreedRate_Two_TextBox != null)
+			if (HeatFreedRate_Two_TextBox != null)
 			{
 				HeatFreedRate_Two_TextBox.Text = dblHeatFreedRateCodeTableValue_Two.ToString();
 			}
@@ -383,7 +383,7 @@ namespace RALTERIX.DeskTopClass
 			// read the height and temperature fields.
 			CalculateOutletDownSmokeHeight_Two();
 			dblCodeTableValue_Two = GetCodeTableValueByHeight_Two();
-			if ((object)CodeTableValue_Two_TextBlock != null)
+			if (CodeTableValue_Two_TextBlock != null)
 			{
 				CodeTableValue_Two_TextBlock.Text = dblCodeTableValue_Two.ToString("F2");
 			}
@@ -398,12 +398,12 @@ namespace RALTERIX.DeskTopClass
 			// The single-outlet and 0.5 flow values take the outlet smoke height and the plume
 			// temperature from the two calls above, so those calls must stay before this one.
 			dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
-			if ((object)Flow_Two_1_TextBlock != null)
+			if (Flow_Two_1_TextBlock != null)
 			{
 				Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F2");
 			}
 			dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
-			if ((object)Flow_Two_05_TextBlock != null)
+			if (Flow_Two_05_TextBlock != null)
 			{
 				Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F2");
 			}
@@ -411,7 +411,7 @@ namespace RALTERIX.DeskTopClass
 			// has to come after that flow is computed and is shown with three decimals, while the
 			// flows use two.
 			dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
-			if ((object)MinDistanceTwoOutlet_Two_TextBlock != null)
+			if (MinDistanceTwoOutlet_Two_TextBlock != null)
 			{
 				MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("F3");
 			}
@@ -426,7 +426,7 @@ namespace RALTERIX.DeskTopClass
 			// If the main window cannot be found, the radio button is still checked but the choice
 			// is not recorded in the dictionary.
 			MainWindow mainWindow = RALTERIX.DesktopOperate.TabControlOperate.GetMainWindowFromSmoke(this);
-			if ((object)mainWindow != null)
+			if (mainWindow != null)
 			{
 				// The main window keeps the exhaust choice per control name. The value 2 is stored
 				// when natural exhaust is chosen.
@@ -452,7 +452,7 @@ namespace RALTERIX.DeskTopClass
 			// The minimum smoke layer height is 20% of the building height but never below 0.5. A
 			// height of 6 gives 1.2, while a height of 2 gives 0.4, which is raised to 0.5.
 			dblMinSmokeHeight_One = Math.Max(0.5, dblBuildingHeight_One * 0.2);
-			if ((object)MinSmokeHeight_One_TextBox != null)
+			if (MinSmokeHeight_One_TextBox != null)
 			{
 				MinSmokeHeight_One_TextBox.Text = dblMinSmokeHeight_One.ToString();
 			}
@@ -462,17 +462,17 @@ namespace RALTERIX.DeskTopClass
 			// because the category is now natural.
 			CalculateNatrualWindowArea_Two();
 			dblOneOutletMaxFlow_Two_1 = CalculateOneOutletMaxFlow_1(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
-			if ((object)Flow_Two_1_TextBlock != null)
+			if (Flow_Two_1_TextBlock != null)
 			{
 				Flow_Two_1_TextBlock.Text = dblOneOutletMaxFlow_Two_1.ToString("F2");
 			}
 			dblOneOutletMaxFlow_Two_05 = CalculateOneOutletMaxFlow_05(dblOutletDownSmokeHeight_Two, dblSpillPlumeDeltaTemp_Two);
-			if ((object)Flow_Two_05_TextBlock != null)
+			if (Flow_Two_05_TextBlock != null)
 			{
 				Flow_Two_05_TextBlock.Text = dblOneOutletMaxFlow_Two_05.ToString("F2");
 			}
 			dblMinDistanceTwoOutlet_Two = CalculateMinDistanceTwoOutlet(dblOneOutletMaxFlow_Two_1);
-			if ((object)MinDistanceTwoOutlet_Two_TextBlock != null)
+			if (MinDistanceTwoOutlet_Two_TextBlock != null)
 			{
 				MinDistanceTwoOutlet_Two_TextBlock.Text = dblMinDistanceTwoOutlet_Two.ToString("F3");
 			}
@@ -480,27 +480,27 @@ namespace RALTERIX.DeskTopClass
 			// building height. Each value is stored before its text box is written, so it is
 			// recalculated even if that box does not exist yet.
 			dblMinSmokeHeight_Three = Math.Max(0.5, dblBuildingHeight_Three * 0.2);
-			if ((object)MinSmokeHeight_Three_TextBox != null)
+			if (MinSmokeHeight_Three_TextBox != null)
 			{
 				MinSmokeHeight_Three_TextBox.Text = dblMinSmokeHeight_Three.ToString();
 			}
 			dblMinSmokeHeight_Four = Math.Max(0.5, dblBuildingHeight_Four * 0.2);
-			if ((object)MinSmokeHeight_Four_TextBox != null)
+			if (MinSmokeHeight_Four_TextBox != null)
 			{
 				MinSmokeHeight_Four_TextBox.Text = dblMinSmokeHeight_Four.ToString();
 			}
 			dblMinSmokeHeight_Five = Math.Max(0.5, dblBuildingHeight_Five * 0.2);
-			if ((object)MinSmokeHeight_Five_TextBox != null)
+			if (MinSmokeHeight_Five_TextBox != null)
 			{
 				MinSmokeHeight_Five_TextBox.Text = dblMinSmokeHeight_Five.ToString();
 			}
 			dblMinSmokeHeight_Six = Math.Max(0.5, dblBuildingHeight_Six * 0.2);
-			if ((object)MinSmokeHeight_Six_TextBox != null)
+			if (MinSmokeHeight_Six_TextBox != null)
 			{
 				MinSmokeHeight_Six_TextBox.Text = dblMinSmokeHeight_Six.ToString();
 			}
 			dblMinSmokeHeight_Seven = Math.Max(0.5, dblBuildingHeight_Seven * 0.2);
-			if ((object)MinSmokeHeight_Seven_TextBox != null)
+			if (MinSmokeHeight_Seven_TextBox != null)
 			{
 				MinSmokeHeight_Seven_TextBox.Text = dblMinSmokeHeight_Seven.ToString();
 			}

@@ -1117,7 +1117,7 @@ namespace RALTERIX.DesktopOperate
                 // per-second rate. Example: 1.6 × 0.7 × 2 × 3600 = 8064. The value is worked out
                 // here from the three figures printed just above it, not read from the instance.
                 // Those three rows and this one therefore always agree.
-                Value = Instance.dblFrontRoomDoorAverageArea_FrontRoomStair * Instance.dblDoorAverageVelocity_FrontRoomStair * (double)Instance.intOpenDoorNumber_FrontRoom * 3600;
+                Value = Instance.dblFrontRoomDoorAverageArea_FrontRoomStair * Instance.dblDoorAverageVelocity_FrontRoomStair * Instance.intOpenDoorNumber_FrontRoom * 3600;
                 tableText = GlobalFun.sMetroType270 + Value.ToString(GlobalFun.sMetroValue) + GlobalFun.sMetroType46;
                 sTable.Rows.Add(dataTableRowsIndex, tableText, Level);
                 dataTableRowsIndex++;
@@ -1127,7 +1127,7 @@ namespace RALTERIX.DesktopOperate
                 // Same formula for the front-room-only layout. It uses the front-room average area
                 // and the single open-door speed printed at 1023. Example: 2.0 × 0.8 × 1 × 3600 =
                 // 5760. A zero open-door count gives a zero airflow row rather than skipping it.
-                Value = Instance.dblDoorAverageArea_FrontRoom * Instance.dblOpenDoorWindSpeed_Stair_FrontRoom * (double)Instance.intOpenDoorNumber_FrontRoom * 3600;
+                Value = Instance.dblDoorAverageArea_FrontRoom * Instance.dblOpenDoorWindSpeed_Stair_FrontRoom * Instance.intOpenDoorNumber_FrontRoom * 3600;
                 tableText = GlobalFun.sMetroType270 + Value.ToString(GlobalFun.sMetroValue) + GlobalFun.sMetroType46;
                 sTable.Rows.Add(dataTableRowsIndex, tableText, Level);
                 dataTableRowsIndex++;
