@@ -143,7 +143,7 @@ namespace RALTERIX.Properties
     }
 }
 
-// The message table the smoke page calls as V.I.MsgNNN (Smoke.14.xaml.cs): a key per name.
+// The message table the smoke page calls as V.I.MsgNNN (Smoke.VentInputsFiveToSeven.cs): a key per name.
 namespace RALTERIX
 {
     internal static class V
