@@ -653,7 +653,7 @@ namespace RALTERIX.DataSet {
             }
 
             /// <summary>
-            /// 列与 AddDataTableSmokeRow 的参数一一对应；列名用打开代码（SmokeOperate.3）读取时的字符串表编号，无人读写的四列用参数名。
+            /// 列与 AddDataTableSmokeRow 的参数一一对应；列名用打开代码（SmokeOperate.OpenData.cs）读取时的字符串表编号，无人读写的四列用参数名。
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {

@@ -1,5 +1,5 @@
 // Stand-in for GlobalFun, the table of report text pieces (labels, units and a number format) that
-// AirSupplyOperate.3.cs calls by member name and the first commit does not hold. Its text is as
+// AirSupplyOperate.FrontRoomReport.cs calls by member name and the first commit does not hold. Its text is as
 // hidden as the string table's (HiddenStrings.cs): each member returns a key made from its own name,
 // the same name always giving the same key. It holds no text and decodes nothing.
 using System.Runtime.CompilerServices;

@@ -50,7 +50,7 @@ namespace RALTERIX.DesktopOperate
             {
                 newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4974)] = 1;
             }
-            // Every column is named by the same string-table id the open code (SmokeOperate.3)
+            // Every column is named by the same string-table id the open code (SmokeOperate.OpenData.cs)
             // reads the field back from, so a save opens again field for field.
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5018)] = current.dblSomkeArea_One;
             newRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(5054)] = current.dblBuildingHeight_One;
