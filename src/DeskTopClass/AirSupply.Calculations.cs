@@ -434,7 +434,7 @@ namespace RALTERIX.DeskTopClass
        /// </summary>
        void UpdateCodeTableValues()
         {
-            if (dblSystemHeight_Stair_FrontRoom > 24.0)
+            if (dblSystemHeight_Stair_FrontRoom > dblHeight24)
             {
                 if (intSeversPositionSelectedIndex == 0)
                 {
@@ -501,7 +501,7 @@ namespace RALTERIX.DeskTopClass
                 // or condition would leak in.
                 UpdateCodeTableValues();
                 dblValueByFormule_Stair = CalculateFormulaValue_Stair();
-                if (dblSystemHeight_Stair_FrontRoom > 24.0)
+                if (dblSystemHeight_Stair_FrontRoom > dblHeight24)
                 {
                     if (CalculateValue_Stair_TextBlock != null)
                     {
@@ -541,7 +541,7 @@ namespace RALTERIX.DeskTopClass
             {
                 UpdateCodeTableValues();
                 dblValueByFormule_FrontRoom = CalculateFormulaValue_FrontRoom();
-                if (dblSystemHeight_Stair_FrontRoom > 24.0)
+                if (dblSystemHeight_Stair_FrontRoom > dblHeight24)
                 {
                     if (CalculateValue_FrontRoom_TextBlock != null)
                     {

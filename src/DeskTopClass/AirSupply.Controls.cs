@@ -223,7 +223,7 @@ namespace RALTERIX.DeskTopClass
                 // is whatever dblSystemHeight_Stair_FrontRoom holds when this handler runs.
                 intOpenDoorNumber_FrontRoom = 3;
                 OpenDoorLayers_FrontRoom_TextBox.Text = intOpenDoorNumber_FrontRoom.ToString();
-                if (dblSystemHeight_Stair_FrontRoom >= 24)
+                if (dblSystemHeight_Stair_FrontRoom >= dblHeight24)
                 {
                     intOpenDoorNumber_Stair = 3;
                     if (OpenDoorLayers_Stair_TextBox != null)

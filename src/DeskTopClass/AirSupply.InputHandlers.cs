@@ -934,7 +934,7 @@ namespace RALTERIX.DeskTopClass
                     // The default number of open stair doors depends on height. At 24 m or more it
                     // is 3, and below that it is 2. Setting the text runs the open-door handler,
                     // which clamps the value to the floor count and updates the leak-door count.
-                    if (dblSystemHeight_Stair_FrontRoom >= 24)
+                    if (dblSystemHeight_Stair_FrontRoom >= dblHeight24)
                         intOpenDoorNumber_Stair = 3;
                     else
                         intOpenDoorNumber_Stair = 2;
