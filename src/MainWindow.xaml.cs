@@ -879,8 +879,7 @@ namespace RALTERIX
             }
             try
             {
-                List<string> strNameList = new List<string>();
-                strNameList = TalrobexRSmokeTreeViewHelper.GetAllTvItemText(system_Tree);
+                List<string> strNameList = TalrobexRSmokeTreeViewHelper.GetAllTvItemText(system_Tree);
                 // The name list holds every node, the project and both system roots included, so
                 // it is empty only when the tree is.
                 if (strNameList.Count > 0)

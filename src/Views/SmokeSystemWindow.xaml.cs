@@ -478,8 +478,7 @@ namespace RALTERIX.Views
                     && StartSmokeArea_StackPanel.Children.Count > 0
                     && fireCompartment != null)
                 {
-                    List<string> AllCheckedBoxNameList = new List<string>();
-                    AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(StartSmokeArea_StackPanel);
+                    List<string> AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(StartSmokeArea_StackPanel);
 
                     if (AllCheckedBoxNameList.Count > 0)
                     {
@@ -570,8 +569,7 @@ namespace RALTERIX.Views
                     && fireCompartment.FireCompartment_StackPanel != null
                     && fireCompartment.FireCompartment_StackPanel.Children.Count > 0)
                 {
-                    List<string> AllCheckedBoxNameList = new List<string>();
-                    AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(fireCompartment.FireCompartment_StackPanel);
+                    List<string> AllCheckedBoxNameList = Checkbox_Methods.RetrieveAllSelected(fireCompartment.FireCompartment_StackPanel);
 
                     if (AllCheckedBoxNameList.Count > 0)
                     {
@@ -794,9 +792,8 @@ namespace RALTERIX.Views
             // Rows are appended to the dataset's table. One row is written per smoke area, and
             // each row repeats its system and compartment flows.
             DataTable dt = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4104)];
-            List<string> BeSmokeSystemNameList = new List<string>();
+            List<string> BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
-            BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
             foreach (string SmokeSystemname in BeSmokeSystemNameList)
             {
@@ -848,9 +845,8 @@ namespace RALTERIX.Views
             // One row is written per stored adjacency pair of each compartment. Pairs are taken
             // from the compartments, not from the table that was loaded.
             DataTable dt = dataset.Tables[Base64Strings.MainWindowStrings.GetStrings(4148)];
-            List<string> BeSmokeSystemNameList = new List<string>();
+            List<string> BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
-            BeSmokeSystemNameList = TabControlOperate.GetAllTabHeaders(SmokeSystem_TabControl);
 
             foreach (string SmokeSystemname in BeSmokeSystemNameList)
             {
@@ -1015,8 +1011,7 @@ namespace RALTERIX.Views
                     SmokeSystem smokeSystem = systemContent as SmokeSystem;
                     SmokeSystemFlow_TextBox.Text = smokeSystem.dblSmokeSystemFlow.ToString();
 
-                    List<string> FireCompartmentList = new List<string>();
-                    FireCompartmentList = TalrobexRSmokeTreeViewHelper.GetTvRootChildText(smokeSystem.FireCompartment_Tree);
+                    List<string> FireCompartmentList = TalrobexRSmokeTreeViewHelper.GetTvRootChildText(smokeSystem.FireCompartment_Tree);
 
                     // The compartment flow box is updated only when the system's tree has
                     // compartment items.

@@ -73,8 +73,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         internal static void AddTvItem(TreeView treeview, string root, string txt, bool flag)
         {
             TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-            TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
-            tRoot = GetTvRoot(treeview, root);
+            TreeViewItemWithIcon tRoot = GetTvRoot(treeview, root);
 
             tItem.HeaderText = txt;
             if (flag)
@@ -96,8 +95,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         internal static void AddTvOwnerItem(TreeView treeview, string root, string txt)
         {
             TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-            TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
-            tRoot = GetTvRoot(treeview, root);
+            TreeViewItemWithIcon tRoot = GetTvRoot(treeview, root);
 
             tItem.HeaderText = txt;
             tItem.Icon = new System.Windows.Media.Imaging.BitmapImage(new Uri(@"Resources/newOwner2.png", UriKind.Relative));
@@ -404,8 +402,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
 
         static public void TvRemoveAllNodes(TreeView treeview, string root)
         {
-            TreeViewItemWithIcon tvItem = new TreeViewItemWithIcon();
-            tvItem = GetTvRoot(treeview, root);
+            TreeViewItemWithIcon tvItem = GetTvRoot(treeview, root);
 
             // Removes one child per pass, since removing inside a foreach over the same collection
             // would invalidate the enumerator.
@@ -425,12 +422,10 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         /// </summary>
         internal static void RemoveTvItem(TreeView treeview, string node)
         {
-            TreeViewItemWithIcon tvItem = new TreeViewItemWithIcon();
-            tvItem = GetTvRoot(treeview, node);
+            TreeViewItemWithIcon tvItem = GetTvRoot(treeview, node);
             if (tvItem == null) return;
-            TreeViewItemWithIcon tvParent = new TreeViewItemWithIcon();
+            TreeViewItemWithIcon tvParent = tvItem.Parent as TreeViewItemWithIcon;
 
-            tvParent = tvItem.Parent as TreeViewItemWithIcon;
             if (tvParent == null)
             {
                 // A top-level item has no item parent and is removed from the tree itself.
@@ -447,8 +442,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         /// </summary>
         internal static void SelectTvItem(TreeView treeview, string node)
         {
-            TreeViewItemWithIcon tvItem = new TreeViewItemWithIcon();
-            tvItem = GetTvRoot(treeview, node);
+            TreeViewItemWithIcon tvItem = GetTvRoot(treeview, node);
             tvItem.IsSelected = true;
         }
 
@@ -458,8 +452,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         /// </summary>
         internal static void RenameTvItem(TreeView treeview, string node, string newtxt)
         {
-            TreeViewItemWithIcon tvItem = new TreeViewItemWithIcon();
-            tvItem = GetTvRoot(treeview, node);
+            TreeViewItemWithIcon tvItem = GetTvRoot(treeview, node);
             tvItem.HeaderText = newtxt;
         }
 
@@ -468,8 +461,7 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             // Rows are only appended; rows already in the table are kept, so saving twice without
             // clearing it doubles every entry on the next reload.
             System.Data.DataTable dataTable = OrgDS.Tables["systemDevice"];
-            TreeViewItemWithIcon tvItem = new TreeViewItemWithIcon();
-            tvItem = GetTvRoot(treeview, StringDecoder.GetString(110868));
+            TreeViewItemWithIcon tvItem = GetTvRoot(treeview, StringDecoder.GetString(110868));
             foreach (TreeViewItemWithIcon ctItem in tvItem.Items)
             {
                 System.Data.DataRow dr = dataTable.NewRow();
@@ -526,9 +518,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         static private void ShowBackTvOneLine(TreeView treeview, string rootTxt, string txt, int icontype)
         {
             TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-            TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
+            TreeViewItemWithIcon tRoot = GetTvRoot(treeview, rootTxt);
 
-            tRoot = GetTvRoot(treeview, rootTxt);
 
             tItem.HeaderText = txt;
             if (icontype == 0)
@@ -571,9 +562,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
         public static string GetSelectedChildText(TreeView tv, string catTxt)
         {
             string returText = null;
-            TreeViewItemWithIcon tvRoot = new TreeViewItemWithIcon();
+            TreeViewItemWithIcon tvRoot = GetTvRoot(tv, catTxt);
 
-            tvRoot = GetTvRoot(tv, catTxt);
 
             foreach (TreeViewItemWithIcon tvItem in tvRoot.Items)
             {
@@ -596,9 +586,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             else
             {
                 TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-                TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
+                TreeViewItemWithIcon tRoot = GetTvRoot(treeview, root);
 
-                tRoot = GetTvRoot(treeview, root);
 
                 tItem.HeaderText = txt;
                 tItem.Icon = new System.Windows.Media.Imaging.BitmapImage(new Uri(@"Resources/owner.png", UriKind.Relative));
@@ -621,9 +610,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             else
             {
                 TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-                TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
+                TreeViewItemWithIcon tRoot = GetTvRoot(treeview, root);
 
-                tRoot = GetTvRoot(treeview, root);
 
                 tItem.HeaderText = txt;
                 tItem.Icon = new System.Windows.Media.Imaging.BitmapImage(new Uri(@"Resources/newOwner2.png", UriKind.Relative));
@@ -646,9 +634,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             else
             {
                 TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-                TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
+                TreeViewItemWithIcon tRoot = GetTvRoot(treeview, root);
 
-                tRoot = GetTvRoot(treeview, root);
 
                 tItem.HeaderText = txt;
                 // This icon is saved as code 2 and comes back as newOwner2 after reload.
@@ -672,9 +659,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             else
             {
                 TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-                TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
+                TreeViewItemWithIcon tRoot = GetTvRoot(treeview, root);
 
-                tRoot = GetTvRoot(treeview, root);
 
                 tItem.HeaderText = txt;
                 tItem.Icon = new System.Windows.Media.Imaging.BitmapImage(new Uri(@"Resources/smkCategory.png", UriKind.Relative));
@@ -700,9 +686,8 @@ namespace RALTERIX.TalrobexRollingStock.SmokeInspection
             else
             {
                 TreeViewItemWithIcon tItem = new TreeViewItemWithIcon();
-                TreeViewItemWithIcon tRoot = new TreeViewItemWithIcon();
+                TreeViewItemWithIcon tRoot = GetTvRoot(treeview, root);
 
-                tRoot = GetTvRoot(treeview, root);
 
                 tItem.HeaderText = txt;
                 if (iptype == 1)
