@@ -26,23 +26,19 @@ namespace RALTERIX.DeskTopClass
 			calculateHqForHeightSixWindow.ShowDialog();
 			// Each box is written only when it exists. The backing field is still updated either
 			// way.
-			bool flag = this.BuildingHeight_Six_TextBox != null;
-			if (flag)
+			if (this.BuildingHeight_Six_TextBox != null)
 			{
 				this.BuildingHeight_Six_TextBox.Text = this.dblBuildingHeight_Six.ToString();
 			}
-			bool flag2 = this.MinNoSmokeHeight_Six_TextBox != null;
-			if (flag2)
+			if (this.MinNoSmokeHeight_Six_TextBox != null)
 			{
 				this.MinNoSmokeHeight_Six_TextBox.Text = this.dblMinNoSmokeHeight_Six.ToString();
 			}
-			bool flag3 = this.DesignNoSmokeHeight_Six_TextBox != null;
-			if (flag3)
+			if (this.DesignNoSmokeHeight_Six_TextBox != null)
 			{
 				this.DesignNoSmokeHeight_Six_TextBox.Text = this.dblDesignNoSmokeHeight_Six.ToString();
 			}
-			bool flag4 = this.DesignSmokeHeight_Six_TextBox != null;
-			if (flag4)
+			if (this.DesignSmokeHeight_Six_TextBox != null)
 			{
 				this.DesignSmokeHeight_Six_TextBox.Text = this.dblDesignSmokeHeight_Six.ToString();
 			}
@@ -50,12 +46,10 @@ namespace RALTERIX.DeskTopClass
 			// refreshed, so it must come after the dialog. Machine exhaust uses 10% of the height,
 			// any other category 20%. For example, a height of 6 gives 0.6 or 1.2. Unlike the
 			// "One" case, this value has no lower bound.
-			bool flag5 = this.currSmokeCategory == SmokeCategory.MachineSmoke;
-			if (flag5)
+			if (this.currSmokeCategory == SmokeCategory.MachineSmoke)
 			{
 				this.dblMinSmokeHeight_Six = this.dblBuildingHeight_Six * 0.1;
-				bool flag6 = this.MinSmokeHeight_Six_TextBox != null;
-				if (flag6)
+				if (this.MinSmokeHeight_Six_TextBox != null)
 				{
 					this.MinSmokeHeight_Six_TextBox.Text = this.dblMinSmokeHeight_Six.ToString();
 				}
@@ -63,8 +57,7 @@ namespace RALTERIX.DeskTopClass
 			else
 			{
 				this.dblMinSmokeHeight_Six = this.dblBuildingHeight_Six * 0.2;
-				bool flag7 = this.MinSmokeHeight_Six_TextBox != null;
-				if (flag7)
+				if (this.MinSmokeHeight_Six_TextBox != null)
 				{
 					this.MinSmokeHeight_Six_TextBox.Text = this.dblMinSmokeHeight_Six.ToString();
 				}
@@ -99,8 +92,7 @@ namespace RALTERIX.DeskTopClass
 			this.isSingleBuilding_Six = isSingleBuilding;
 			// Both branches take the building height from the same shared field. Only the no-smoke
 			// and smoke heights depend on the building type.
-			bool flag = !this.isSingleBuilding_Six;
-			if (flag)
+			if (!this.isSingleBuilding_Six)
 			{
 				this.dblBuildingHeight_Six = this.dblSingle_DoubleBuildingHeight_Six;
 				this.dblMinNoSmokeHeight_Six = this.dblDoubleBuildingMinNoSmokeHeight_Six;
@@ -128,35 +120,29 @@ namespace RALTERIX.DeskTopClass
 			// Blocks until the dialog closes. OnPassValuesOne has therefore already updated the
 			// fields that the boxes below display.
 			calculateHqForHeightSixWindow.ShowDialog();
-			bool flag = this.BuildingHeight_One_TextBox != null;
-			if (flag)
+			if (this.BuildingHeight_One_TextBox != null)
 			{
 				this.BuildingHeight_One_TextBox.Text = this.dblBuildingHeight_One.ToString();
 			}
-			bool flag2 = this.MinNoSmokeHeight_One_TextBox != null;
-			if (flag2)
+			if (this.MinNoSmokeHeight_One_TextBox != null)
 			{
 				this.MinNoSmokeHeight_One_TextBox.Text = this.dblMinNoSmokeHeight_One.ToString();
 			}
-			bool flag3 = this.DesignNoSmokeHeight_One_TextBox != null;
-			if (flag3)
+			if (this.DesignNoSmokeHeight_One_TextBox != null)
 			{
 				this.DesignNoSmokeHeight_One_TextBox.Text = this.dblDesignNoSmokeHeight_One.ToString();
 			}
-			bool flag4 = this.DesignSmokeHeight_One_TextBox != null;
-			if (flag4)
+			if (this.DesignSmokeHeight_One_TextBox != null)
 			{
 				this.DesignSmokeHeight_One_TextBox.Text = this.dblDesignSmokeHeight_One.ToString();
 			}
 			// Same 10% or 20% rule as the "Six" case, but the result never goes below 0.5. For
 			// example, a height of 3 with machine exhaust gives max(0.3, 0.5) = 0.5, while a
 			// height of 8 gives 0.8. A height of 0 also yields 0.5.
-			bool flag5 = this.currSmokeCategory == SmokeCategory.MachineSmoke;
-			if (flag5)
+			if (this.currSmokeCategory == SmokeCategory.MachineSmoke)
 			{
 				this.dblMinSmokeHeight_One = Math.Max(this.dblBuildingHeight_One * 0.1, 0.5);
-				bool flag6 = this.MinSmokeHeight_One_TextBox != null;
-				if (flag6)
+				if (this.MinSmokeHeight_One_TextBox != null)
 				{
 					this.MinSmokeHeight_One_TextBox.Text = this.dblMinSmokeHeight_One.ToString();
 				}
@@ -164,8 +150,7 @@ namespace RALTERIX.DeskTopClass
 			else
 			{
 				this.dblMinSmokeHeight_One = Math.Max(this.dblBuildingHeight_One * 0.2, 0.5);
-				bool flag7 = this.MinSmokeHeight_One_TextBox != null;
-				if (flag7)
+				if (this.MinSmokeHeight_One_TextBox != null)
 				{
 					this.MinSmokeHeight_One_TextBox.Text = this.dblMinSmokeHeight_One.ToString();
 				}
@@ -199,8 +184,7 @@ namespace RALTERIX.DeskTopClass
 			this.isSingleBuilding_One = isSingleBuilding;
 			// The shared building height is used in both branches. The double building set and the
 			// single building set differ only in their no-smoke and smoke heights.
-			bool flag = !this.isSingleBuilding_One;
-			if (flag)
+			if (!this.isSingleBuilding_One)
 			{
 				this.dblBuildingHeight_One = this.dblSingle_DoubleBuildingHeight_One;
 				this.dblMinNoSmokeHeight_One = this.dblDoubleBuildingMinNoSmokeHeight_One;

@@ -73,8 +73,7 @@ namespace RALTERIX.DesktopOperate
                     if (item.GetType() == typeof(TabItem))
                     {
                         TabItem tabItem = item as TabItem;
-                        bool flag = tabItem.IsSelected;
-                        if (flag)
+                        if (tabItem.IsSelected)
                         {
                             result = tabItem;
                             break;
@@ -100,8 +99,7 @@ namespace RALTERIX.DesktopOperate
                     {
                         TabItem tabItem = item as TabItem;
                         // Header.ToString() requires every TabItem to have a non-null header.
-                        bool flag = tabHeader.Equals(tabItem.Header.ToString(), StringComparison.OrdinalIgnoreCase);
-                        if (flag)
+                        if (tabHeader.Equals(tabItem.Header.ToString(), StringComparison.OrdinalIgnoreCase))
                         {
                             result = tabItem;
                             break;
@@ -144,8 +142,7 @@ namespace RALTERIX.DesktopOperate
                 // InvalidCastException.
                 foreach (TabItem tabItem in tabControl.Items)
                 {
-                    bool flag = (string)tabItem.Header == strHeaderName;
-                    if (flag)
+                    if ((string)tabItem.Header == strHeaderName)
                     {
                         result = false;
                         break;
@@ -168,8 +165,7 @@ namespace RALTERIX.DesktopOperate
                 {
                     ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                     object content = scrollViewer.Content;
-                    bool flag = content.GetType() == typeof(AirSupply);
-                    if (flag)
+                    if (content.GetType() == typeof(AirSupply))
                     {
                         AirSupply airSupply = content as AirSupply;
                         list.Add(airSupply.strName);
@@ -188,8 +184,7 @@ namespace RALTERIX.DesktopOperate
                 {
                     ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                     object content = scrollViewer.Content;
-                    bool flag = content.GetType() == typeof(Smoke);
-                    if (flag)
+                    if (content.GetType() == typeof(Smoke))
                     {
                         Smoke smoke = content as Smoke;
                         list.Add(smoke.strName);
@@ -211,12 +206,10 @@ namespace RALTERIX.DesktopOperate
                 {
                     ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                     object content = scrollViewer.Content;
-                    bool flag = content.GetType() == typeof(Smoke);
-                    if (flag)
+                    if (content.GetType() == typeof(Smoke))
                     {
                         Smoke smoke = content as Smoke;
-                        bool flag2 = smoke.currSmokeCategory == Smoke.SmokeCategory.NaturalSmoke;
-                        if (flag2)
+                        if (smoke.currSmokeCategory == Smoke.SmokeCategory.NaturalSmoke)
                         {
                             list.Add(smoke.strName);
                         }
@@ -235,12 +228,10 @@ namespace RALTERIX.DesktopOperate
                 {
                     ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                     object content = scrollViewer.Content;
-                    bool flag = content.GetType() == typeof(Smoke);
-                    if (flag)
+                    if (content.GetType() == typeof(Smoke))
                     {
                         Smoke smoke = content as Smoke;
-                        bool flag2 = smoke.currSmokeCategory == Smoke.SmokeCategory.MachineSmoke;
-                        if (flag2)
+                        if (smoke.currSmokeCategory == Smoke.SmokeCategory.MachineSmoke)
                         {
                             list.Add(smoke.strName);
                         }
@@ -263,12 +254,10 @@ namespace RALTERIX.DesktopOperate
                 {
                     ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                     object content = scrollViewer.Content;
-                    bool flag = content.GetType() == typeof(Smoke);
-                    if (flag)
+                    if (content.GetType() == typeof(Smoke))
                     {
                         Smoke smoke = content as Smoke;
-                        bool flag2 = smoke.currSmokeCategory == Smoke.SmokeCategory.MachineSmoke;
-                        if (flag2)
+                        if (smoke.currSmokeCategory == Smoke.SmokeCategory.MachineSmoke)
                         {
                             // Index pairs map as follows. Position 0 uses SystemValue_Four (about
                             // 0) or CodeTableValue_Three (about 1). Position 1 uses
@@ -278,8 +267,7 @@ namespace RALTERIX.DesktopOperate
                             // no entry.
                             if (smoke.intSmokePositionSelectedIndex == 0)
                             {
-                                bool flag3 = smoke.intAboutSmokePositionSelectedIndex == 0;
-                                if (flag3)
+                                if (smoke.intAboutSmokePositionSelectedIndex == 0)
                                 {
                                     // Dictionary.Add throws ArgumentException if two sheets share
                                     // a strName.
@@ -287,49 +275,41 @@ namespace RALTERIX.DesktopOperate
                                 }
                                 else
                                 {
-                                    bool flag4 = smoke.intAboutSmokePositionSelectedIndex == 1;
-                                    if (flag4)
+                                    if (smoke.intAboutSmokePositionSelectedIndex == 1)
                                     {
                                         dictionary.Add(smoke.strName, smoke.dblCodeTableValue_Three);
                                     }
                                 }
                             }
-                            bool flag5 = smoke.intSmokePositionSelectedIndex == 1;
-                            if (flag5)
+                            if (smoke.intSmokePositionSelectedIndex == 1)
                             {
-                                bool flag6 = smoke.intAboutSmokePositionSelectedIndex == 0;
-                                if (flag6)
+                                if (smoke.intAboutSmokePositionSelectedIndex == 0)
                                 {
                                     dictionary.Add(smoke.strName, smoke.dblSystemValue_Five);
                                 }
                                 else
                                 {
-                                    bool flag7 = smoke.intAboutSmokePositionSelectedIndex == 1;
-                                    if (flag7)
+                                    if (smoke.intAboutSmokePositionSelectedIndex == 1)
                                     {
                                         dictionary.Add(smoke.strName, smoke.dblCodeTableValue_Six);
                                     }
                                 }
                             }
-                            bool flag8 = smoke.intSmokePositionSelectedIndex == 2;
-                            if (flag8)
+                            if (smoke.intSmokePositionSelectedIndex == 2)
                             {
-                                bool flag9 = smoke.intAboutSmokePositionSelectedIndex == 0;
-                                if (flag9)
+                                if (smoke.intAboutSmokePositionSelectedIndex == 0)
                                 {
                                     dictionary.Add(smoke.strName, smoke.dblSystemValue_One);
                                 }
                                 else
                                 {
-                                    bool flag10 = smoke.intAboutSmokePositionSelectedIndex == 1;
-                                    if (flag10)
+                                    if (smoke.intAboutSmokePositionSelectedIndex == 1)
                                     {
                                         dictionary.Add(smoke.strName, smoke.dblSystemValue_Two);
                                     }
                                 }
                             }
-                            bool flag11 = smoke.intSmokePositionSelectedIndex == 3;
-                            if (flag11)
+                            if (smoke.intSmokePositionSelectedIndex == 3)
                             {
                                 dictionary.Add(smoke.strName, smoke.dblCodeTableValue_Seven);
                             }
@@ -353,58 +333,48 @@ namespace RALTERIX.DesktopOperate
                 {
                     ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                     object content = scrollViewer.Content;
-                    bool flag = content.GetType() == typeof(Smoke);
-                    if (flag)
+                    if (content.GetType() == typeof(Smoke))
                     {
                         Smoke smoke = content as Smoke;
-                        bool flag2 = smoke.currSmokeCategory == Smoke.SmokeCategory.MachineSmoke;
-                        if (flag2)
+                        if (smoke.currSmokeCategory == Smoke.SmokeCategory.MachineSmoke)
                         {
                             if (smoke.intSmokePositionSelectedIndex == 0)
                             {
-                                bool flag3 = smoke.intAboutSmokePositionSelectedIndex == 0;
-                                if (flag3)
+                                if (smoke.intAboutSmokePositionSelectedIndex == 0)
                                 {
                                     dictionary.Add(smoke.strName, smoke.dblBuildingHeight_Four);
                                 }
                                 else
                                 {
-                                    bool flag4 = smoke.intAboutSmokePositionSelectedIndex == 1;
-                                    if (flag4)
+                                    if (smoke.intAboutSmokePositionSelectedIndex == 1)
                                     {
                                         dictionary.Add(smoke.strName, smoke.dblBuildingHeight_Three);
                                     }
                                 }
                             }
-                            bool flag5 = smoke.intSmokePositionSelectedIndex == 1;
-                            if (flag5)
+                            if (smoke.intSmokePositionSelectedIndex == 1)
                             {
-                                bool flag6 = smoke.intAboutSmokePositionSelectedIndex == 0;
-                                if (flag6)
+                                if (smoke.intAboutSmokePositionSelectedIndex == 0)
                                 {
                                     dictionary.Add(smoke.strName, smoke.dblBuildingHeight_Five);
                                 }
                                 else
                                 {
-                                    bool flag7 = smoke.intAboutSmokePositionSelectedIndex == 1;
-                                    if (flag7)
+                                    if (smoke.intAboutSmokePositionSelectedIndex == 1)
                                     {
                                         dictionary.Add(smoke.strName, smoke.dblBuildingHeight_Six);
                                     }
                                 }
                             }
-                            bool flag8 = smoke.intSmokePositionSelectedIndex == 2;
-                            if (flag8)
+                            if (smoke.intSmokePositionSelectedIndex == 2)
                             {
-                                bool flag9 = smoke.intAboutSmokePositionSelectedIndex == 0;
-                                if (flag9)
+                                if (smoke.intAboutSmokePositionSelectedIndex == 0)
                                 {
                                     dictionary.Add(smoke.strName, smoke.dblBuildingHeight_One);
                                 }
                                 else
                                 {
-                                    bool flag10 = smoke.intAboutSmokePositionSelectedIndex == 1;
-                                    if (flag10)
+                                    if (smoke.intAboutSmokePositionSelectedIndex == 1)
                                     {
                                         dictionary.Add(smoke.strName, smoke.dblBuildingHeight_Two);
                                     }
@@ -412,8 +382,7 @@ namespace RALTERIX.DesktopOperate
                             }
                             // Position 3 takes BuildingHeight_Seven whatever the about index is,
                             // just as the flow dictionary takes CodeTableValue_Seven.
-                            bool flag11 = smoke.intSmokePositionSelectedIndex == 3;
-                            if (flag11)
+                            if (smoke.intSmokePositionSelectedIndex == 3)
                             {
                                 dictionary.Add(smoke.strName, smoke.dblBuildingHeight_Seven);
                             }
@@ -457,8 +426,7 @@ namespace RALTERIX.DesktopOperate
                 object content = scrollViewer.Content;
                 // Type code 0 means an AirSupply sheet. Every other tab is written as 1, and the
                 // restore builds a Smoke sheet for 1.
-                bool flag = content.GetType() == typeof(AirSupply);
-                if (flag)
+                if (content.GetType() == typeof(AirSupply))
                 {
                     dataRow[StringDecoder.GetString(4368)] = 0;
                 }
@@ -492,14 +460,12 @@ namespace RALTERIX.DesktopOperate
             {
                 ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                 object content = scrollViewer.Content;
-                bool flag = content.GetType() == typeof(AirSupply);
-                if (flag)
+                if (content.GetType() == typeof(AirSupply))
                 {
                     AirSupply airSupply = content as AirSupply;
                     // num is the 1-based index passed to the sheet's table builder.
                     other = AirSupplyOperate.GetOneAirSupplyDataTable(airSupply, num);
-                    bool flag2 = other.Rows.Count > 0;
-                    if (flag2)
+                    if (other.Rows.Count > 0)
                     {
                         dataTable.Merge(other);
                         // num only advances when a sheet produced rows, so the saved indexes stay
@@ -520,13 +486,11 @@ namespace RALTERIX.DesktopOperate
             {
                 ScrollViewer scrollViewer = tabItem.Content as ScrollViewer;
                 object content = scrollViewer.Content;
-                bool flag = content.GetType() == typeof(Smoke);
-                if (flag)
+                if (content.GetType() == typeof(Smoke))
                 {
                     Smoke smoke = content as Smoke;
                     other = SmokeOperate.GetOneSmokeDataTable(smoke, num);
-                    bool flag2 = other.Rows.Count > 0;
-                    if (flag2)
+                    if (other.Rows.Count > 0)
                     {
                         dataTable.Merge(other);
                         num++;
@@ -547,8 +511,7 @@ namespace RALTERIX.DesktopOperate
             foreach (SmokeFlowRate airSupply in smokeFlowRates)
             {
                 other = SmokeFlowRateOperate.GetOneSmokeFlowRateDataTable(airSupply, num);
-                bool flag = other.Rows.Count > 0;
-                if (flag)
+                if (other.Rows.Count > 0)
                 {
                     dataTable.Merge(other);
                     num++;
@@ -567,8 +530,7 @@ namespace RALTERIX.DesktopOperate
             foreach (DoorForCheck doorForCheck in doorForChecks)
             {
                 other = DoorForCheckOperate.GetOneDoorForCheckDataTable(doorForCheck, num);
-                bool flag = other.Rows.Count > 0;
-                if (flag)
+                if (other.Rows.Count > 0)
                 {
                     dataTable.Merge(other);
                     num++;
@@ -604,23 +566,20 @@ namespace RALTERIX.DesktopOperate
             tabItem.Header = strName;
             tabItem.Background = new SolidColorBrush(Colors.LightGray);
             tabControl.Items.Add(tabItem);
-            bool flag = isSelected;
-            if (flag)
+            if (isSelected)
             {
                 tabItem.IsSelected = true;
             }
             ScrollViewer scrollViewer = new ScrollViewer();
             tabItem.Content = scrollViewer;
             // A type code other than 0 or 1 leaves the tab with an empty ScrollViewer.
-            bool flag2 = smokeType == 0;
-            if (flag2)
+            if (smokeType == 0)
             {
                 AirSupplyOperate.BuildOneAirSupplyByOpenDataSet(dt0, scrollViewer, forSaveDataSet, strName, floorHeightListFirst, smokeHeightListFirst, allowSmokeHeightListFirst, designSmokeHeightListFirst, designSmokeDeepListFirst, deadWallNameListFirst, roundPillarNameListFirst, deadWallShapeListFirst, marginStringListFirst, attachmentArrangeListFirst, containsAreaListFirst, attachmentAColumnListFirst, attachmentBColumnListFirst, floorColumnListFirst, columnColListFirst);
             }
             else
             {
-                bool flag3 = smokeType == 1;
-                if (flag3)
+                if (smokeType == 1)
                 {
                     SmokeOperate.BuildOneSmokeByOpenDataSet(dt0, scrollViewer, forSaveDataSet, strName, floorHeightListSecond, smokeHeightListSecond, allowSmokeHeightListSecond, designSmokeHeightListSecond, designSmokeDeepListSecond, importantHeightListFirst, importantHeightListSecond, longSideLengthListFirst, shortSideLengthListFirst, longSideLengthListSecond, shortSideLengthListSecond, lengthRatioListFirst, lengthRatioListSecond, outletDistanceListSecond, roundPillarShapeListSecond, attachmentAColumnListSecond, attachmentBColumnListSecond, floorColumnListSecond, longRowListFirst, tallColumnListFirst, floorMarginListFirst, floorAttachmentListFirst, floorContainListFirst, floorColumnColListFirst, floorRowListFirst, floorLengthListFirst);
                 }
@@ -670,16 +629,14 @@ namespace RALTERIX.DesktopOperate
             smokeFlowRate.VerticalAlignment = VerticalAlignment.Top;
             scrollViewer.Content = smokeFlowRate;
             smokeFlowRate.intBuildingCategroySelctedIndex = flowRate.intBuildingCategroySelctedIndex;
-            bool flag = smokeFlowRate.BuildingUse_ComboBox != null;
-            if (flag)
+            if (smokeFlowRate.BuildingUse_ComboBox != null)
             {
                 smokeFlowRate.BuildingUse_ComboBox.SelectedIndex = flowRate.intBuildingCategroySelctedIndex;
             }
             smokeFlowRate.currHasSpray = flowRate.currHasSpray;
             // The radio buttons are used without a null check, unlike the text boxes and the combo
             // box.
-            bool flag2 = smokeFlowRate.currHasSpray == SmokeFlowRate.HasSprays.NoSpray;
-            if (flag2)
+            if (smokeFlowRate.currHasSpray == SmokeFlowRate.HasSprays.NoSpray)
             {
                 smokeFlowRate.NoSpray_RadioBtn.IsChecked = new bool?(true);
             }
@@ -688,22 +645,19 @@ namespace RALTERIX.DesktopOperate
                 smokeFlowRate.Spray_RadioBtn.IsChecked = new bool?(true);
             }
             smokeFlowRate.dblBuildingHeight = flowRate.dblBuildingHeight;
-            bool flag3 = smokeFlowRate.BuildingHeight_TextBox != null;
-            if (flag3)
+            if (smokeFlowRate.BuildingHeight_TextBox != null)
             {
                 // The text uses the current culture's default double formatting.
                 smokeFlowRate.BuildingHeight_TextBox.Text = smokeFlowRate.dblBuildingHeight.ToString();
             }
             smokeFlowRate.intFireCategorySelectedIndex = flowRate.intFireCategorySelectedIndex;
             smokeFlowRate.dblDesignNoSmokeHeight = flowRate.dblDesignNoSmokeHeight;
-            bool flag4 = smokeFlowRate.DesignNoSmokeHeight_TextBox != null;
-            if (flag4)
+            if (smokeFlowRate.DesignNoSmokeHeight_TextBox != null)
             {
                 smokeFlowRate.DesignNoSmokeHeight_TextBox.Text = smokeFlowRate.dblDesignNoSmokeHeight.ToString();
             }
             smokeFlowRate.dblOutletDownSmokeHeight = flowRate.dblOutletDownSmokeHeight;
-            bool flag5 = smokeFlowRate.OutletDownSmokeHeight_TextBox != null;
-            if (flag5)
+            if (smokeFlowRate.OutletDownSmokeHeight_TextBox != null)
             {
                 smokeFlowRate.OutletDownSmokeHeight_TextBox.Text = smokeFlowRate.dblOutletDownSmokeHeight.ToString();
             }
@@ -716,8 +670,7 @@ namespace RALTERIX.DesktopOperate
             smokeFlowRate.dblHeatFreedRateCalculateValue = flowRate.dblHeatFreedRateCalculateValue;
             smokeFlowRate.dblHeatFreedRateCodeTableValue = flowRate.dblHeatFreedRateCodeTableValue;
             smokeFlowRate.dblHeatFreedRateValue = flowRate.dblHeatFreedRateValue;
-            bool flag6 = smokeFlowRate.HeatFreedRate_TextBox != null;
-            if (flag6)
+            if (smokeFlowRate.HeatFreedRate_TextBox != null)
             {
                 smokeFlowRate.HeatFreedRate_TextBox.Text = smokeFlowRate.dblHeatFreedRateValue.ToString();
             }
@@ -746,14 +699,12 @@ namespace RALTERIX.DesktopOperate
             smokeFlowRate.VerticalAlignment = VerticalAlignment.Top;
             scrollViewer.Content = smokeFlowRate;
             smokeFlowRate.intBuildingCategroySelctedIndex = flowRate.intBuildingCategroySelctedIndex;
-            bool flag = smokeFlowRate.BuildingUse_ComboBox != null;
-            if (flag)
+            if (smokeFlowRate.BuildingUse_ComboBox != null)
             {
                 smokeFlowRate.BuildingUse_ComboBox.SelectedIndex = flowRate.intBuildingCategroySelctedIndex;
             }
             smokeFlowRate.currHasSpray = flowRate.currHasSpray;
-            bool flag2 = smokeFlowRate.currHasSpray == SmokeFlowRate.HasSprays.NoSpray;
-            if (flag2)
+            if (smokeFlowRate.currHasSpray == SmokeFlowRate.HasSprays.NoSpray)
             {
                 smokeFlowRate.NoSpray_RadioBtn.IsChecked = new bool?(true);
             }
@@ -762,21 +713,18 @@ namespace RALTERIX.DesktopOperate
                 smokeFlowRate.Spray_RadioBtn.IsChecked = new bool?(true);
             }
             smokeFlowRate.dblBuildingHeight = flowRate.dblBuildingHeight;
-            bool flag3 = smokeFlowRate.BuildingHeight_TextBox != null;
-            if (flag3)
+            if (smokeFlowRate.BuildingHeight_TextBox != null)
             {
                 smokeFlowRate.BuildingHeight_TextBox.Text = smokeFlowRate.dblBuildingHeight.ToString();
             }
             smokeFlowRate.intFireCategorySelectedIndex = flowRate.intFireCategorySelectedIndex;
             smokeFlowRate.dblDesignNoSmokeHeight = flowRate.dblDesignNoSmokeHeight;
-            bool flag4 = smokeFlowRate.DesignNoSmokeHeight_TextBox != null;
-            if (flag4)
+            if (smokeFlowRate.DesignNoSmokeHeight_TextBox != null)
             {
                 smokeFlowRate.DesignNoSmokeHeight_TextBox.Text = smokeFlowRate.dblDesignNoSmokeHeight.ToString();
             }
             smokeFlowRate.dblOutletDownSmokeHeight = flowRate.dblOutletDownSmokeHeight;
-            bool flag5 = smokeFlowRate.OutletDownSmokeHeight_TextBox != null;
-            if (flag5)
+            if (smokeFlowRate.OutletDownSmokeHeight_TextBox != null)
             {
                 smokeFlowRate.OutletDownSmokeHeight_TextBox.Text = smokeFlowRate.dblOutletDownSmokeHeight.ToString();
             }
@@ -787,8 +735,7 @@ namespace RALTERIX.DesktopOperate
             smokeFlowRate.dblHeatFreedRateCalculateValue = flowRate.dblHeatFreedRateCalculateValue;
             smokeFlowRate.dblHeatFreedRateCodeTableValue = flowRate.dblHeatFreedRateCodeTableValue;
             smokeFlowRate.dblHeatFreedRateValue = flowRate.dblHeatFreedRateValue;
-            bool flag6 = smokeFlowRate.HeatFreedRate_TextBox != null;
-            if (flag6)
+            if (smokeFlowRate.HeatFreedRate_TextBox != null)
             {
                 smokeFlowRate.HeatFreedRate_TextBox.Text = smokeFlowRate.dblHeatFreedRateValue.ToString();
             }
@@ -881,8 +828,7 @@ namespace RALTERIX.DesktopOperate
             FireCompartment fireCompartment = tabItem.Content as FireCompartment;
             SmokeSystem smokeSystemByFireCompartment = FireCompartmentOperate.GetSmokeSystemByFireCompartment(fireCompartment);
             SmokeSystemWindow smokeSystemWindowFromSmokeSystem = SmokeSystemOperate.GetSmokeSystemWindowFromSmokeSystem(smokeSystemByFireCompartment);
-            bool flag = fireCompartment == null;
-            if (flag)
+            if (fireCompartment == null)
             {
                 smokeSystemWindowFromSmokeSystem.FireCompartmentFlow_TextBox.Text = "";
             }
@@ -890,8 +836,7 @@ namespace RALTERIX.DesktopOperate
             {
                 smokeSystemWindowFromSmokeSystem.FireCompartmentFlow_TextBox.Text = fireCompartment.dblFireCompartmentSmokeFlow.ToString();
             }
-            bool flag2 = smokeSystemByFireCompartment == null;
-            if (flag2)
+            if (smokeSystemByFireCompartment == null)
             {
                 smokeSystemWindowFromSmokeSystem.SmokeSystemFlow_TextBox.Text = "";
             }
@@ -924,33 +869,27 @@ namespace RALTERIX.DesktopOperate
             doorForCheck2.dblDoorSmallDistance = doorForCheck.dblDoorSmallDistance;
             doorForCheck2.dblDoorCloserTorque = doorForCheck.dblDoorCloserTorque;
             doorForCheck2.dblDoorTotalForce = doorForCheck.dblDoorTotalForce;
-            bool flag = doorForCheck2.DeltaPress_TextBox != null;
-            if (flag)
+            if (doorForCheck2.DeltaPress_TextBox != null)
             {
                 doorForCheck2.DeltaPress_TextBox.Text = doorForCheck2.dblSystemDeltaPress.ToString();
             }
-            bool flag2 = doorForCheck2.DoorWidth_TextBox != null;
-            if (flag2)
+            if (doorForCheck2.DoorWidth_TextBox != null)
             {
                 doorForCheck2.DoorWidth_TextBox.Text = doorForCheck2.dblSingleDoorWidth.ToString();
             }
-            bool flag3 = doorForCheck2.DoorHeight_TextBox != null;
-            if (flag3)
+            if (doorForCheck2.DoorHeight_TextBox != null)
             {
                 doorForCheck2.DoorHeight_TextBox.Text = doorForCheck2.dblDoorHeight.ToString();
             }
-            bool flag4 = doorForCheck2.DoorSmallDistance_TextBox != null;
-            if (flag4)
+            if (doorForCheck2.DoorSmallDistance_TextBox != null)
             {
                 doorForCheck2.DoorSmallDistance_TextBox.Text = doorForCheck2.dblDoorSmallDistance.ToString();
             }
-            bool flag5 = doorForCheck2.DoorCloserThrust_TextBox != null;
-            if (flag5)
+            if (doorForCheck2.DoorCloserThrust_TextBox != null)
             {
                 doorForCheck2.DoorCloserThrust_TextBox.Text = doorForCheck2.dblDoorCloserTorque.ToString();
             }
-            bool flag6 = doorForCheck2.DoorTotalForce_TextBox != null;
-            if (flag6)
+            if (doorForCheck2.DoorTotalForce_TextBox != null)
             {
                 doorForCheck2.DoorTotalForce_TextBox.Text = doorForCheck2.dblDoorTotalForce.ToString();
             }
@@ -981,33 +920,27 @@ namespace RALTERIX.DesktopOperate
             doorForCheck2.dblDoorSmallDistance = doorForCheck.dblDoorSmallDistance;
             doorForCheck2.dblDoorCloserTorque = doorForCheck.dblDoorCloserTorque;
             doorForCheck2.dblDoorTotalForce = doorForCheck.dblDoorTotalForce;
-            bool flag = doorForCheck2.DeltaPress_TextBox != null;
-            if (flag)
+            if (doorForCheck2.DeltaPress_TextBox != null)
             {
                 doorForCheck2.DeltaPress_TextBox.Text = doorForCheck2.dblSystemDeltaPress.ToString();
             }
-            bool flag2 = doorForCheck2.DoorWidth_TextBox != null;
-            if (flag2)
+            if (doorForCheck2.DoorWidth_TextBox != null)
             {
                 doorForCheck2.DoorWidth_TextBox.Text = doorForCheck2.dblSingleDoorWidth.ToString();
             }
-            bool flag3 = doorForCheck2.DoorHeight_TextBox != null;
-            if (flag3)
+            if (doorForCheck2.DoorHeight_TextBox != null)
             {
                 doorForCheck2.DoorHeight_TextBox.Text = doorForCheck2.dblDoorHeight.ToString();
             }
-            bool flag4 = doorForCheck2.DoorSmallDistance_TextBox != null;
-            if (flag4)
+            if (doorForCheck2.DoorSmallDistance_TextBox != null)
             {
                 doorForCheck2.DoorSmallDistance_TextBox.Text = doorForCheck2.dblDoorSmallDistance.ToString();
             }
-            bool flag5 = doorForCheck2.DoorCloserThrust_TextBox != null;
-            if (flag5)
+            if (doorForCheck2.DoorCloserThrust_TextBox != null)
             {
                 doorForCheck2.DoorCloserThrust_TextBox.Text = doorForCheck2.dblDoorCloserTorque.ToString();
             }
-            bool flag6 = doorForCheck2.DoorTotalForce_TextBox != null;
-            if (flag6)
+            if (doorForCheck2.DoorTotalForce_TextBox != null)
             {
                 doorForCheck2.DoorTotalForce_TextBox.Text = doorForCheck2.dblDoorTotalForce.ToString();
             }
@@ -1024,11 +957,9 @@ namespace RALTERIX.DesktopOperate
             TabItem tabItem = new TabItem();
             SmokeSystem smokeSystem = new SmokeSystem();
             TabItem tabItem2 = new TabItem();
-            bool flag = tabControl != null;
-            if (flag)
+            if (tabControl != null)
             {
-                bool flag2 = tabControl.Items.Count > 0;
-                if (flag2)
+                if (tabControl.Items.Count > 0)
                 {
                     foreach (object item in tabControl.Items)
                     {
@@ -1046,11 +977,9 @@ namespace RALTERIX.DesktopOperate
                     // If no outer tab is selected, tabItem is the new empty TabItem from the start
                     // of the method, so its Content is null.
                     smokeSystem = (tabItem.Content as SmokeSystem);
-                    bool flag3 = smokeSystem.FireCompartment_TabControl != null;
-                    if (flag3)
+                    if (smokeSystem.FireCompartment_TabControl != null)
                     {
-                        bool flag4 = smokeSystem.FireCompartment_TabControl.Items.Count > 0;
-                        if (flag4)
+                        if (smokeSystem.FireCompartment_TabControl.Items.Count > 0)
                         {
                             foreach (object item in smokeSystem.FireCompartment_TabControl.Items)
                             {
@@ -1110,38 +1039,31 @@ namespace RALTERIX.DesktopOperate
             {
                 // Each test is an exact type match, so a derived or wrapped panel at any level
                 // breaks the walk.
-                bool flag2 = parent.GetType() == typeof(ScrollViewer);
-                if (flag2)
+                if (parent.GetType() == typeof(ScrollViewer))
                 {
                     ScrollViewer scrollViewer = parent as ScrollViewer;
                     DependencyObject parent2 = scrollViewer.Parent;
-                    bool flag3 = parent2.GetType() == typeof(TabItem);
-                    if (flag3)
+                    if (parent2.GetType() == typeof(TabItem))
                     {
                         TabItem tabItem = parent2 as TabItem;
                         DependencyObject parent3 = tabItem.Parent;
-                        bool flag4 = parent3.GetType() == typeof(TabControl);
-                        if (flag4)
+                        if (parent3.GetType() == typeof(TabControl))
                         {
                             TabControl tabControl = parent3 as TabControl;
                             DependencyObject parent4 = tabControl.Parent;
-                            bool flag5 = parent4.GetType() == typeof(Grid);
-                            if (flag5)
+                            if (parent4.GetType() == typeof(Grid))
                             {
                                 Grid grid = parent4 as Grid;
                                 DependencyObject parent5 = grid.Parent;
-                                bool flag6 = parent5.GetType() == typeof(DockPanel);
-                                if (flag6)
+                                if (parent5.GetType() == typeof(DockPanel))
                                 {
                                     DockPanel dockPanel = parent5 as DockPanel;
                                     DependencyObject parent6 = dockPanel.Parent;
-                                    bool flag7 = parent6.GetType() == typeof(Grid);
-                                    if (flag7)
+                                    if (parent6.GetType() == typeof(Grid))
                                     {
                                         Grid grid2 = parent6 as Grid;
                                         DependencyObject parent7 = grid2.Parent;
-                                        bool flag8 = parent7.GetType() == typeof(MainWindow);
-                                        if (flag8)
+                                        if (parent7.GetType() == typeof(MainWindow))
                                         {
                                             result = (parent7 as MainWindow);
                                             result2 = result;

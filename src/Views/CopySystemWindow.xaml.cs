@@ -74,8 +74,7 @@ namespace RALTERIX.Views
 			this.dtNeighbourSmokeArea = NeighbourSmokeAreaDataTable;
 			// The text box comes from the markup, so it exists once InitializeComponent has run;
 			// the check only guards the assignment.
-			bool flag = this.oldSystemName_TextBox != null;
-			if (flag)
+			if (this.oldSystemName_TextBox != null)
 			{
 				this.oldSystemName_TextBox.Text = oldSystemName.ToString();
 			}
@@ -90,8 +89,7 @@ namespace RALTERIX.Views
 		{
 			int childKindNumber = 0;
 			// A name of only spaces counts as empty, but a name that passes is stored untrimmed.
-			bool flag = this.newSystemName_TextBox.Text.Trim() == "";
-			if (flag)
+			if (this.newSystemName_TextBox.Text.Trim() == "")
 			{
 				MessageBox.Show("系统名称不能为空！");
 				this.newSystemName_TextBox.Focus();
@@ -101,8 +99,7 @@ namespace RALTERIX.Views
 				this.NewSystemName = this.newSystemName_TextBox.Text;
 				// The duplicate check uses the untrimmed text, so a name with extra spaces is not
 				// matched against an existing one.
-				bool flag2 = TalrobexRSmokeTreeViewHelper.CheckTvItemAlreadyExist(this.system_Tree, this.NewSystemName);
-				if (flag2)
+				if (TalrobexRSmokeTreeViewHelper.CheckTvItemAlreadyExist(this.system_Tree, this.NewSystemName))
 				{
 					MessageBox.Show("已经存在此系统");
 					// The rejected name is cleared so the user types a fresh one rather than
@@ -119,13 +116,11 @@ namespace RALTERIX.Views
 					// Only a tab whose content is a ScrollViewer holding AirSupply or Smoke is
 					// copied; any other tab closes the dialog with nothing added and no event
 					// raised.
-					bool flag3 = content.GetType() == typeof(ScrollViewer);
-					if (flag3)
+					if (content.GetType() == typeof(ScrollViewer))
 					{
 						ScrollViewer scrollViewer = content as ScrollViewer;
 						object scrollViewerContent = scrollViewer.Content;
-						bool flag4 = scrollViewerContent.GetType() == typeof(AirSupply);
-						if (flag4)
+						if (scrollViewerContent.GetType() == typeof(AirSupply))
 						{
 							AirSupply airSupply = scrollViewerContent as AirSupply;
 							// The tree header name found from the passed-in name becomes the
@@ -144,8 +139,7 @@ namespace RALTERIX.Views
 							dt = AirSupplyOperate.GetOneAirSupplyDataTable(airSupply, 1);
 							// When the returned table has no rows nothing is merged, and reading
 							// row 0 after that throws.
-							bool flag5 = dt.Rows.Count > 0;
-							if (flag5)
+							if (dt.Rows.Count > 0)
 							{
 								dataTable.Merge(dt);
 							}
@@ -154,8 +148,7 @@ namespace RALTERIX.Views
 							DataRow row = dataTable.Rows[0];
 							row[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4724)] = this.NewSystemName;
 						}
-						bool flag6 = scrollViewerContent.GetType() == typeof(Smoke);
-						if (flag6)
+						if (scrollViewerContent.GetType() == typeof(Smoke))
 						{
 							Smoke smoke = scrollViewerContent as Smoke;
 							this.OldSystemName = TalrobexRSmokeTreeViewHelper.GetTvItemParentText(this.system_Tree, this.oldSystemName);
@@ -164,8 +157,7 @@ namespace RALTERIX.Views
 							DataTable dataTable2 = this.forSaveDataSet.Tables[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(3978)];
 							DataTable dt2 = dataTable2.Clone();
 							dt2 = SmokeOperate.GetOneSmokeDataTable(smoke, 1);
-							bool flag7 = dt2.Rows.Count > 0;
-							if (flag7)
+							if (dt2.Rows.Count > 0)
 							{
 								dataTable2.Merge(dt2);
 							}
@@ -176,8 +168,7 @@ namespace RALTERIX.Views
 							// The saved smoke category decides the tree item kind: 0 (mechanical) gives
 							// child kind 0, any other value gives 1. The air-supply branch leaves it
 							// at 0.
-							bool flag8 = Convert.ToInt32(dataRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4974)]) == 0;
-							if (flag8)
+							if (Convert.ToInt32(dataRow[OEprh6IHhcXj8gEPCL.Oe9HLMoZUQWKqIWw92.FQhwSjHNGB(4974)]) == 0)
 							{
 								childKindNumber = 0;
 							}
