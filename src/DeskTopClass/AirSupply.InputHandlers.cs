@@ -451,13 +451,13 @@ namespace RALTERIX.DeskTopClass
         private void DuctVelocityMethod()
         {
             //送风管道风速
-            double XXXX = dblValueToDesign_Stair / 3600 / (dblDuctLength_Stair / 1000) / (dblDuctWidth_Stair / 1000);
+            double dblDuctVelocity = dblValueToDesign_Stair / 3600 / (dblDuctLength_Stair / 1000) / (dblDuctWidth_Stair / 1000);
 
             if (DuctVelocity_Stair_TextBox != null)
             {
-                DuctVelocity_Stair_TextBox.Text = XXXX.ToString("f1");
+                DuctVelocity_Stair_TextBox.Text = dblDuctVelocity.ToString("f1");
                 // Duct velocities up to 20 m/s, inclusive, show green.
-                if (XXXX <= 20)
+                if (dblDuctVelocity <= 20)
                     DuctVelocity_Stair_TextBox.Background = System.Windows.Media.Brushes.LightGreen;
                 else
                     DuctVelocity_Stair_TextBox.Background = System.Windows.Media.Brushes.Salmon;
@@ -475,7 +475,7 @@ namespace RALTERIX.DeskTopClass
         {
             // Like the stair duct, the stored width is parsed only in the length handler. Here
             // only the recomputation runs.
-            DuctVelocity_FrontRoom_MethodMethod();
+            DuctVelocityMethod_FrontRoom();
         }
 
         /// <summary>
@@ -517,21 +517,21 @@ namespace RALTERIX.DeskTopClass
                 }
 
                 //管道风速
-                DuctVelocity_FrontRoom_MethodMethod();
+                DuctVelocityMethod_FrontRoom();
             }
         }
 
-        private void DuctVelocity_FrontRoom_MethodMethod()
+        private void DuctVelocityMethod_FrontRoom()
         {
             // Same formula and the same 20 m/s limit as the stair duct, but it uses the front room
             // design quantity. Example: 18000 m3/h in an 800 x 400 mm duct gives 5 / 0.8 / 0.4 =
             // 15.6 m/s.
-            double XXXX = dblValueToDesign_FrontRoom / 3600 / (dblDuctLength_FrontRoom / 1000) / (dblDuctWidth_FrontRoom / 1000);
+            double dblDuctVelocity = dblValueToDesign_FrontRoom / 3600 / (dblDuctLength_FrontRoom / 1000) / (dblDuctWidth_FrontRoom / 1000);
 
             if (DuctVelocity_FrontRoom_TextBox != null)
             {
-                DuctVelocity_FrontRoom_TextBox.Text = XXXX.ToString("f1");
-                if (XXXX <= 20)
+                DuctVelocity_FrontRoom_TextBox.Text = dblDuctVelocity.ToString("f1");
+                if (dblDuctVelocity <= 20)
                     DuctVelocity_FrontRoom_TextBox.Background = System.Windows.Media.Brushes.LightGreen;
                 else
                     DuctVelocity_FrontRoom_TextBox.Background = System.Windows.Media.Brushes.Salmon;
