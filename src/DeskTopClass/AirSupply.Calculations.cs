@@ -411,20 +411,17 @@ namespace RALTERIX.DeskTopClass
        /// </summary>
        double CalculateValue_RefugeLayer()
         {
-            double num = dblArea_RefugeLayer * dblAirFlowRate_RefugeLayer;
-            return num;
+            return dblArea_RefugeLayer * dblAirFlowRate_RefugeLayer;
         }
 
        double CalculateValue_RefugeAisle()
         {
-            double num = dblArea_RefugeAisle * dblAirFlowRate_RefugeAisle;
-            return num;
+            return dblArea_RefugeAisle * dblAirFlowRate_RefugeAisle;
         }
 
        double CalculateValue_RefugeAisleFrontRoom()
         {
-            double num = dblDoorArea_RefugeFrontRoom * dblDoorWindSpeed_RefugeFrontRoom * 3600.0;
-            return num;
+            return dblDoorArea_RefugeFrontRoom * dblDoorWindSpeed_RefugeFrontRoom * 3600.0;
         }
        
        /// <summary>

@@ -165,8 +165,8 @@ namespace SmokeCalculation
                         t1.Rows.Add(new object[] { index, l, order });
                         index++;
                     }
-                    // d1111 is set before it is read, and reset on each call.
-                    double d1111 = 0;
+                    // convertedValue is set before it is read, and reset on each call.
+                    double convertedValue = 0;
 
                     l = "【火灾热释放速率值】：" +
                         smk.dblHeatFreedRateValue_Five +
@@ -177,8 +177,8 @@ namespace SmokeCalculation
                     index++;
                     // Converts kilowatts to watts, for example 1250 kW gives 1250000 W. This watt
                     // value is printed in the next four rows.
-                    d1111 = smk.dblHeatFreedRateConvection_Five * 1000;
-                    l = "换算值：" + d1111 + "（W）【火焰限制高度】：" + smk.dblFireLimitHeight_Five.ToString("0.0") + "m";
+                    convertedValue = smk.dblHeatFreedRateConvection_Five * 1000;
+                    l = "换算值：" + convertedValue + "（W）【火焰限制高度】：" + smk.dblFireLimitHeight_Five.ToString("0.0") + "m";
                     t1.Rows.Add(new object[] { index, l, order });
                     index++;
 
@@ -187,15 +187,15 @@ namespace SmokeCalculation
                     if (smk.dblDesignNoSmokeHeight_Five > smk.dblFireLimitHeight_Five)
                     {
                         // "\r\n" splits this cell into two lines when the report shows it.
-                        l = "换算值：" + d1111 + "\r\n" + "z=" + smk.dblDesignNoSmokeHeight_Five +
-                        "m＞Zb=" + d1111 +
+                        l = "换算值：" + convertedValue + "\r\n" + "z=" + smk.dblDesignNoSmokeHeight_Five +
+                        "m＞Zb=" + convertedValue +
                             "+" + smk.dblAxisSpillPlumeFlow_Five.ToString("0.0") + "（kg/s）";
                         t1.Rows.Add(new object[] { index, l, order });
                         index++;
                     }
                     else
                     {
-                        l = "换算值：" + d1111 + "\r\n" +
+                        l = "换算值：" + convertedValue + "\r\n" +
                             "z" + "=" + smk.dblDesignNoSmokeHeight_Five + "+" +
                             smk.dblAxisSpillPlumeFlow_Five.ToString("0.0") + "（kg/s）";
                         t1.Rows.Add(new object[] { index, l, order });
@@ -203,7 +203,7 @@ namespace SmokeCalculation
                     }
                     // The temperature here comes from the natural delta temperature field. The
                     // other category's report uses dblSpillPlumeDeltaTemp_Five instead.
-                    l = "换算值：" + d1111 +
+                    l = "换算值：" + convertedValue +
                         "单位质量的羽流通过排烟口的体积流量：" +
                         smk.dblAxisSpillPlumeFlow_Five.ToString("0.0") +
                         "（kg/s）" +
@@ -288,7 +288,7 @@ namespace SmokeCalculation
                     index++;
                 }
 
-                double d1111 = 0;
+                double convertedValue = 0;
                 l = "【火灾热释放速率值】：" +
                     smk.dblHeatFreedRateValue_Five +
                     "+" +
@@ -297,18 +297,18 @@ namespace SmokeCalculation
                 t1.Rows.Add(new object[] { index, l, order });
                 index++;
                 // Same conversion as above, for example 800 kW gives 800000 W.
-                d1111 = smk.dblHeatFreedRateConvection_Five * 1000;
-                l = "换算值：" + d1111 + "（W）【火焰限制高度】：" + smk.dblFireLimitHeight_Five.ToString("0.0") + "m";
+                convertedValue = smk.dblHeatFreedRateConvection_Five * 1000;
+                l = "换算值：" + convertedValue + "（W）【火焰限制高度】：" + smk.dblFireLimitHeight_Five.ToString("0.0") + "m";
                 t1.Rows.Add(new object[] { index, l, order });
                 index++;
 
                 // As in the interior branch, equal heights fall to the else branch.
                 if (smk.dblDesignNoSmokeHeight_Five > smk.dblFireLimitHeight_Five)
                 {
-                    l = "换算值：" + d1111 + "\r\n" + "z=" +
+                    l = "换算值：" + convertedValue + "\r\n" + "z=" +
                           smk.dblDesignNoSmokeHeight_Five +
                           "m＞Zb=" +
-                          d1111
+                          convertedValue
                           + "+" +
                           smk.dblAxisSpillPlumeFlow_Five.ToString("0.0") +
                           "（kg/s）";
@@ -317,7 +317,7 @@ namespace SmokeCalculation
                 }
                 else
                 {
-                    l = "换算值：" + d1111 + "\r\n" +
+                    l = "换算值：" + convertedValue + "\r\n" +
                         "z" + "=" + smk.dblDesignNoSmokeHeight_Five +
                         "+" +
                         smk.dblAxisSpillPlumeFlow_Five.ToString("0.0") +
@@ -341,7 +341,7 @@ namespace SmokeCalculation
                 t1.Rows.Add(new object[] { index, l, order });
                 index++;
 
-                l = "换算值：" + d1111 + "单位质量的羽流通过排烟口的体积流量：" +
+                l = "换算值：" + convertedValue + "单位质量的羽流通过排烟口的体积流量：" +
                 smk.dblAxisSpillPlumeFlow_Five.ToString("0.0") +
                 "（kg/s）" +
                 "温度：" +
