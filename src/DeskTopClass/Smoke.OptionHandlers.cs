@@ -449,8 +449,7 @@ namespace RALTERIX.DeskTopClass
                 }
                 else
                 {
-                    double dblInput;
-                    if (double.TryParse(SmokeFlowEachArea_One_TextBox.Text, out dblInput)) dblSmokeFlowEachArea_One = dblInput;
+                    dblSmokeFlowEachArea_One = ParseOrKeep(SmokeFlowEachArea_One_TextBox.Text, dblSmokeFlowEachArea_One);
                 }
             }
 

@@ -734,8 +734,7 @@ private void SmokeFlowEachArea_Four_TextBox_TextChanged(object sender, TextChang
 				}
 				else
 				{
-					double smokeFlow;
-					dblSmokeFlowEachArea_Four = double.TryParse(SmokeFlowEachArea_Four_TextBox.Text, out smokeFlow) ? smokeFlow : dblSmokeFlowEachArea_Four;
+					dblSmokeFlowEachArea_Four = ParseOrKeep(SmokeFlowEachArea_Four_TextBox.Text, dblSmokeFlowEachArea_Four);
 				}
 			}
 			CalculateSmokeValues_Four();
