@@ -412,7 +412,6 @@ namespace RALTERIX.DesktopOperate
             //2.1根据防烟分区=》每一个烟区
             //获取当前系统的所有的防烟分区
             List<string> allCurrSystemSmokeAreaPartitionLists = new List<string>();
-            List<double> allSmokeAreaPartitionMaxValues = new List<double>();
             foreach (DataRow row in SmokeSystemDataTable.Rows)
             {
                 if (row[Base64Strings.MainWindowStrings.GetStrings(32580)].ToString().Equals(currSmokeSystemName))
@@ -505,20 +504,8 @@ namespace RALTERIX.DesktopOperate
                 }
 
                 //防烟分区设计排烟风量
-                allSmokeAreaPartitionMaxValues.Clear();
-                allSmokeAreaPartitionMaxValues.Add(maxVlaue);
-                double partitionMaxValue = 0;
-                // The list holds only this partition's value, so the figure shown is this
-                // partition's own design value.
-                foreach (double item in allSmokeAreaPartitionMaxValues)
-                {
-                    double item_maxValue;
-                    item_maxValue = item;
-                    if (partitionMaxValue < item_maxValue)
-                    {
-                        partitionMaxValue = item_maxValue;
-                    }
-                }
+                // The figure shown is this partition's own design value, not less than 0.
+                double partitionMaxValue = maxVlaue > 0 ? maxVlaue : 0;
                 showValue = "   防烟分区（" + currSmokeAreaPartitionName + "）设计排烟风量为：" + partitionMaxValue.ToString();
                 currDataTable1.Rows.Add(iCount, showValue, systemNumber);
                 iCount++;
