@@ -112,7 +112,7 @@ namespace RALTERIX.DocumentOperate
                 {
                     ms.Write(buffer, 0, receivedLength);
                 }
-                IFormatter format = new BinaryFormatter();
+                IFormatter format = new BinaryFormatter { Binder = new ForSaveDataSetBinder() };
                 ms.Position = 0;//乾货：如果没有这一步会出现异常错误：Binary stream '0' does not contain a valid BinaryHeader. Possible causes are invalid stream or object version change between serialization and deserialization
                 ForSaveDataSet d;
 
@@ -152,7 +152,7 @@ namespace RALTERIX.DocumentOperate
         [MethodImpl(MethodImplOptions.NoInlining)] 
         public static ForSaveDataSet DatasetDeseriallizer(string filename)
         {
-            IFormatter format = new BinaryFormatter();
+            IFormatter format = new BinaryFormatter { Binder = new ForSaveDataSetBinder() };
             var fs = File.OpenRead(filename);//用 OpenRead来打开路径，这种方法不会锁住文件
             fs.Position = 0L;
             ForSaveDataSet d;
@@ -174,5 +174,20 @@ namespace RALTERIX.DocumentOperate
             return d;
         }
 
+        /// <summary>
+        /// 工程文件只含数据集：ForSaveDataSet 及其序列化时写入的版本号和两个枚举，其他类型一律拒绝
+        /// </summary>
+        private sealed class ForSaveDataSetBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (var type in new[] { typeof(ForSaveDataSet), typeof(Version), typeof(System.Data.SerializationFormat), typeof(System.Data.SchemaSerializationMode) })
+                {
+                    if (type.FullName == typeName && type.Assembly.GetName().Name == new System.Reflection.AssemblyName(assemblyName).Name)
+                        return type;
+                }
+                throw new SerializationException(typeName);
+            }
+        }
     }
 }

@@ -3,6 +3,8 @@ using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using RALTERIX.DataSet;
 using RALTERIX.DocumentOperate;
 using Xunit;
@@ -66,6 +68,18 @@ namespace RALTERIX.Tests
             }
             var openedSmoke = opened.Tables.OfType<ForSaveDataSet.DataTableSmokeDataTable>().Single();
             Assert.Equal(0.047, ((ForSaveDataSet.DataTableSmokeRow)openedSmoke.Rows[0]).dblFireRiseCoefficient_Seven);
+        }
+
+        [Fact]
+        public void AFileHoldingAnotherTypeIsRefusedBeforeItIsBuilt()
+        {
+            string path = Path.Combine(dir, "table.bin");
+            using (var file = File.Create(path))
+            {
+                new BinaryFormatter().Serialize(file, new DataTable("baseParameter"));
+            }
+
+            Assert.Throws<SerializationException>(() => InitDataSetOperate.DatasetDeseriallizer(path));
         }
     }
 }
