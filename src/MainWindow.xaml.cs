@@ -1062,9 +1062,9 @@ namespace RALTERIX
         private void SystemTree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
             TreeViewItemWithIcon treeViewItem = system_Tree.SelectedItem as TreeViewItemWithIcon;
-            // SelectedItem is null when the selection is cleared, as during tree rebuilds, and
-            // this line then throws.
-            string nodeName = treeViewItem.HeaderText.ToString();
+            // SelectedItem is null when the selection is cleared, as during tree rebuilds; no
+            // tab is then matched.
+            string nodeName = treeViewItem?.HeaderText.ToString();
             foreach (var item in tabControl.Items)
             {
                 if (item.GetType() == typeof(System.Windows.Controls.TabItem))

@@ -188,7 +188,9 @@ namespace RALTERIX.DeskTopClass
         private void FireCompartment_Tree_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
             TreeViewItemWithIcon TreeViewItemWithIconValue = FireCompartment_Tree.SelectedItem as TreeViewItemWithIcon;
-            string strTreeViewItemWithIconHeaderText = TreeViewItemWithIconValue.HeaderText.ToString();
+            // SelectedItem is null while the tree is rebuilt by a move or a delete; no tab is then
+            // matched.
+            string strTreeViewItemWithIconHeaderText = TreeViewItemWithIconValue?.HeaderText.ToString();
             foreach (var item in FireCompartment_TabControl.Items)//目录
             {
                 if (item.GetType() == typeof(TabItem))

@@ -134,11 +134,11 @@ namespace RALTERIX.Views
         private void OnSelectSmokeFlowRateChanged(object sender,
                     RoutedPropertyChangedEventArgs<object> e)
         {
-            // With no TreeViewItemWithIcon selected, selectedNode is null and the next line
-            // throws. Tabs are matched to tree leaves by header text, so names must stay unique
-            // and in step between the two.
+            // With no TreeViewItemWithIcon selected, selectedNode is null and no tab is matched.
+            // Tabs are matched to tree leaves by header text, so names must stay unique and in
+            // step between the two.
             TreeViewItemWithIcon selectedNode = window_Tree.SelectedItem as TreeViewItemWithIcon;
-            string stringNode = selectedNode.HeaderText.ToString();
+            string stringNode = selectedNode?.HeaderText.ToString();
             foreach (object item in tabControl_window.Items)
             {
                 if (item.GetType() == typeof(TabItem))
@@ -212,10 +212,10 @@ namespace RALTERIX.Views
 
         private void CopySystemClick(object sender, RoutedEventArgs e)
         {
-            // The current tab is read before the count checks. With no tabs open this line would
-            // throw, so the later count > 0 test does not guard it.
+            // The current tab is read before the count checks. With no tabs open it is a new
+            // TabItem with no header, and the count > 0 test below skips the copy.
             TabItem tbItemSelected = TabControlOperate.GetSelectedTabItem(tabControl_window);
-            string strCurrentHeader = tbItemSelected.Header.ToString();
+            string strCurrentHeader = tbItemSelected.Header?.ToString();
             // Copying adds a tab, so it shares the 100-tab cap with creating new ones.
             if (tabControl_window.Items.Count == 100)
             {
@@ -250,7 +250,7 @@ namespace RALTERIX.Views
         {
             // As with copying, the current tab is read before the count check.
             TabItem tbItemSelected = TabControlOperate.GetSelectedTabItem(tabControl_window);
-            string strCurrentHeader = tbItemSelected.Header.ToString();
+            string strCurrentHeader = tbItemSelected.Header?.ToString();
             if (tabControl_window.Items.Count > 0)
             {
                 // The rename dialog receives the tree, the tab control and the current header, and
