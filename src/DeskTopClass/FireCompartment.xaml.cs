@@ -171,8 +171,9 @@ namespace RALTERIX.DeskTopClass
                         if (strSelectedSmokeAreaNameList.Count > 0)
                         {
                             int intSelectedSmokeAreaIndex = 0;
-                            // Each selected zone is moved one step, in the order
-                            // Checkbox_Methods.RetrieveAllSelected returns them.
+                            // Each selected zone is moved one step, from the bottom up, so that
+                            // adjacent selected zones move down together.
+                            strSelectedSmokeAreaNameList.Reverse();
                             foreach (string strTheSelectedSmokeArea in strSelectedSmokeAreaNameList)
                             {
 

@@ -355,7 +355,9 @@ namespace RALTERIX.DeskTopClass
                 {
                     return;
                 }
-                int iIndex = 0;
+                // If the selected name is not in the list, the index stays last and the move below
+                // does nothing.
+                int iIndex = strFireCompartmentNameList.Count - 1;
                 for (int i = 0; i < strFireCompartmentNameList.Count; i++)
                 {
                     if (strFireCompartmentNameList[i] == strCurrentItem)
