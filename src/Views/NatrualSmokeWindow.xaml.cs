@@ -160,6 +160,7 @@ namespace RALTERIX.Views
 
             m_ConstantK = dblConstantK;
             m_AirDensity = dblAirDensity;
+            this.PlumeFlow = dblPlumeFlow;
 
             this.NatrualDownSmokyHeight = dblNatrualDownSmokyHeight;
             if (NatrualWindowDownSmokeHeight_TextBox != null)
@@ -167,7 +168,6 @@ namespace RALTERIX.Views
                 NatrualWindowDownSmokeHeight_TextBox.Text = this.NatrualDownSmokyHeight.ToString();
             }
 
-            this.PlumeFlow = dblPlumeFlow;
             if (SmokeFlow_TextBox != null)
             {
                 SmokeFlow_TextBox.Text = this.PlumeFlow.ToString();
