@@ -232,6 +232,11 @@ namespace RALTERIX.DeskTopClass
                 this.MinNoSmokeHeight_TextBox.Text = this.dblMinNoSmokeHeight.ToString();
             }
 
+            // The minimum smoke layer thickness is 10 % of the building height, but never less
+            // than 0.5 m. Example: 6 m gives 0.6, and 3 m gives 0.5. It is set before the design
+            // clear height below, whose handler checks it against the new building height.
+            this.dblMinSmokeHeight = Math.Max(0.5,this.dblBuildingHeight*0.1);
+
             // Any change of building height overwrites the user's design clear height with the new
             // minimum. Setting the text raises its TextChanged handler, and that handler
             // recalculates the flows.
@@ -241,9 +246,6 @@ namespace RALTERIX.DeskTopClass
                 this.DesignNoSmokeHeight_TextBox.Text = this.dblDesignNoSmokeHeight.ToString();
             }
 
-            // The minimum smoke layer thickness is 10 % of the building height, but never less
-            // than 0.5 m. Example: 6 m gives 0.6, and 3 m gives 0.5.
-            this.dblMinSmokeHeight = Math.Max(0.5,this.dblBuildingHeight*0.1);
             if (this.MinSmokeHeight_TextBox != null)
             {
                 this.MinSmokeHeight_TextBox.Text = this.dblMinSmokeHeight.ToString();
