@@ -80,16 +80,11 @@ namespace RALTERIX.Views_SmokeSystem
                 }
                 else
                 {
-                    // The name is passed to subscribers just below, before the duplicate check. A
-                    // listener can therefore receive a name that is then rejected.
+                    // The name is passed to subscribers only after the duplicate check below.
                     TreeViewName = this.NewSystemName_TextBox.Text;
                 }
 
             }
-
-            //触发事件，把创建的名字传递过去    
-            RenameSmokeSystemWindowPassValues(this.TreeViewName);
-
 
             //如果tabItem选项卡名字 已经存在，则返回 
             List<string> strTabItemHeaderList = TabControlHelper.GetTabItemHeaderNamesInTabControl(this.tabControl);
@@ -112,6 +107,9 @@ namespace RALTERIX.Views_SmokeSystem
             }
             else
             {
+                //触发事件，把创建的名字传递过去    
+                RenameSmokeSystemWindowPassValues(this.TreeViewName);
+
                 // The selected tab is assumed to be the system being renamed. Its header, not the
                 // old name given to the constructor, is the tree node that gets renamed.
                 TabItem tabItem = TabControlHelper.GetSelectedTabItem(this.tabControl);
